@@ -1,4 +1,3 @@
-using Daltezo;
 
 namespace DataProc_Dll
 {

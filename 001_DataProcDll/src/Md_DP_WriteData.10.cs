@@ -8,10 +8,6 @@ namespace DataProc_Dll
     /// </summary>
     public partial class Md_DP_WriteData
     {
-        /// <summary>
-        /// XML,DAL层操作
-        /// </summary>
-        XmlDal xmlMdWriteData;
 
         /// <summary>
         /// 写入基站组数据

@@ -1,6 +1,5 @@
 using System;
 using System.Text;
-using DataProc_Dll.Dp.Xml;
 namespace DataProc_Dll
 {
     /// <summary>

@@ -8,7 +8,7 @@ namespace DataProc_Dll
     /// This class packs the settings held in an XmlDal into the flat parameter image that is
     /// written to the radio. Byte order and field positions must match the layout the device reads.
     /// </summary>
-    public class Md_DP_WriteData
+    public partial class Md_DP_WriteData
     {
         private XmlDal xmlMdWriteData = new XmlDal();
         /// <summary>

@@ -146,7 +146,7 @@ namespace MidaVel
         { 
             d_dm_chn_struct.ChnName = "数字 1";
             d_dm_chn_struct.ChnID = ChnID;
-            d_dm_chn_struct.ChnMode = (byte)XmlDal.DalChnMode.Dig;
+            d_dm_chn_struct.ChnMode = (byte)XmlDal.DalChnMode.Chn_Dig;
 
             // Only V, U1, U1H and U2 set frequencies here. For any other band string, RcvFreq and
             // SendFreq keep whatever the passed struct already held.
@@ -248,7 +248,7 @@ namespace MidaVel
         {
             d_dm_chn_struct.ChnName = "模拟 1";
             d_dm_chn_struct.ChnID = ChnID;
-            d_dm_chn_struct.ChnMode = (byte)XmlDal.DalChnMode.Ana;
+            d_dm_chn_struct.ChnMode = (byte)XmlDal.DalChnMode.Chn_Ana;
 
             if (Freq_Range == "V")
             {

@@ -1,4 +1,3 @@
-using QTDbTable;
 
 namespace MidaVel
 {

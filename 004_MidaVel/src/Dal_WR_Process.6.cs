@@ -1,4 +1,3 @@
-using QTUserType;
 
 namespace MidaVel
 {

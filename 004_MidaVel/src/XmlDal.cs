@@ -9,7 +9,7 @@ namespace MidaVel
     /// and key-label tables. All state is in public mutable fields. Nothing here locks them, so any
     /// caller on another thread sees partial updates.
     /// </summary>
-    public class XmlDal 
+    public partial class XmlDal 
     {
         #region 枚举变量
         /// <summary>
