@@ -1,6 +1,7 @@
 using com.PelviLio.iDas;
 using com.PelviLio.iDasDataType;
 using Ice;
+using Exception = System.Exception;
 using com.PelviLio.iDasProtocol;
 using System;
 using System.Collections.Generic;
@@ -267,16 +268,16 @@ namespace com.jalvovan.iham
                         deviceInfo.isSuperDevice = true;
                         deviceInfo.isOnline = false;
                         deviceInfo.DepartmentID = DepartmantID;
-                        this._iDasServer.iDasDeviceUpdate_async(null, ClientGuidString, new iDasDeviceInfo[] { deviceInfo });
+                        this._iDasServer.begin_iDasDeviceUpdate(ClientGuidString, new iDasDeviceInfo[] { deviceInfo });
 
-                        this._iDasServer.iDasDeviceStatue_async(null, ClientGuidString, this.DeviceID, iDasDeviceType.DeviceTypeDevice, iDasDeviceStatues.StatuesPowerOff);
+                        this._iDasServer.begin_iDasDeviceStatue(ClientGuidString, this.DeviceID, iDasDeviceType.DeviceTypeDevice, iDasDeviceStatues.StatuesPowerOff);
                     }
                     catch (Exception ex)
                     {
                     }
                     try
                     {
-                        this._iDasServer.iDasCommonParameterTras_async(null, ClientGuidString, "Monitor_Offline", "");
+                        this._iDasServer.begin_iDasCommonParameterTras(ClientGuidString, "Monitor_Offline", "");
                     }
                     catch (Exception ex)
                     {
