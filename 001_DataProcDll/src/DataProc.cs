@@ -53,7 +53,7 @@ namespace DataProc_Dll
                 return;
             }
             // Produces e.g. "QTUS2.0-(14:05:09:007)text" followed by CRLF.
-            sTmpStr = string.Format("QTUS2.0-" + DateTime.Now.ToString("(HH:mm:ss:") + DateTime.Now.Millisecond.ToString("000") + ')' + str + "\r\n");
+            sTmpStr = "QTUS2.0-" + DateTime.Now.ToString("(HH:mm:ss:") + DateTime.Now.Millisecond.ToString("000") + ')' + str + "\r\n";
             Debugger.Log(0, null, sTmpStr);
         }
 

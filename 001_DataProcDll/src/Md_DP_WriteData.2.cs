@@ -90,7 +90,7 @@ namespace DataProc_Dll
             // "hh" is the 12-hour clock with no AM/PM marker, so 15:04:05 is stored as "03:04:05".
             // Each call overwrites ProgrameTimer with the current time, and ProgrameDate likewise
             // above.
-            xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.ProgrameTimer = System.DateTime.Now.ToString("hh:mm:ss");
+            xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.ProgrameTimer = System.DateTime.Now.ToString("HH:mm:ss");
             // The time field takes 14 bytes, offsets 84 to 97.
             FlashOutBuff_16_Init(xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.ProgrameTimer, offset); offset += 14;
             xmlMdWriteData.DalFlashOutBuff[offset++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.RepeatRule_RD;

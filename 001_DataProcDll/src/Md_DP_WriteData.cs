@@ -132,9 +132,9 @@ namespace DataProc_Dll
             FlashOutBuff_16_Init(xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.ProgrameDate, ssss); ssss = ssss + 14;
 
             xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.ProgrameTimer.Remove(0);
-            // The time uses "hh", the 12-hour clock with no AM/PM marker, giving 8 characters such
-            // as "03:07:09" inside a 14-byte slot.
-            xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.ProgrameTimer = DateTime.Now.ToString("hh:mm:ss");
+            // The time uses the 24-hour clock, giving 8 characters such as "15:07:09" inside a
+            // 14-byte slot.
+            xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.ProgrameTimer = DateTime.Now.ToString("HH:mm:ss");
             FlashOutBuff_16_Init(xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.ProgrameTimer, ssss); ssss = ssss + 14;
 
             xmlMdWriteData.DalFlashOutBuff[ssss++] = (Byte)(xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.RepeatRule_RD);

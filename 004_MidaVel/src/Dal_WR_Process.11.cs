@@ -233,11 +233,12 @@ namespace MidaVel
 
         void InitPara_DM_DMR_RcvGIDListGroup()
         {
-            // An invalid list count sets the count to 1 and appends a default list holding ID
-            // 7001, without clearing the old entries.
+            // An invalid list count sets the count to 1 and replaces the old entries with a default
+            // list holding ID 7001.
             if (this.xmlDalWRProcess.D_DM_DMR_RcvGIDListGroup_Structs.GIDListNum == 0 || this.xmlDalWRProcess.D_DM_DMR_RcvGIDListGroup_Structs.GIDListNum > 32)
             {
                 this.xmlDalWRProcess.D_DM_DMR_RcvGIDListGroup_Structs.GIDListNum = 1;
+                this.xmlDalWRProcess.D_DM_DMR_RcvGIDListGroup_Structs.D_DM_DMR_RcvGIDList_Structs.Clear();
 
                 XmlDal.D_DM_DMR_RcvGIDListGroup_Struct.D_DM_DMR_RcvGIDList_Struct mD_DM_DMR_RcvGIDList_Struct = new XmlDal.D_DM_DMR_RcvGIDListGroup_Struct.D_DM_DMR_RcvGIDList_Struct();
                 mD_DM_DMR_RcvGIDList_Struct.Name = "组群列表 1";
@@ -253,12 +254,11 @@ namespace MidaVel
             // act on stale data.
             Update_TM_DMR_RcvGID_All();
 
-            // A count of 0 or above 540 resets the count to 1 and appends a default ID without
-            // clearing the existing entries, so index 0 is the default only when the list was
-            // empty.
+            // A count of 0 or above 540 resets the group to the one default ID.
             if (this.xmlDalWRProcess.D_TM_DMR_RcvGIDGroup_Struct_0.GIDNum == 0 || this.xmlDalWRProcess.D_TM_DMR_RcvGIDGroup_Struct_0.GIDNum > 540)
             {
                 this.xmlDalWRProcess.D_TM_DMR_RcvGIDGroup_Struct_0.GIDNum = 1;
+                this.xmlDalWRProcess.D_TM_DMR_RcvGIDGroup_Struct_0.D_TM_DMR_RcvGID_Structs.Clear();
 
                 XmlDal.D_TM_DMR_RcvGIDGroup_Struct.D_TM_DMR_RcvGID_Struct mD_TM_DMR_RcvGID_Struct= new XmlDal.D_TM_DMR_RcvGIDGroup_Struct.D_TM_DMR_RcvGID_Struct();
                 mD_TM_DMR_RcvGID_Struct.Name = "组1";
@@ -309,8 +309,8 @@ namespace MidaVel
             // that group and their type bits are read from it.
             Update_TM_DMR_RcvGIDLists_All();
 
-            // On reset the single new list holds every index whose type is 0 or 1, yet ListNum is
-            // set to 1 whatever the number added.
+            // On reset the single new list holds every index whose type is 0 or 1, and ListNum
+            // counts them.
             if (this.xmlDalWRProcess.D_TM_DMR_RcvGIDListGroup_Structs_0.GIDListNum == 0 || this.xmlDalWRProcess.D_TM_DMR_RcvGIDListGroup_Structs_0.GIDListNum > 90)
             {
                 this.xmlDalWRProcess.D_TM_DMR_RcvGIDListGroup_Structs_0.GIDListNum = 1;
@@ -318,7 +318,6 @@ namespace MidaVel
 
                 XmlDal.D_TM_DMR_RcvGIDListGroup_Struct.D_TM_DMR_RcvGIDList_Struct mD_TM_DMR_RcvGIDList_Struct = new XmlDal.D_TM_DMR_RcvGIDListGroup_Struct.D_TM_DMR_RcvGIDList_Struct();
                 mD_TM_DMR_RcvGIDList_Struct.Name = "组列表 1";
-                mD_TM_DMR_RcvGIDList_Struct.ListNum = 1;
                 for (int j = 0; j < this.xmlDalWRProcess.D_TM_DMR_RcvGIDGroup_Struct_0.GIDNum; j++)
                 {
                     int bitType = (this.xmlDalWRProcess.D_TM_DMR_RcvGIDGroup_Struct_0.D_TM_DMR_RcvGID_Structs[j].IDBitCtrl >> 6) & 0x03;
@@ -327,6 +326,7 @@ namespace MidaVel
                         mD_TM_DMR_RcvGIDList_Struct.Lists.Add(j);
                     }
                 }
+                mD_TM_DMR_RcvGIDList_Struct.ListNum = (byte)mD_TM_DMR_RcvGIDList_Struct.Lists.Count;
                 this.xmlDalWRProcess.D_TM_DMR_RcvGIDListGroup_Structs_0.D_TM_DMR_RcvGIDList_Structs.Add(mD_TM_DMR_RcvGIDList_Struct);
             }
             // Each list must reference at least one ID of type 0 or 1 (normal or auto-reply); a
@@ -393,6 +393,7 @@ namespace MidaVel
             if (this.xmlDalWRProcess.D_TM_PDT_RcvGIDGroup_Struct_0.GIDNum == 0 || this.xmlDalWRProcess.D_TM_PDT_RcvGIDGroup_Struct_0.GIDNum > 540)
             {
                 this.xmlDalWRProcess.D_TM_PDT_RcvGIDGroup_Struct_0.GIDNum = 1;
+                this.xmlDalWRProcess.D_TM_PDT_RcvGIDGroup_Struct_0.D_TM_PDT_RcvGID_Structs.Clear();
 
                 XmlDal.D_TM_PDT_RcvGIDGroup_Struct.D_TM_PDT_RcvGID_Struct mD_TM_PDT_RcvGID_Struct = new XmlDal.D_TM_PDT_RcvGIDGroup_Struct.D_TM_PDT_RcvGID_Struct();
                 mD_TM_PDT_RcvGID_Struct.Name = "组1";

@@ -155,11 +155,9 @@ namespace MidaVel
             if (xmlDalWRProcess.D_Dev_GroupBuf_Structs.D_Dev_BasePara.ProgrameDate.Length == 0 || xmlDalWRProcess.D_Dev_GroupBuf_Structs.D_Dev_BasePara.ProgrameDate.Length > 14)
                 xmlDalWRProcess.D_Dev_GroupBuf_Structs.D_Dev_BasePara.ProgrameDate = System.DateTime.Now.ToShortDateString().ToString();
 
-            // The same length rule of 1 to 14 characters applies to the time. The "hh" specifier
-            // gives the hour on a 12-hour clock with no AM/PM marker, so a time taken at 15:04:05
-            // is stored as "03:04:05".
+            // The same length rule of 1 to 14 characters applies to the time, on the 24-hour clock.
             if (xmlDalWRProcess.D_Dev_GroupBuf_Structs.D_Dev_BasePara.ProgrameTimer.Length == 0 || xmlDalWRProcess.D_Dev_GroupBuf_Structs.D_Dev_BasePara.ProgrameTimer.Length > 14)
-                xmlDalWRProcess.D_Dev_GroupBuf_Structs.D_Dev_BasePara.ProgrameTimer = System.DateTime.Now.ToString("hh:mm:ss");
+                xmlDalWRProcess.D_Dev_GroupBuf_Structs.D_Dev_BasePara.ProgrameTimer = System.DateTime.Now.ToString("HH:mm:ss");
 
             if (xmlDalWRProcess.D_Dev_GroupBuf_Structs.D_Dev_BasePara.RepeatRule_RD > 1)
                 xmlDalWRProcess.D_Dev_GroupBuf_Structs.D_Dev_BasePara.RepeatRule_RD = 0;
@@ -452,10 +450,10 @@ namespace MidaVel
             if (xmlDalWRProcess.D_Dev_GroupBuf_Structs.D_Dev_Lease.LeaseStartYear > 255)
                 xmlDalWRProcess.D_Dev_GroupBuf_Structs.D_Dev_Lease.LeaseStartYear = 0;
 
-            if (xmlDalWRProcess.D_Dev_GroupBuf_Structs.D_Dev_Lease.LeaseStopMonth > 12 || xmlDalWRProcess.D_Dev_GroupBuf_Structs.D_Dev_Lease.LeaseStopMonth < 1)
-                xmlDalWRProcess.D_Dev_GroupBuf_Structs.D_Dev_Lease.LeaseStopMonth = 1;
-            if (xmlDalWRProcess.D_Dev_GroupBuf_Structs.D_Dev_Lease.LeaseStopDay > 31 || xmlDalWRProcess.D_Dev_GroupBuf_Structs.D_Dev_Lease.LeaseStopDay < 1)
-                xmlDalWRProcess.D_Dev_GroupBuf_Structs.D_Dev_Lease.LeaseStopDay = 1;
+            if (xmlDalWRProcess.D_Dev_GroupBuf_Structs.D_Dev_Lease.LeaseStartMonth > 12 || xmlDalWRProcess.D_Dev_GroupBuf_Structs.D_Dev_Lease.LeaseStartMonth < 1)
+                xmlDalWRProcess.D_Dev_GroupBuf_Structs.D_Dev_Lease.LeaseStartMonth = 1;
+            if (xmlDalWRProcess.D_Dev_GroupBuf_Structs.D_Dev_Lease.LeaseStartDay > 31 || xmlDalWRProcess.D_Dev_GroupBuf_Structs.D_Dev_Lease.LeaseStartDay < 1)
+                xmlDalWRProcess.D_Dev_GroupBuf_Structs.D_Dev_Lease.LeaseStartDay = 1;
 
             if (xmlDalWRProcess.D_Dev_GroupBuf_Structs.D_Dev_Lease.LeaseStartHour > 23)
                 xmlDalWRProcess.D_Dev_GroupBuf_Structs.D_Dev_Lease.LeaseStartHour = 0;
