@@ -6,7 +6,7 @@ using System.Xml;
 using System.Threading;
 using System.Globalization;
 using System.Resources;
-using MidaVel.XmlDal;
+using static MidaVel.XmlDal;
 
 namespace MiteDor
 {
@@ -71,17 +71,17 @@ namespace MiteDor
             // Chinese.
             if (languageSelectNode.InnerText == "zh-CHS")
             {
-                LangType = DalLangType.CHS;
+                LangType = DalLangType.chinese;
             }
             else if (languageSelectNode.InnerText == "en")
             {
-                LangType = DalLangType.EN;
+                LangType = DalLangType.english;
             }
             else
             {
-                LangType = DalLangType.CHS;
+                LangType = DalLangType.chinese;
             }
-            if (LangType == DalLangType.EN)
+            if (LangType == DalLangType.english)
             {
                 // This tip is not taken from the resources, so it is set here per language; its
                 // six-character limit matches MaxLength on the three password boxes.
@@ -143,7 +143,7 @@ namespace MiteDor
                     // enterable; after a clear both are disabled again.
                     tbx_OldKeySet.Enabled = true;
                     btn_ClearPassword.Enabled = true;
-                    if (LangType == DalLangType.EN)
+                    if (LangType == DalLangType.english)
                     {
                         MessageBox.Show("New password set successfully！");
                     }
@@ -156,7 +156,7 @@ namespace MiteDor
                 }
                 else if (SetRet == 2)
                 {
-                    if (LangType == DalLangType.EN)
+                    if (LangType == DalLangType.english)
                     {
                         MessageBox.Show("New password setting verification failed！");
                     }
@@ -167,7 +167,7 @@ namespace MiteDor
                 }
                 else
                 {
-                    if (LangType == DalLangType.EN)
+                    if (LangType == DalLangType.english)
                     {
                         MessageBox.Show("New password setting failed, please re-enter！");
                     }
@@ -183,7 +183,7 @@ namespace MiteDor
                 {
                     tbx_OldKeySet.Enabled = false;
                     btn_ClearPassword.Enabled = false;
-                    if (LangType == DalLangType.EN)
+                    if (LangType == DalLangType.english)
                     {
                         MessageBox.Show("Password cleared successfully！");
                     }
@@ -197,7 +197,7 @@ namespace MiteDor
                 }
                 else if (SetRet == 2)
                 {
-                    if (LangType == DalLangType.EN)
+                    if (LangType == DalLangType.english)
                     {
                         MessageBox.Show("Password clear verification failed！");
                     }
@@ -208,7 +208,7 @@ namespace MiteDor
                 }
                 else
                 {
-                    if (LangType == DalLangType.EN)
+                    if (LangType == DalLangType.english)
                     {
                         MessageBox.Show("Password input error, clear failed！");
                     }
@@ -229,11 +229,11 @@ namespace MiteDor
             // Changes the UI culture of the whole thread, so later forms on it use the same
             // language. Must precede UpDataFormUILanguage, whose GetString calls read this
             // culture.
-            if (LangType == DalLangType.CHS)
+            if (LangType == DalLangType.chinese)
             {
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo("zh-CHS");
             }
-            else if (LangType == DalLangType.EN)
+            else if (LangType == DalLangType.english)
             {
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo("en");
             }
@@ -265,7 +265,7 @@ namespace MiteDor
             // Only the new password and its confirmation are checked; the old one may be empty.
             if (tbx_NewKeySet.Text == "" || tbx_NewKeyConfirm.Text == "")
             {
-                if (LangType == DalLangType.EN)
+                if (LangType == DalLangType.english)
                 {
                     MessageBox.Show("The new password cannot be empty, please re-enter!");
                 }
@@ -276,7 +276,7 @@ namespace MiteDor
             }
             else if (tbx_NewKeySet.Text != tbx_NewKeyConfirm.Text)
             {
-                if (LangType == DalLangType.EN)
+                if (LangType == DalLangType.english)
                 {
                     MessageBox.Show("The new password is different from the confirmation password!");
                 }

@@ -40,7 +40,7 @@ namespace MiteDor
                     if (firstFlg)
                     {
                         firstFlg = false;
-                        if (xmlDal.e_LangType == XmlDal.DalLangType.English)
+                        if (xmlDal.e_LangType == XmlDal.DalLangType.english)
                         {
                             D_TM_NXDN_StaZone_Struct.StaZoneName = string.Format("Site Zone{0}", mulName++);
                         }
@@ -97,7 +97,7 @@ namespace MiteDor
             }
             else
             {
-                if (xmlDal.e_LangType == XmlDal.DalLangType.English)
+                if (xmlDal.e_LangType == XmlDal.DalLangType.english)
                 {
                     MessageBox.Show("The site list is empty in cluster mode, and the site area cannot be added.!");
                 }
@@ -195,7 +195,7 @@ namespace MiteDor
         {
             if (PortIsOpen()== false)
             {
-                if (xmlDal.e_LangType == XmlDal.DalLangType.English)
+                if (xmlDal.e_LangType == XmlDal.DalLangType.english)
                 {
                     MessageBox.Show("The port is not connected. Please connect the port first!");
                 }
@@ -269,7 +269,7 @@ namespace MiteDor
 
                 if (okFlg == 0)
                 {
-                    if (xmlDal.e_LangType == XmlDal.DalLangType.English)
+                    if (xmlDal.e_LangType == XmlDal.DalLangType.english)
                     {
                         MessageBox.Show("Connection error, please try again!");
                     }
@@ -280,7 +280,7 @@ namespace MiteDor
                 }
                 else if (okFlg == 2)
                 {
-                    if (xmlDal.e_LangType == XmlDal.DalLangType.English)
+                    if (xmlDal.e_LangType == XmlDal.DalLangType.english)
                     {
                         MessageBox.Show("The terminal does not support read-write encryption!");
                     }
@@ -308,7 +308,7 @@ namespace MiteDor
             toolStrip.Focus();
             if (PortIsOpen() == false)
             {
-                if (xmlDal.e_LangType == XmlDal.DalLangType.English)
+                if (xmlDal.e_LangType == XmlDal.DalLangType.english)
                 {
                     MessageBox.Show("The port is not connected. Please connect the port first!");
                 }
@@ -365,7 +365,7 @@ namespace MiteDor
                     }
                     else
                     {
-                        if (xmlDal.e_LangType == XmlDal.DalLangType.English)
+                        if (xmlDal.e_LangType == XmlDal.DalLangType.english)
                         {
                             MessageBox.Show("Update base fail!");
                         }
@@ -381,7 +381,7 @@ namespace MiteDor
                 }
                 else
                 {
-                    if (xmlDal.e_LangType == XmlDal.DalLangType.English)
+                    if (xmlDal.e_LangType == XmlDal.DalLangType.english)
                     {
                         MessageBox.Show("Can't find data file!");
                     }

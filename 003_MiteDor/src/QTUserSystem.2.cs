@@ -5,8 +5,6 @@ using System.Text;
 using System.Windows.Forms;
 using MidaVel;
 using MiteDor.Models;
-using System.Windows;
-using MiteDor.Controls;
 using MiteDor.Common;
 using NAudio.Wave;
 using System.IO;
@@ -23,15 +21,15 @@ namespace MiteDor
         #region MDriver Connect CallBack
         private void MDriverConnectCallBack()
         {
-            // Only USB ports update the connect button. On other port types the button and status
+            // Only the MotoDriver port updates the connect button. On other port types the button and status
             // text are left as they are.
-            if (xmlDal.e_PortType == XmlDal.DalPortType.USBPort)
+            if (xmlDal.e_PortType == XmlDal.DalPortType.MDriver)
             {
                 // A ConnectState of 2 is treated as connected, and any other value as unconnected.
                 if (MdMDriver.ConnectState() == 2)
                 {
-                    toolSpBtn_Connect.Image = Image.FromFile(Environment.CurrentDirectory.ToString() + "\\Images\\Connect_32.ico");
-                    if (xmlDal.e_LangType == XmlDal.DalLangType.ENG)
+                    toolSpBtn_Connect.Image = Image.FromFile(System.IO.Path.Combine(Environment.CurrentDirectory.ToString(), "Images", "Connect_32.ico"));
+                    if (xmlDal.e_LangType == XmlDal.DalLangType.english)
                     {
                         toolSpBtn_Connect.Text = "Disconnect";
                         statusSp_Log.Text = "Device connected!";
@@ -44,8 +42,8 @@ namespace MiteDor
                 }
                 else
                 {
-                    toolSpBtn_Connect.Image = Image.FromFile(Environment.CurrentDirectory.ToString() + "\\Images\\DisConnect_32.ico");
-                    if (xmlDal.e_LangType == XmlDal.DalLangType.ENG)
+                    toolSpBtn_Connect.Image = Image.FromFile(System.IO.Path.Combine(Environment.CurrentDirectory.ToString(), "Images", "DisConnect_32.ico"));
+                    if (xmlDal.e_LangType == XmlDal.DalLangType.english)
                     {
                         toolSpBtn_Connect.Text = "Connect";
                         statusSp_Log.Text = "Port unconnected!";
@@ -68,7 +66,7 @@ namespace MiteDor
             if (_Doc != null)
             {
                 DialogResult dialogResult;
-                if (xmlDal.e_LangType == XmlDal.DalLangType.ENG)
+                if (xmlDal.e_LangType == XmlDal.DalLangType.english)
                 {
                     dialogResult = MessageBox.Show("Do you want to save changes to file?", "Client management software", MessageBoxButtons.YesNo);
                 }
@@ -113,7 +111,7 @@ namespace MiteDor
         {
             // The false flag marks a user save, while the server callbacks pass true.
             WriteParaToXml(FilePath, false);
-            if (xmlDal.e_LangType == XmlDal.DalLangType.ENG)
+            if (xmlDal.e_LangType == XmlDal.DalLangType.english)
             {
                 statusSp_Log.Text = "File has been saved!";
             }
@@ -151,7 +149,7 @@ namespace MiteDor
             //判断机型
             cmn_Common.MEIDetailJudge(xmlDal.D_Dev_MEI_Structs.s_Detail, ref (xmlDal.D_Dal_MEIDetail_Structs));
             //如果判断不是未授权的不合法机型
-            if (cmn_Common.CmnDevType.NULL != cmn_Common.JudgeDevType(xmlDal.D_Dev_MEI_Structs.BaseType, xmlDal.D_Dev_MEI_Structs.s_Detail))
+            if (Cmn_Common.CmnDevType.NULL != cmn_Common.JudgeDevType(xmlDal.D_Dev_MEI_Structs.BaseType, xmlDal.D_Dev_MEI_Structs.s_Detail))
             {
                 // The document is only applied, and the channel, group and receive-ID lists
                 // rechecked, after the model has been accepted. The order follows the calls below:
@@ -223,7 +221,7 @@ namespace MiteDor
                         if (isWritePara == true)
                         {
                             isWritePara = false;
-                            if (xmlDal.e_LangType == XmlDal.DalLangType.ENG)
+                            if (xmlDal.e_LangType == XmlDal.DalLangType.english)
                             {
                                 MessageBox.Show("Unable to write. Device type in archive and device must be same.");
                             }
@@ -238,7 +236,7 @@ namespace MiteDor
                         if (isClonePara == true)
                         {
                             isClonePara = false;
-                            if (xmlDal.e_LangType == XmlDal.DalLangType.ENG)
+                            if (xmlDal.e_LangType == XmlDal.DalLangType.english)
                             {
                                 MessageBox.Show("Unable to clone. Device type in archive and device must be same.");
                             }
@@ -256,17 +254,17 @@ namespace MiteDor
 
             cmn_Common.DebugOutput(string.Format("软件版本号 = {0}", xmlDal.TempDevMEI));
             // Only this one device code gets the software-version check. If the version comes back
-            // as HISTORY, the pending read, write or clone is cancelled and its timer stopped
+            // as UnAct, the pending read, write or clone is cancelled and its timer stopped
             // before the device-type check below runs.
             if (xmlDal.TempDevMEI.StartsWith("X-550-T-U3-A-05000") == true)
             {
                 XmlDal.DalSoftVersionType SoftVersionType = RWParaCheckSoftVersion();
-                if (SoftVersionType == XmlDal.DalSoftVersionType.HISTORY)
+                if (SoftVersionType == XmlDal.DalSoftVersionType.UnAct)
                 {
                     if (isReadPara == true)
                     {
                         isReadPara = false;
-                        if (xmlDal.e_LangType == XmlDal.DalLangType.ENG)
+                        if (xmlDal.e_LangType == XmlDal.DalLangType.english)
                         {
                             MessageBox.Show("Device does not acted, reading parameters is prohibited!");
                         }
@@ -280,7 +278,7 @@ namespace MiteDor
                     else if (isWritePara == true)
                     {
                         isWritePara = false;
-                        if (xmlDal.e_LangType == XmlDal.DalLangType.ENG)
+                        if (xmlDal.e_LangType == XmlDal.DalLangType.english)
                         {
                             MessageBox.Show("Device does not acted, writting parameters is prohibited!");
                         }
@@ -294,7 +292,7 @@ namespace MiteDor
                     else if (isClonePara == true)
                     {
                         isClonePara = false;
-                        if (xmlDal.e_LangType == XmlDal.DalLangType.ENG)
+                        if (xmlDal.e_LangType == XmlDal.DalLangType.english)
                         {
                             MessageBox.Show("Device does not acted, clone is prohibited!");
                         }
@@ -315,7 +313,7 @@ namespace MiteDor
             cmn_Common.MEIDetailJudge(xmlDal.D_Dev_MEI_Structs.s_Detail, ref (xmlDal.D_Dal_MEIDetail_Structs));
             // JudgeDevType returning NULL means the model is not supported. The pending operation
             // is then refused rather than started.
-            if (cmn_Common.CmnDevType.NULL != cmn_Common.JudgeDevType(xmlDal.D_Dev_MEI_Structs.BaseType, xmlDal.D_Dev_MEI_Structs.s_Detail))
+            if (Cmn_Common.CmnDevType.NULL != cmn_Common.JudgeDevType(xmlDal.D_Dev_MEI_Structs.BaseType, xmlDal.D_Dev_MEI_Structs.s_Detail))
             {
                 if (isReadPara == true)
                 {
@@ -340,7 +338,7 @@ namespace MiteDor
                 if (isReadPara == true)
                 {
                     isReadPara = false;
-                    if (xmlDal.e_LangType == XmlDal.DalLangType.ENG)
+                    if (xmlDal.e_LangType == XmlDal.DalLangType.english)
                     {
                         MessageBox.Show("Device code is not supported, reading parameters is prohibited!");
                     }
@@ -354,7 +352,7 @@ namespace MiteDor
                 else if (isWritePara == true)
                 {
                     isWritePara = false;
-                    if (xmlDal.e_LangType == XmlDal.DalLangType.ENG)
+                    if (xmlDal.e_LangType == XmlDal.DalLangType.english)
                     {
                         MessageBox.Show("Device code is not supported, writting parameters is prohibited!");
                     }
@@ -368,7 +366,7 @@ namespace MiteDor
                 else if (isClonePara == true)
                 {
                     isClonePara = false;
-                    if (xmlDal.e_LangType == XmlDal.DalLangType.ENG)
+                    if (xmlDal.e_LangType == XmlDal.DalLangType.english)
                     {
                         MessageBox.Show("Device code is not supported, clone is prohibited!");
                     }
@@ -637,7 +635,7 @@ namespace MiteDor
         /// <param name="list"></param>
         void service_OnGetFrequencyList(iDasFreqInfo[] list)
         {
-            if (xmlDal.e_LangType == XmlDal.DalLangType.ENG)
+            if (xmlDal.e_LangType == XmlDal.DalLangType.english)
             {
                 AddLogs(string.Format("Get the number of channels：{0}", list.Length));
             }
@@ -681,7 +679,7 @@ namespace MiteDor
         /// <param name="list"></param>
         void service_OnGetUserIDMapperList(iDasUserIDMapper[] list)
         {
-            if (xmlDal.e_LangType == XmlDal.DalLangType.ENG)
+            if (xmlDal.e_LangType == XmlDal.DalLangType.english)
             {
                 AddLogs(string.Format("Get the number of maps：{0}", list.Length));
             }
@@ -752,7 +750,7 @@ namespace MiteDor
         /// <param name="serververify"></param>
         void service_OnGetDepartmentList(iDasDepartment[] departments, string serververify)
         {
-            if (xmlDal.e_LangType == XmlDal.DalLangType.ENG)
+            if (xmlDal.e_LangType == XmlDal.DalLangType.english)
             {
                 AddLogs(string.Format("Get the number of departments：{0}", departments.Length));
             }

@@ -13,7 +13,7 @@ namespace MiteDor
     {
         private void service_OnGetSiteList(iDasSiteInfo[] siteList, string serververify)
         {
-            if (xmlDal.e_LangType == XmlDal.DalLangType.EN)
+            if (xmlDal.e_LangType == XmlDal.DalLangType.english)
             {
                 AddLogs(string.Format("Get the number of sites：{0}", siteList.Length));
             }
@@ -154,7 +154,7 @@ namespace MiteDor
         /// </summary>
         private void service_OnGetGroupList(iDasGroupInfo[] groups, string serververify)
         {
-            if (xmlDal.e_LangType == XmlDal.DalLangType.EN)
+            if (xmlDal.e_LangType == XmlDal.DalLangType.english)
             {
                 AddLogs(string.Format("Get the number of groups：{0}", groups.Length));
             }
@@ -165,7 +165,7 @@ namespace MiteDor
         }
         private void service_OnGetGroupByDepartment(iDasGroupInfo[] groups, int departmentID, string serververify)
         {
-            if (xmlDal.e_LangType == XmlDal.DalLangType.EN)
+            if (xmlDal.e_LangType == XmlDal.DalLangType.english)
             {
                 AddLogs(string.Format("Get the number of groups with department ID: {0}: {1}", departmentID, groups.Length));
             }
@@ -181,7 +181,7 @@ namespace MiteDor
         /// </summary>
         private void service_OnGetChannelList(iDasChannelInfo[] channelList, string siteName, string serververify)
         {
-            if (xmlDal.e_LangType == XmlDal.DalLangType.EN)
+            if (xmlDal.e_LangType == XmlDal.DalLangType.english)
             {
                 AddLogs(string.Format("Get the number of channels：{0}", channelList.Length));
             }
@@ -215,7 +215,7 @@ namespace MiteDor
             {
                 WriteTO_Count = 0;
                 Write1024Timer.Stop();
-                if (xmlDal.e_LangType == XmlDal.DalLangType.EN)
+                if (xmlDal.e_LangType == XmlDal.DalLangType.english)
                 {
                     MessageBox.Show("Writting timeout!");
                 }
@@ -250,7 +250,7 @@ namespace MiteDor
                     ReadTO_Count = 0;
                     xmlDal.RepeatRWCnt = 0;
                     Read1024Timer.Stop();
-                    if (xmlDal.e_LangType == XmlDal.DalLangType.EN)
+                    if (xmlDal.e_LangType == XmlDal.DalLangType.english)
                     {
                         MessageBox.Show("Reading timeout!");
                     }
@@ -283,7 +283,7 @@ namespace MiteDor
                     CloneTO_Count = 0;
                     xmlDal.RepeatRWCnt = 0;
                     Clone1024Timer.Stop();
-                    if (xmlDal.e_LangType == XmlDal.DalLangType.EN)
+                    if (xmlDal.e_LangType == XmlDal.DalLangType.english)
                     {
                         MessageBox.Show("Cloning timeout!");
                     }
@@ -321,7 +321,7 @@ namespace MiteDor
                     isReadPara = false;
                     ReadTO_Count = 0;
                     Read1024Timer.Stop();
-                    if (xmlDal.e_LangType == XmlDal.DalLangType.EN)
+                    if (xmlDal.e_LangType == XmlDal.DalLangType.english)
                     {
                         MessageBox.Show("Reading timeout!");
                     }
@@ -336,7 +336,7 @@ namespace MiteDor
                     isWritePara = false;
                     WriteTO_Count = 0;
                     Write1024Timer.Stop();
-                    if (xmlDal.e_LangType == XmlDal.DalLangType.EN)
+                    if (xmlDal.e_LangType == XmlDal.DalLangType.english)
                     {
                         MessageBox.Show("Writting timeout!");
                     }
@@ -351,7 +351,7 @@ namespace MiteDor
                     isClonePara = false;
                     CloneTO_Count = 0;
                     Clone1024Timer.Stop();
-                    if (xmlDal.e_LangType == XmlDal.DalLangType.EN)
+                    if (xmlDal.e_LangType == XmlDal.DalLangType.english)
                     {
                         MessageBox.Show("Writting timeout!");
                     }
@@ -376,7 +376,7 @@ namespace MiteDor
             if (ShowReadOKFlg == true)
             {
                 ShowReadOKFlg = false;
-                if (xmlDal.e_LangType == XmlDal.DalLangType.EN)
+                if (xmlDal.e_LangType == XmlDal.DalLangType.english)
                 {
                     MessageBox.Show("Read device successful!");
                     statusSp_Log.Text = "Read device successful!";
@@ -409,7 +409,7 @@ namespace MiteDor
                         }
                     }
                 }
-                if (xmlDal.e_LangType == XmlDal.DalLangType.EN)
+                if (xmlDal.e_LangType == XmlDal.DalLangType.english)
                 {
                     MessageBox.Show("Write device successful!");
                     statusSp_Log.Text = "Write device successful!";
@@ -423,7 +423,7 @@ namespace MiteDor
             if (ShowUpdateBaseOKFlg == true)
             {
                 ShowUpdateBaseOKFlg = false;
-                if (xmlDal.e_LangType == XmlDal.DalLangType.EN)
+                if (xmlDal.e_LangType == XmlDal.DalLangType.english)
                 {
                     MessageBox.Show("Update base successful!");
                     statusSp_Log.Text = "Update base successful!";
@@ -437,7 +437,7 @@ namespace MiteDor
             if (ShowCloneOKFlg == true)
             {
                 ShowCloneOKFlg = false;
-                if (xmlDal.e_LangType == XmlDal.DalLangType.EN)
+                if (xmlDal.e_LangType == XmlDal.DalLangType.english)
                 {
                     MessageBox.Show("Clone device successful!");
                     statusSp_Log.Text = "Clone device successful!";
@@ -498,7 +498,7 @@ namespace MiteDor
                         break;
                     case 4:
                         ServerWorkCnt = 0;
-                        if (xmlDal.e_LangType == XmlDal.DalLangType.EN)
+                        if (xmlDal.e_LangType == XmlDal.DalLangType.english)
                         {
                             MessageBox.Show("Data synchronization completed!");
                         }

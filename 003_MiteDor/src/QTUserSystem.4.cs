@@ -263,7 +263,7 @@ namespace MiteDor
 
             // The not-found message follows the data layer's language: English only when
             // e_LangType is English, Chinese otherwise.
-            if (this.xmlDal.e_LangType == XmlDal.DalLangType.English)
+            if (this.xmlDal.e_LangType == XmlDal.DalLangType.english)
             {
                 MessageBox.Show("Can't find!");
             }
@@ -286,7 +286,7 @@ namespace MiteDor
                 }
             }
 
-            if (this.xmlDal.e_LangType == XmlDal.DalLangType.English)
+            if (this.xmlDal.e_LangType == XmlDal.DalLangType.english)
             {
                 MessageBox.Show("Can't find!");
             }
@@ -309,7 +309,7 @@ namespace MiteDor
                 }
             }
 
-            if (this.xmlDal.e_LangType == XmlDal.DalLangType.English)
+            if (this.xmlDal.e_LangType == XmlDal.DalLangType.english)
             {
                 MessageBox.Show("Can't find!");
             }
@@ -332,7 +332,7 @@ namespace MiteDor
                 }
             }
 
-            if (this.xmlDal.e_LangType == XmlDal.DalLangType.English)
+            if (this.xmlDal.e_LangType == XmlDal.DalLangType.english)
             {
                 MessageBox.Show("Can't find!");
             }
@@ -355,7 +355,7 @@ namespace MiteDor
                 }
             }
 
-            if (this.xmlDal.e_LangType == XmlDal.DalLangType.English)
+            if (this.xmlDal.e_LangType == XmlDal.DalLangType.english)
             {
                 MessageBox.Show("Can't find!");
             }
@@ -381,7 +381,7 @@ namespace MiteDor
                 }
             }
 
-            if (this.xmlDal.e_LangType == XmlDal.DalLangType.English)
+            if (this.xmlDal.e_LangType == XmlDal.DalLangType.english)
             {
                 MessageBox.Show("Can't find!");
             }
@@ -407,7 +407,7 @@ namespace MiteDor
                 }
             }
 
-            if (this.xmlDal.e_LangType == XmlDal.DalLangType.English)
+            if (this.xmlDal.e_LangType == XmlDal.DalLangType.english)
             {
                 MessageBox.Show("Can't find!");
             }
@@ -430,7 +430,7 @@ namespace MiteDor
                 }
             }
 
-            if (this.xmlDal.e_LangType == XmlDal.DalLangType.English)
+            if (this.xmlDal.e_LangType == XmlDal.DalLangType.english)
             {
                 MessageBox.Show("Can't find!");
             }
@@ -456,7 +456,7 @@ namespace MiteDor
                 }
             }
 
-            if (this.xmlDal.e_LangType == XmlDal.DalLangType.English)
+            if (this.xmlDal.e_LangType == XmlDal.DalLangType.english)
             {
                 MessageBox.Show("Can't find!");
             }

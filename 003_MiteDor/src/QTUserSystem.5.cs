@@ -20,7 +20,7 @@ namespace MiteDor
 
             // 根据当前语言环境创建“整机参数”节点
             TreeNode tnOverAll;
-            if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.DalType_EN)
+            if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.english)
             {
                 tnOverAll = new TreeNode("Radio Parameters");
             }
@@ -35,7 +35,7 @@ namespace MiteDor
 
             // 根据当前语言环境创建“常规模式”节点
             TreeNode tnCommonMode;
-            if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.DalType_EN)
+            if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.english)
             {
                 tnCommonMode = new TreeNode("Normal Mode");
             }
@@ -48,7 +48,7 @@ namespace MiteDor
 
             //创建 设置节点
             TreeNode tnOverAll_Parameter;
-            if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.DalType_EN)
+            if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.english)
             {
                 tnOverAll_Parameter = new TreeNode("Settings");
             }
@@ -62,7 +62,7 @@ namespace MiteDor
             tnOverAll.Nodes.Add(tnOverAll_Parameter);
             //创建 麦克风/声控节点
             TreeNode tnOverAll_MIC;
-            if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.DalType_EN)
+            if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.english)
             {
                 tnOverAll_MIC = new TreeNode("Microphone/VOX");
             }
@@ -78,7 +78,7 @@ namespace MiteDor
 
             //区域
             TreeNode tnZone;
-            if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.DalType_EN)
+            if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.english)
             {
                 tnZone = new TreeNode("Zone");
             }
@@ -158,7 +158,7 @@ namespace MiteDor
             }
             //信道组
             TreeNode nodeChannelGroup;
-            if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.DalType_EN)
+            if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.english)
             {
                 nodeChannelGroup = new TreeNode("Channel Group");
             }
@@ -170,7 +170,7 @@ namespace MiteDor
             tnCommonMode.Nodes.Add(nodeChannelGroup);
             //数字信道
             TreeNode nodeDigChannel;
-            if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.DalType_EN)
+            if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.english)
             {
                 nodeDigChannel = new TreeNode("Digital Channel");
             }
@@ -204,7 +204,7 @@ namespace MiteDor
 
             //模拟信道
             TreeNode nodeAnaChannel;
-            if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.DalType_EN)
+            if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.english)
             {
                 nodeAnaChannel = new TreeNode("Analog Channel");
             }
@@ -235,7 +235,7 @@ namespace MiteDor
             TreeNode nodeservice_RD;
             // In English the label is always "DMR Services". In Chinese it follows s_Ptl_Mode,
             // where "N" selects NXDN. The Tag stays "UI_DM_D" in every case.
-            if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.DalType_EN)
+            if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.english)
             {
                 nodeservice_RD = new TreeNode("DMR Services");
             }
@@ -254,7 +254,7 @@ namespace MiteDor
             tnCommonMode.Nodes.Add(nodeservice_RD);
 
             TreeNode nodeDGeneral_RD;
-            if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.DalType_EN)
+            if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.english)
             {
                 nodeDGeneral_RD = new TreeNode("General Settings");
             }
@@ -270,7 +270,7 @@ namespace MiteDor
             if (xmlDal.D_Dal_MEIDetail_Structs.isCWID_Enable && xmlDal.D_Dev_MEI_Structs.s_Ptl_Mode != "N")
             {
                 TreeNode node_cwid;
-                if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.DalType_EN)
+                if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.english)
                 {
                     node_cwid = new TreeNode("CWID Settings");
                 }
@@ -309,7 +309,7 @@ namespace MiteDor
 
             // 根据当前语言环境创建“整机参数”节点
             TreeNode tnOverAll;
-            if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.DalType_EN)
+            if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.english)
             {
                 tnOverAll = new TreeNode("Radio Parameters");
             }
@@ -322,7 +322,7 @@ namespace MiteDor
 
             // 根据当前语言环境创建“常规模式”或“防火应急模式”节点
             TreeNode tnCommonMode;
-            if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.DalType_EN)
+            if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.english)
             {
                 // A DailingRuleType of 1 renames this node to the fire emergency mode. The Tag
                 // stays "UI_DM", so the same handlers serve both names.
@@ -352,7 +352,7 @@ namespace MiteDor
 
             // 根据当前语言环境创建“集群模式”节点
             TreeNode tnTrunkMode;
-            if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.DalType_EN)
+            if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.english)
             {
                 tnTrunkMode = new TreeNode("Trunk Mode");
             }
@@ -367,7 +367,7 @@ namespace MiteDor
 
             //创建 设置节点
             TreeNode tnOverAll_Parameter;
-            if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.DalType_EN)
+            if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.english)
             {
                 tnOverAll_Parameter = new TreeNode("Settings");
             }
@@ -379,7 +379,7 @@ namespace MiteDor
             tnOverAll.Nodes.Add(tnOverAll_Parameter);
             //创建 麦克风/声控节点
             TreeNode tnOverAll_MIC;
-            if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.DalType_EN)
+            if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.english)
             {
                 tnOverAll_MIC = new TreeNode("Microphone/VOX");
             }
@@ -403,7 +403,7 @@ namespace MiteDor
 
             //区域
             TreeNode tnZone;
-            if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.DalType_EN)
+            if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.english)
             {
                 tnZone = new TreeNode("Zone");
             }
@@ -481,7 +481,7 @@ namespace MiteDor
             }
             //信道组
             TreeNode nodeChannelGroup;
-            if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.DalType_EN)
+            if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.english)
             {
                 nodeChannelGroup = new TreeNode("Channel Group");
             }
@@ -493,7 +493,7 @@ namespace MiteDor
             tnCommonMode.Nodes.Add(nodeChannelGroup);
             //数字信道
             TreeNode nodeDigChannel;
-            if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.DalType_EN)
+            if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.english)
             {
                 nodeDigChannel = new TreeNode("Digital Channel");
             }
@@ -524,7 +524,7 @@ namespace MiteDor
 
             //模拟信道
             TreeNode nodeAnaChannel;
-            if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.DalType_EN)
+            if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.english)
             {
                 nodeAnaChannel = new TreeNode("Analog Channel");
             }
@@ -553,7 +553,7 @@ namespace MiteDor
             }
             //扫描
             TreeNode nodeScan;
-            if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.DalType_EN)
+            if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.english)
             {
                 nodeScan = new TreeNode("Scan");
             }
@@ -583,7 +583,7 @@ namespace MiteDor
 
             //NXDN服务
             TreeNode nodeservice_XNG;
-            if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.DalType_EN)
+            if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.english)
             {
                 nodeservice_XNG = new TreeNode("NXDN Services");
             }
@@ -597,7 +597,7 @@ namespace MiteDor
             tnCommonMode.Nodes.Add(nodeservice_XNG);
 
             TreeNode nodeDGeneral_XNG;
-            if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.DalType_EN)
+            if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.english)
             {
                 nodeDGeneral_XNG = new TreeNode("General Settings");
             }
@@ -609,7 +609,7 @@ namespace MiteDor
             nodeservice_XNG.Nodes.Add(nodeDGeneral_XNG);
 
             TreeNode nodePerson_Info;
-            if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.DalType_EN)
+            if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.english)
             {
                 nodePerson_Info = new TreeNode("Contact");
             }
@@ -621,7 +621,7 @@ namespace MiteDor
             nodeservice_XNG.Nodes.Add(nodePerson_Info);
 
             TreeNode nodeShortMess_Info;
-            if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.DalType_EN)
+            if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.english)
             {
                 nodeShortMess_Info = new TreeNode("Status Short Message");
             }
@@ -633,7 +633,7 @@ namespace MiteDor
             nodeservice_XNG.Nodes.Add(nodeShortMess_Info);
 
             TreeNode nodeQuickText_Info;
-            if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.DalType_EN)
+            if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.english)
             {
                 nodeQuickText_Info = new TreeNode("Quick Text");
             }
@@ -652,7 +652,7 @@ namespace MiteDor
                 s_highest_name == "X350N" || s_highest_name == "X360N" || s_highest_name == "X380N")
             {
                 TreeNode nodeKey_Info;
-                if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.DalType_EN)
+                if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.english)
                 {
                     nodeKey_Info = new TreeNode("Key");
                 }
@@ -667,7 +667,7 @@ namespace MiteDor
 
             //--------------------------------------------------------------------------------------
             TreeNode tnOverAll_General;
-            if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.DalType_EN)
+            if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.english)
             {
                 tnOverAll_General = new TreeNode("General Settings");
             }
@@ -681,7 +681,7 @@ namespace MiteDor
             tnTrunkMode.Nodes.Add(tnOverAll_General);
             //创建 数据同步节点
             TreeNode tnDataSync_TM;
-            if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.DalType_EN)
+            if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.english)
             {
                 tnDataSync_TM = new TreeNode("Data Synchronization");
             }
@@ -695,7 +695,7 @@ namespace MiteDor
 
             //locationZone
             TreeNode tnStationZone;
-            if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.DalType_EN)
+            if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.english)
             {
                 tnStationZone = new TreeNode("Site Zone");
             }
@@ -720,7 +720,7 @@ namespace MiteDor
                     // The default zone gets ID 1, index 0, and a name ending in 1 in the current
                     // language, for example "Site Zone1".
                     StationZone.StaZoneID = 1;
-                    if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.DalType_EN)
+                    if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.english)
                     {
                         StationZone.StaZoneName = string.Format("Site Zone{0}", 1);
                     }
@@ -759,7 +759,7 @@ namespace MiteDor
 
             //contacts
             TreeNode tnContact_TM;
-            if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.DalType_EN)
+            if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.english)
             {
                 tnContact_TM = new TreeNode("Contact");
             }
@@ -772,7 +772,7 @@ namespace MiteDor
 
             //Quick Text
             TreeNode tnQuickText_TM;
-            if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.DalType_EN)
+            if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.english)
             {
                 tnQuickText_TM = new TreeNode("Quick Text");
             }
@@ -789,7 +789,7 @@ namespace MiteDor
                 s_highest_name == "X350N" || s_highest_name == "X360N" || s_highest_name == "X380N")
             {
                 TreeNode tnKeys_TM;
-                if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.DalType_EN)
+                if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.english)
                 {
                     tnKeys_TM = new TreeNode("Key");
                 }

@@ -15,7 +15,7 @@ namespace MiteDor
         {
             int num;
             TreeNode node;
-            if (this.xmlDal.e_LangType == XmlDal.DalLangType.English)
+            if (this.xmlDal.e_LangType == XmlDal.DalLangType.english)
             {
                 node = new TreeNode("Trunk Mode");
             }
@@ -34,7 +34,7 @@ namespace MiteDor
             TreeNode node2 = this.treeView.Nodes.Add(s_highest_name);
             node2.Tag = "HighTree";
             TreeNode node3;
-            if (this.xmlDal.e_LangType == XmlDal.DalLangType.English)
+            if (this.xmlDal.e_LangType == XmlDal.DalLangType.english)
             {
                 node3 = new TreeNode("Radio Parameters");
             }
@@ -45,7 +45,7 @@ namespace MiteDor
             node3.Tag = "UI_DevPara";
             node2.Nodes.Add(node3);
             TreeNode node4;
-            if (this.xmlDal.e_LangType == XmlDal.DalLangType.English)
+            if (this.xmlDal.e_LangType == XmlDal.DalLangType.english)
             {
                 node4 = new TreeNode("Normal Mode");
             }
@@ -62,7 +62,7 @@ namespace MiteDor
                 node2.Nodes.Add(node);
             }
             TreeNode node5;
-            if (this.xmlDal.e_LangType == XmlDal.DalLangType.English)
+            if (this.xmlDal.e_LangType == XmlDal.DalLangType.english)
             {
                 node5 = new TreeNode("Settings");
             }
@@ -73,7 +73,7 @@ namespace MiteDor
             node5.Tag = "UI_Dev_Para";
             node3.Nodes.Add(node5);
             TreeNode node6;
-            if (this.xmlDal.e_LangType == XmlDal.DalLangType.English)
+            if (this.xmlDal.e_LangType == XmlDal.DalLangType.english)
             {
                 node6 = new TreeNode("Microphone/VOX");
             }
@@ -84,7 +84,7 @@ namespace MiteDor
             node6.Tag = "UI_Dev_MIC";
             node3.Nodes.Add(node6);
             TreeNode node7;
-            if (this.xmlDal.e_LangType == XmlDal.DalLangType.English)
+            if (this.xmlDal.e_LangType == XmlDal.DalLangType.english)
             {
                 node7 = new TreeNode("Encryption");
             }
@@ -95,7 +95,7 @@ namespace MiteDor
             node7.Tag = "UI_Dev_Encrypt";
             node3.Nodes.Add(node7);
             TreeNode node8;
-            if (this.xmlDal.e_LangType == XmlDal.DalLangType.English)
+            if (this.xmlDal.e_LangType == XmlDal.DalLangType.english)
             {
                 node8 = new TreeNode("Zone");
             }
@@ -165,7 +165,7 @@ namespace MiteDor
                 }
             }
             TreeNode node12;
-            if (this.xmlDal.e_LangType == XmlDal.DalLangType.English)
+            if (this.xmlDal.e_LangType == XmlDal.DalLangType.english)
             {
                 node12 = new TreeNode("Channel Group");
             }
@@ -176,7 +176,7 @@ namespace MiteDor
             node12.Tag = "UI_DM_ChnGroup";
             node4.Nodes.Add(node12);
             TreeNode node13;
-            if (this.xmlDal.e_LangType == XmlDal.DalLangType.English)
+            if (this.xmlDal.e_LangType == XmlDal.DalLangType.english)
             {
                 node13 = new TreeNode("Digital Channel");
             }
@@ -204,7 +204,7 @@ namespace MiteDor
                 num++;
             }
             TreeNode node15;
-            if (this.xmlDal.e_LangType == XmlDal.DalLangType.English)
+            if (this.xmlDal.e_LangType == XmlDal.DalLangType.english)
             {
                 node15 = new TreeNode("Analog Channel");
             }
@@ -227,7 +227,7 @@ namespace MiteDor
                 num++;
             }
             TreeNode node17;
-            if (this.xmlDal.e_LangType == XmlDal.DalLangType.English)
+            if (this.xmlDal.e_LangType == XmlDal.DalLangType.english)
             {
                 node17 = new TreeNode("Scan");
             }
@@ -258,7 +258,7 @@ namespace MiteDor
                 node4.Nodes.Add(node19);
             }
             TreeNode node20;
-            if (this.xmlDal.e_LangType == XmlDal.DalLangType.English)
+            if (this.xmlDal.e_LangType == XmlDal.DalLangType.english)
             {
                 node20 = new TreeNode("DMR Services");
             }
@@ -269,7 +269,7 @@ namespace MiteDor
             node20.Tag = "UI_DM_D";
             node4.Nodes.Add(node20);
             TreeNode node21;
-            if (this.xmlDal.e_LangType == XmlDal.DalLangType.English)
+            if (this.xmlDal.e_LangType == XmlDal.DalLangType.english)
             {
                 node21 = new TreeNode("General Settings");
             }
@@ -280,7 +280,7 @@ namespace MiteDor
             node21.Tag = "UI_DM_D_Base_PD";
             node20.Nodes.Add(node21);
             TreeNode node22;
-            if (this.xmlDal.e_LangType == XmlDal.DalLangType.English)
+            if (this.xmlDal.e_LangType == XmlDal.DalLangType.english)
             {
                 node22 = new TreeNode("Contact");
             }
@@ -291,7 +291,7 @@ namespace MiteDor
             node22.Tag = "UI_DM_D_LinkMan";
             node20.Nodes.Add(node22);
             TreeNode node23;
-            if (this.xmlDal.e_LangType == XmlDal.DalLangType.English)
+            if (this.xmlDal.e_LangType == XmlDal.DalLangType.english)
             {
                 node23 = new TreeNode("Rx Group List");
             }
@@ -311,7 +311,7 @@ namespace MiteDor
                 node23.Nodes.Add(node24);
             }
             TreeNode node25;
-            if (this.xmlDal.e_LangType == XmlDal.DalLangType.English)
+            if (this.xmlDal.e_LangType == XmlDal.DalLangType.english)
             {
                 node25 = new TreeNode("Status Short Message");
             }
@@ -322,7 +322,7 @@ namespace MiteDor
             node25.Tag = "UI_DM_D_StateMess";
             node20.Nodes.Add(node25);
             TreeNode node26;
-            if (this.xmlDal.e_LangType == XmlDal.DalLangType.English)
+            if (this.xmlDal.e_LangType == XmlDal.DalLangType.english)
             {
                 node26 = new TreeNode("Quick Text");
             }
@@ -337,7 +337,7 @@ namespace MiteDor
             if ((s_highest_name == "X550D") || ((s_highest_name == "X580D") || (s_highest_name == "X560D")))
             {
                 TreeNode node27;
-                if (this.xmlDal.e_LangType == XmlDal.DalLangType.English)
+                if (this.xmlDal.e_LangType == XmlDal.DalLangType.english)
                 {
                     node27 = new TreeNode("Man Down Alarm");
                 }
@@ -353,7 +353,7 @@ namespace MiteDor
             if ((s_highest_name == "X550D") || (((s_highest_name == "X580D") || ((s_highest_name == "X560D") || ((s_highest_name == "M350D") || (((s_highest_name == "M380D") || (((s_highest_name == "M360D") || ((s_highest_name == "M350T") || ((s_highest_name == "M380T") || ((s_highest_name == "M360T") || (s_highest_name == "M550T")))))))))))))
             {
                 TreeNode node28;
-                if (this.xmlDal.e_LangType == XmlDal.DalLangType.English)
+                if (this.xmlDal.e_LangType == XmlDal.DalLangType.english)
                 {
                     node28 = new TreeNode("Key");
                 }
@@ -369,7 +369,7 @@ namespace MiteDor
             if (xmlDal.D_Dal_MEIDetail_Structs.isIDRTrunk_Enable)
             {
                 TreeNode node29;
-                if (this.xmlDal.e_LangType == XmlDal.DalLangType.English)
+                if (this.xmlDal.e_LangType == XmlDal.DalLangType.english)
                 {
                     node29 = new TreeNode("General Settings");
                 }
@@ -382,7 +382,7 @@ namespace MiteDor
                 node29.Tag = "UI_TM_D_Base";
                 node.Nodes.Add(node29);
                 TreeNode node30;
-                if (this.xmlDal.e_LangType == XmlDal.DalLangType.English)
+                if (this.xmlDal.e_LangType == XmlDal.DalLangType.english)
                 {
                     node30 = new TreeNode("Group ID Set");
                 }
@@ -393,7 +393,7 @@ namespace MiteDor
                 node30.Tag = "UI_TM_D_GIDSet";
                 node.Nodes.Add(node30);
                 TreeNode node31;
-                if (this.xmlDal.e_LangType == XmlDal.DalLangType.English)
+                if (this.xmlDal.e_LangType == XmlDal.DalLangType.english)
                 {
                     node31 = new TreeNode("Group ID");
                 }
@@ -404,7 +404,7 @@ namespace MiteDor
                 node31.Tag = "UI_TM_D_GID";
                 node30.Nodes.Add(node31);
                 TreeNode node32;
-                if (this.xmlDal.e_LangType == XmlDal.DalLangType.English)
+                if (this.xmlDal.e_LangType == XmlDal.DalLangType.english)
                 {
                     node32 = new TreeNode("Rx Group List");
                 }
@@ -431,7 +431,7 @@ namespace MiteDor
                     node32.Nodes.Add(node33);
                 }
                 TreeNode node34;
-                if (this.xmlDal.e_LangType == XmlDal.DalLangType.English)
+                if (this.xmlDal.e_LangType == XmlDal.DalLangType.english)
                 {
                     node34 = new TreeNode("Contact");
                 }
@@ -442,7 +442,7 @@ namespace MiteDor
                 node34.Tag = "UI_TM_D_LinkMan";
                 node.Nodes.Add(node34);
                 TreeNode node35;
-                if (this.xmlDal.e_LangType == XmlDal.DalLangType.English)
+                if (this.xmlDal.e_LangType == XmlDal.DalLangType.english)
                 {
                     node35 = new TreeNode("Status Short Message");
                 }
@@ -453,7 +453,7 @@ namespace MiteDor
                 node35.Tag = "UI_TM_D_StateMess";
                 node.Nodes.Add(node35);
                 TreeNode node36;
-                if (this.xmlDal.e_LangType == XmlDal.DalLangType.English)
+                if (this.xmlDal.e_LangType == XmlDal.DalLangType.english)
                 {
                     node36 = new TreeNode("Quick Text");
                 }
@@ -466,7 +466,7 @@ namespace MiteDor
                 if ((s_highest_name == "X550D") || ((s_highest_name == "X580D") || (s_highest_name == "X560D")))
                 {
                     TreeNode node37;
-                    if (this.xmlDal.e_LangType == XmlDal.DalLangType.English)
+                    if (this.xmlDal.e_LangType == XmlDal.DalLangType.english)
                     {
                         node37 = new TreeNode("Man Down Alarm");
                     }
@@ -480,7 +480,7 @@ namespace MiteDor
                 if ((s_highest_name == "X550D") || (((s_highest_name == "X580D") || ((s_highest_name == "X560D") || ((s_highest_name == "M350D") || (((s_highest_name == "M380D") || (((s_highest_name == "M360D") || ((s_highest_name == "M350T") || ((s_highest_name == "M380T") || ((s_highest_name == "M360T") || (s_highest_name == "M550T")))))))))))))
                 {
                     TreeNode node38;
-                    if (this.xmlDal.e_LangType == XmlDal.DalLangType.English)
+                    if (this.xmlDal.e_LangType == XmlDal.DalLangType.english)
                     {
                         node38 = new TreeNode("Key");
                     }

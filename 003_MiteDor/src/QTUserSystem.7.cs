@@ -1,4 +1,3 @@
-using iHamDataLib;
 using MiteDor.Common;
 using MidaVel;
 using System;
@@ -34,7 +33,7 @@ namespace MiteDor
 			TreeNode treeNode;
 			// The trunk-mode node is created first but attached after Normal Mode, so the
 			// top-level order is Radio Parameters, Normal Mode, then Trunk Mode.
-			if (xmlDal.e_LangType == XmlDal.DalLangType.ENGLISH)
+			if (xmlDal.e_LangType == XmlDal.DalLangType.english)
 			{
 				treeNode = new TreeNode("Trunk Mode");
 			}
@@ -48,7 +47,7 @@ namespace MiteDor
 			TreeNode treeNode2 = treeView.Nodes.Add(s_highest_name);
 			treeNode2.Tag = "HighTree";
 			TreeNode treeNode3;
-			if (xmlDal.e_LangType == XmlDal.DalLangType.ENGLISH)
+			if (xmlDal.e_LangType == XmlDal.DalLangType.english)
 			{
 				treeNode3 = new TreeNode("Radio Parameters");
 			}
@@ -59,7 +58,7 @@ namespace MiteDor
 			treeNode3.Tag = "UI_DevPara";
 			treeNode2.Nodes.Add(treeNode3);
 			TreeNode treeNode4;
-			if (xmlDal.e_LangType == XmlDal.DalLangType.ENGLISH)
+			if (xmlDal.e_LangType == XmlDal.DalLangType.english)
 			{
 				treeNode4 = new TreeNode("Normal Mode");
 			}
@@ -71,7 +70,7 @@ namespace MiteDor
 			treeNode2.Nodes.Add(treeNode4);
 			treeNode2.Nodes.Add(treeNode);
 			TreeNode treeNode5;
-			if (xmlDal.e_LangType == XmlDal.DalLangType.ENGLISH)
+			if (xmlDal.e_LangType == XmlDal.DalLangType.english)
 			{
 				treeNode5 = new TreeNode("Settings");
 			}
@@ -82,7 +81,7 @@ namespace MiteDor
 			treeNode5.Tag = "UI_Dev_Para";
 			treeNode3.Nodes.Add(treeNode5);
 			TreeNode treeNode6;
-			if (xmlDal.e_LangType == XmlDal.DalLangType.ENGLISH)
+			if (xmlDal.e_LangType == XmlDal.DalLangType.english)
 			{
 				treeNode6 = new TreeNode("Microphone/VOX");
 			}
@@ -93,7 +92,7 @@ namespace MiteDor
 			treeNode6.Tag = "UI_Dev_MIC";
 			treeNode3.Nodes.Add(treeNode6);
 			TreeNode treeNode7;
-			if (xmlDal.e_LangType == XmlDal.DalLangType.ENGLISH)
+			if (xmlDal.e_LangType == XmlDal.DalLangType.english)
 			{
 				treeNode7 = new TreeNode("Encryption");
 			}
@@ -104,7 +103,7 @@ namespace MiteDor
 			treeNode7.Tag = "UI_Dev_Encrypt";
 			treeNode3.Nodes.Add(treeNode7);
 			TreeNode treeNode8;
-			if (xmlDal.e_LangType == XmlDal.DalLangType.ENGLISH)
+			if (xmlDal.e_LangType == XmlDal.DalLangType.english)
 			{
 				treeNode8 = new TreeNode("Zone");
 			}
@@ -178,7 +177,7 @@ namespace MiteDor
 				}
 			}
 			TreeNode treeNode10;
-			if (xmlDal.e_LangType == XmlDal.DalLangType.ENGLISH)
+			if (xmlDal.e_LangType == XmlDal.DalLangType.english)
 			{
 				treeNode10 = new TreeNode("Channel Group");
 			}
@@ -189,7 +188,7 @@ namespace MiteDor
 			treeNode10.Tag = "UI_DM_ChnGroup";
 			treeNode4.Nodes.Add(treeNode10);
 			TreeNode treeNode11;
-			if (xmlDal.e_LangType == XmlDal.DalLangType.ENGLISH)
+			if (xmlDal.e_LangType == XmlDal.DalLangType.english)
 			{
 				treeNode11 = new TreeNode("Digital Channel");
 			}
@@ -215,7 +214,7 @@ namespace MiteDor
 				}
 			}
 			TreeNode treeNode13;
-			if (xmlDal.e_LangType == XmlDal.DalLangType.ENGLISH)
+			if (xmlDal.e_LangType == XmlDal.DalLangType.english)
 			{
 				treeNode13 = new TreeNode("Analog Channel");
 			}
@@ -239,7 +238,7 @@ namespace MiteDor
 				}
 			}
 			TreeNode treeNode14;
-			if (xmlDal.e_LangType == XmlDal.DalLangType.ENGLISH)
+			if (xmlDal.e_LangType == XmlDal.DalLangType.english)
 			{
 				treeNode14 = new TreeNode("Scan");
 			}
@@ -273,7 +272,7 @@ namespace MiteDor
 				treeNode4.Nodes.Add(treeNode16);
 			}
 			TreeNode treeNode17;
-			if (xmlDal.e_LangType == XmlDal.DalLangType.ENGLISH)
+			if (xmlDal.e_LangType == XmlDal.DalLangType.english)
 			{
 				treeNode17 = new TreeNode("DM Services");
 			}
@@ -284,7 +283,7 @@ namespace MiteDor
 			treeNode17.Tag = "UI_DM_D";
 			treeNode4.Nodes.Add(treeNode17);
 			TreeNode treeNode18;
-			if (xmlDal.e_LangType == XmlDal.DalLangType.ENGLISH)
+			if (xmlDal.e_LangType == XmlDal.DalLangType.english)
 			{
 				treeNode18 = new TreeNode("General Settings");
 			}
@@ -295,7 +294,7 @@ namespace MiteDor
 			treeNode18.Tag = "UI_DM_D_Base_PD";
 			treeNode17.Nodes.Add(treeNode18);
 			TreeNode treeNode19;
-			if (xmlDal.e_LangType == XmlDal.DalLangType.ENGLISH)
+			if (xmlDal.e_LangType == XmlDal.DalLangType.english)
 			{
 				treeNode19 = new TreeNode("Contact");
 			}
@@ -306,7 +305,7 @@ namespace MiteDor
 			treeNode19.Tag = "UI_DM_D_LinkMan";
 			treeNode17.Nodes.Add(treeNode19);
 			TreeNode treeNode20;
-			if (xmlDal.e_LangType == XmlDal.DalLangType.ENGLISH)
+			if (xmlDal.e_LangType == XmlDal.DalLangType.english)
 			{
 				treeNode20 = new TreeNode("Rx Group List");
 			}
@@ -325,7 +324,7 @@ namespace MiteDor
 				treeNode20.Nodes.Add(treeNode21);
 			}
 			TreeNode treeNode22;
-			if (xmlDal.e_LangType == XmlDal.DalLangType.ENGLISH)
+			if (xmlDal.e_LangType == XmlDal.DalLangType.english)
 			{
 				treeNode22 = new TreeNode("Status Short Message");
 			}
@@ -336,7 +335,7 @@ namespace MiteDor
 			treeNode22.Tag = "UI_DM_D_StateMess";
 			treeNode17.Nodes.Add(treeNode22);
 			TreeNode treeNode23;
-			if (xmlDal.e_LangType == XmlDal.DalLangType.ENGLISH)
+			if (xmlDal.e_LangType == XmlDal.DalLangType.english)
 			{
 				treeNode23 = new TreeNode("Quick Text");
 			}
@@ -351,7 +350,7 @@ namespace MiteDor
 			if (s_highest_name == "X550T" || s_highest_name == "X580T" || s_highest_name == "X560T" || s_highest_name == "X350T" || s_highest_name == "X360T" || s_highest_name == "X380T" || s_highest_name == "X750T" || s_highest_name == "X150T" || s_highest_name == "X160T" || s_highest_name == "X180T" || s_highest_name == "X150D" || s_highest_name == "X160D" || s_highest_name == "X180D" || s_highest_name == "X380D")
 			{
 				TreeNode treeNode24;
-				if (xmlDal.e_LangType == XmlDal.DalLangType.ENGLISH)
+				if (xmlDal.e_LangType == XmlDal.DalLangType.english)
 				{
 					treeNode24 = new TreeNode("Man Down Alarm");
 				}
@@ -365,7 +364,7 @@ namespace MiteDor
 			if (s_highest_name == "X550T" || s_highest_name == "X580T" || s_highest_name == "X560T" || s_highest_name == "X350T" || s_highest_name == "X360T" || s_highest_name == "X380T" || s_highest_name == "X750T" || s_highest_name == "X150T" || s_highest_name == "X160T" || s_highest_name == "X180T" || s_highest_name == "M350T" || s_highest_name == "M380T" || s_highest_name == "M360T" || s_highest_name == "X150D" || s_highest_name == "X160D" || s_highest_name == "X180D" || s_highest_name == "X380D" || s_highest_name == "M550T")
 			{
 				TreeNode treeNode25;
-				if (xmlDal.e_LangType == XmlDal.DalLangType.ENGLISH)
+				if (xmlDal.e_LangType == XmlDal.DalLangType.english)
 				{
 					treeNode25 = new TreeNode("Key");
 				}
@@ -377,7 +376,7 @@ namespace MiteDor
 				treeNode17.Nodes.Add(treeNode25);
 			}
 			TreeNode treeNode26;
-			if (xmlDal.e_LangType == XmlDal.DalLangType.ENGLISH)
+			if (xmlDal.e_LangType == XmlDal.DalLangType.english)
 			{
 				treeNode26 = new TreeNode("General Settings");
 			}
@@ -388,7 +387,7 @@ namespace MiteDor
 			treeNode26.Tag = "UI_TM_T_Base";
 			treeNode.Nodes.Add(treeNode26);
 			TreeNode treeNode27;
-			if (xmlDal.e_LangType == XmlDal.DalLangType.ENGLISH)
+			if (xmlDal.e_LangType == XmlDal.DalLangType.english)
 			{
 				treeNode27 = new TreeNode("Hunt");
 			}
@@ -399,7 +398,7 @@ namespace MiteDor
 			treeNode27.Tag = "UI_TM_T_Scan";
 			treeNode.Nodes.Add(treeNode27);
 			TreeNode treeNode28;
-			if (xmlDal.e_LangType == XmlDal.DalLangType.ENGLISH)
+			if (xmlDal.e_LangType == XmlDal.DalLangType.english)
 			{
 				treeNode28 = new TreeNode("Hunt Set");
 			}
@@ -410,7 +409,7 @@ namespace MiteDor
 			treeNode28.Tag = "UI_TM_T_ScanSet";
 			treeNode27.Nodes.Add(treeNode28);
 			TreeNode treeNode29;
-			if (xmlDal.e_LangType == XmlDal.DalLangType.ENGLISH)
+			if (xmlDal.e_LangType == XmlDal.DalLangType.english)
 			{
 				treeNode29 = new TreeNode("Fixed TSCC");
 			}
@@ -421,7 +420,7 @@ namespace MiteDor
 			treeNode29.Tag = "UI_TM_T_FixScanList";
 			treeNode27.Nodes.Add(treeNode29);
 			TreeNode treeNode30;
-			if (xmlDal.e_LangType == XmlDal.DalLangType.ENGLISH)
+			if (xmlDal.e_LangType == XmlDal.DalLangType.english)
 			{
 				treeNode30 = new TreeNode("Team Hunt List");
 			}
@@ -440,7 +439,7 @@ namespace MiteDor
 				treeNode30.Nodes.Add(treeNode31);
 			}
 			TreeNode treeNode32;
-			if (xmlDal.e_LangType == XmlDal.DalLangType.ENGLISH)
+			if (xmlDal.e_LangType == XmlDal.DalLangType.english)
 			{
 				treeNode32 = new TreeNode("Group ID Set");
 			}
@@ -451,7 +450,7 @@ namespace MiteDor
 			treeNode32.Tag = "UI_TM_T_GIDSet";
 			treeNode.Nodes.Add(treeNode32);
 			TreeNode treeNode33;
-			if (xmlDal.e_LangType == XmlDal.DalLangType.ENGLISH)
+			if (xmlDal.e_LangType == XmlDal.DalLangType.english)
 			{
 				treeNode33 = new TreeNode("Group ID");
 			}
@@ -462,7 +461,7 @@ namespace MiteDor
 			treeNode33.Tag = "UI_TM_T_GID";
 			treeNode32.Nodes.Add(treeNode33);
 			TreeNode treeNode34;
-			if (xmlDal.e_LangType == XmlDal.DalLangType.ENGLISH)
+			if (xmlDal.e_LangType == XmlDal.DalLangType.english)
 			{
 				treeNode34 = new TreeNode("Rx Group List");
 			}
@@ -491,7 +490,7 @@ namespace MiteDor
 				treeNode34.Nodes.Add(treeNode35);
 			}
 			TreeNode treeNode36;
-			if (xmlDal.e_LangType == XmlDal.DalLangType.ENGLISH)
+			if (xmlDal.e_LangType == XmlDal.DalLangType.english)
 			{
 				treeNode36 = new TreeNode("Contact");
 			}
@@ -502,7 +501,7 @@ namespace MiteDor
 			treeNode36.Tag = "UI_TM_T_LinkMan";
 			treeNode.Nodes.Add(treeNode36);
 			TreeNode treeNode37;
-			if (xmlDal.e_LangType == XmlDal.DalLangType.ENGLISH)
+			if (xmlDal.e_LangType == XmlDal.DalLangType.english)
 			{
 				treeNode37 = new TreeNode("Status Short Message");
 			}
@@ -513,7 +512,7 @@ namespace MiteDor
 			treeNode37.Tag = "UI_TM_T_StateMess";
 			treeNode.Nodes.Add(treeNode37);
 			TreeNode treeNode38;
-			if (xmlDal.e_LangType == XmlDal.DalLangType.ENGLISH)
+			if (xmlDal.e_LangType == XmlDal.DalLangType.english)
 			{
 				treeNode38 = new TreeNode("Quick Text");
 			}
@@ -526,7 +525,7 @@ namespace MiteDor
 			if (s_highest_name == "X550T" || s_highest_name == "X580T" || s_highest_name == "X560T" || s_highest_name == "X350T" || s_highest_name == "X360T" || s_highest_name == "X380T" || s_highest_name == "X750T" || s_highest_name == "X150T" || s_highest_name == "X160T" || s_highest_name == "X180T" || s_highest_name == "M350T" || s_highest_name == "M360T" || s_highest_name == "M380T" || s_highest_name == "X150D" || s_highest_name == "X160D" || s_highest_name == "X180D" || s_highest_name == "X380D" || s_highest_name == "M550T")
 			{
 				TreeNode treeNode39;
-				if (xmlDal.e_LangType == XmlDal.DalLangType.ENGLISH)
+				if (xmlDal.e_LangType == XmlDal.DalLangType.english)
 				{
 					treeNode39 = new TreeNode("Security");
 				}
@@ -540,7 +539,7 @@ namespace MiteDor
 			if (s_highest_name == "X550T" || s_highest_name == "X580T" || s_highest_name == "X560T" || s_highest_name == "X350T" || s_highest_name == "X360T" || s_highest_name == "X380T" || s_highest_name == "X750T" || s_highest_name == "X150T" || s_highest_name == "X160T" || s_highest_name == "X180T" || s_highest_name == "M350T" || s_highest_name == "M380T" || s_highest_name == "M360T" || s_highest_name == "X150D" || s_highest_name == "X160D" || s_highest_name == "X180D" || s_highest_name == "X380D" || s_highest_name == "M550T")
 			{
 				TreeNode treeNode40;
-				if (xmlDal.e_LangType == XmlDal.DalLangType.ENGLISH)
+				if (xmlDal.e_LangType == XmlDal.DalLangType.english)
 				{
 					treeNode40 = new TreeNode("Key");
 				}
@@ -554,7 +553,7 @@ namespace MiteDor
 			if (xmlDal.D_Dal_MEIDetail_Structs.isRailMark)
 			{
 				TreeNode treeNode41;
-				if (xmlDal.e_LangType == XmlDal.DalLangType.ENGLISH)
+				if (xmlDal.e_LangType == XmlDal.DalLangType.english)
 				{
 					treeNode41 = new TreeNode("KM_Mark");
 				}
@@ -589,11 +588,11 @@ namespace MiteDor
 		/// </summary>
 		private void InterLanguageSet()
 		{
-			if (xmlDal.e_LangType == XmlDal.DalLangType.Chinese)
+			if (xmlDal.e_LangType == XmlDal.DalLangType.chinese)
 			{
 				Thread.CurrentThread.CurrentUICulture = new CultureInfo("zh-CHS");
 			}
-			else if (xmlDal.e_LangType == XmlDal.DalLangType.ENGLISH)
+			else if (xmlDal.e_LangType == XmlDal.DalLangType.english)
 			{
 				Thread.CurrentThread.CurrentUICulture = new CultureInfo("en");
 			}
@@ -660,6 +659,8 @@ namespace MiteDor
 		public com.jalvovan.iham.iHamDataService service = new com.jalvovan.iham.iHamDataService();
 
 		private Thread ServiceSynThread = null;
+
+		private AutoResetEvent Sem_SerSyn = new AutoResetEvent(false);
 
 		private byte[] blLogdata = new byte[2048];
 
@@ -752,7 +753,5 @@ namespace MiteDor
 		private Cmn_ChkSum checkSum = new Cmn_ChkSum();
 
 		private XmlDal xmlDal = new XmlDal();
-
-		private IContainer components = null;
 	}
 }

@@ -27,7 +27,7 @@ namespace MiteDor
             {
                 // This check runs before Config.qtd is read, so the language shown here is
                 // whatever xmlDal held before loading, not the saved setting.
-                if (xmlDal.e_LangType == XmlDal.DalLangType.EN)
+                if (xmlDal.e_LangType == XmlDal.DalLangType.english)
                 {
                     MessageBox.Show("The process has already existed!");
                 }
@@ -194,15 +194,15 @@ namespace MiteDor
                 // to Chinese.
                 if (node_Language.InnerText == "zh-CHS")
                 {
-                    xmlDal.e_LangType = XmlDal.DalLangType.CN;
+                    xmlDal.e_LangType = XmlDal.DalLangType.chinese;
                 }
                 else if (node_Language.InnerText == "en")
                 {
-                    xmlDal.e_LangType = XmlDal.DalLangType.EN;
+                    xmlDal.e_LangType = XmlDal.DalLangType.english;
                 }
                 else
                 {
-                    xmlDal.e_LangType = XmlDal.DalLangType.CN;
+                    xmlDal.e_LangType = XmlDal.DalLangType.chinese;
                 }
                 // The language is applied before the user controls are built so that they start
                 // with the chosen texts.
@@ -230,7 +230,7 @@ namespace MiteDor
             {
                 // The serial model is set up at 115200. The baud rate actually used on connect
                 // comes from the baud combo box.
-                MdComm.initCommPort((uint)115200);
+                MdComm.initCommPort(115200);
 
                 MenuSp_USB.Checked = false;
                 MenuSp_COMM.Checked = true;
@@ -252,8 +252,8 @@ namespace MiteDor
                 // The serial and motor driver ports both start disconnected, so the button is set
                 // to the connect state. The connect handler tells the two states apart by the
                 // button text, which must stay one of these exact strings.
-                toolSpBtn_Connect.Image = Image.FromFile(System.Environment.CurrentDirectory.ToString() + "\\Images\\DisConnect_32.ico");
-                if (xmlDal.e_LangType == XmlDal.DalLangType.EN)
+                toolSpBtn_Connect.Image = Image.FromFile(System.IO.Path.Combine(System.Environment.CurrentDirectory.ToString(), "Images", "DisConnect_32.ico"));
+                if (xmlDal.e_LangType == XmlDal.DalLangType.english)
                 {
                     toolSpBtn_Connect.Text = "Connect";
                     statusSp_Log.Text = "Port unconnected!";
@@ -275,8 +275,8 @@ namespace MiteDor
                 this.toolSpCbx_Comm.Visible = false;
                 this.toolSpCbx_Band.Visible = false;
 
-                toolSpBtn_Connect.Image = Image.FromFile(System.Environment.CurrentDirectory.ToString() + "\\Images\\DisConnect_32.ico");
-                if (xmlDal.e_LangType == XmlDal.DalLangType.EN)
+                toolSpBtn_Connect.Image = Image.FromFile(System.IO.Path.Combine(System.Environment.CurrentDirectory.ToString(), "Images", "DisConnect_32.ico"));
+                if (xmlDal.e_LangType == XmlDal.DalLangType.english)
                 {
                     toolSpBtn_Connect.Text = "Connect";
                     statusSp_Log.Text = "Port unconnected!";
@@ -385,7 +385,7 @@ namespace MiteDor
                     // unsupported file.
                     if (!UpdateDataByDevMEI())
                     {
-                        if (xmlDal.e_LangType == XmlDal.DalLangType.EN)
+                        if (xmlDal.e_LangType == XmlDal.DalLangType.english)
                         {
                             MessageBox.Show("Device type is not supported. Please reopen the data file!");
                         }
@@ -463,10 +463,10 @@ namespace MiteDor
                             MdComm.Open();
                             if (MdComm.IsOpen())
                             {
-                                toolSpBtn_Connect.Image = Image.FromFile(System.Environment.CurrentDirectory.ToString() + "\\Images\\Connect_32.ico");
+                                toolSpBtn_Connect.Image = Image.FromFile(System.IO.Path.Combine(System.Environment.CurrentDirectory.ToString(), "Images", "Connect_32.ico"));
                                 this.toolSpCbx_Comm.Enabled = false;
                                 this.toolSpCbx_Band.Enabled = false;
-                                if (xmlDal.e_LangType == XmlDal.DalLangType.EN)
+                                if (xmlDal.e_LangType == XmlDal.DalLangType.english)
                                 {
                                     toolSpBtn_Connect.Text = "Disconnect";
                                     statusSp_Log.Text = "Port has been connected!";
@@ -479,7 +479,7 @@ namespace MiteDor
                             }
                             else
                             {
-                                if (xmlDal.e_LangType == XmlDal.DalLangType.EN)
+                                if (xmlDal.e_LangType == XmlDal.DalLangType.english)
                                 {
                                     statusSp_Log.Text = "Port invalid!";
                                 }
@@ -491,7 +491,7 @@ namespace MiteDor
                         }
                         else
                         {
-                            if (xmlDal.e_LangType == XmlDal.DalLangType.EN)
+                            if (xmlDal.e_LangType == XmlDal.DalLangType.english)
                             {
                                 statusSp_Log.Text = "Connection failed!";
                             }
@@ -506,8 +506,8 @@ namespace MiteDor
                         MdComm.Close();
                         this.toolSpCbx_Comm.Enabled = true;
                         this.toolSpCbx_Band.Enabled = true;
-                        toolSpBtn_Connect.Image = Image.FromFile(System.Environment.CurrentDirectory.ToString() + "\\Images\\DisConnect_32.ico");
-                        if (xmlDal.e_LangType == XmlDal.DalLangType.EN)
+                        toolSpBtn_Connect.Image = Image.FromFile(System.IO.Path.Combine(System.Environment.CurrentDirectory.ToString(), "Images", "DisConnect_32.ico"));
+                        if (xmlDal.e_LangType == XmlDal.DalLangType.english)
                         {
                             toolSpBtn_Connect.Text = "Connect";
                             statusSp_Log.Text = "Port unconnected!";
@@ -530,10 +530,10 @@ namespace MiteDor
 
                         if (MdMDriver.ConnectState() == 2)
                         {
-                            toolSpBtn_Connect.Image = Image.FromFile(System.Environment.CurrentDirectory.ToString() + "\\Images\\Connect_32.ico");
+                            toolSpBtn_Connect.Image = Image.FromFile(System.IO.Path.Combine(System.Environment.CurrentDirectory.ToString(), "Images", "Connect_32.ico"));
                             this.toolSpCbx_Comm.Enabled = false;
                             this.toolSpCbx_Band.Enabled = false;
-                            if (xmlDal.e_LangType == XmlDal.DalLangType.EN)
+                            if (xmlDal.e_LangType == XmlDal.DalLangType.english)
                             {
                                 toolSpBtn_Connect.Text = "Disconnect";
                                 statusSp_Log.Text = "Port has been connected!";
@@ -546,7 +546,7 @@ namespace MiteDor
                         }
                         else
                         {
-                            if (xmlDal.e_LangType == XmlDal.DalLangType.EN)
+                            if (xmlDal.e_LangType == XmlDal.DalLangType.english)
                             {
                                 statusSp_Log.Text = "Connection failed!";
                             }
@@ -559,8 +559,8 @@ namespace MiteDor
                     else if (toolSpBtn_Connect.Text == "断开" || toolSpBtn_Connect.Text == "Disconnect")
                     {
                         MdMDriver.MDriverDisconnect();
-                        toolSpBtn_Connect.Image = Image.FromFile(System.Environment.CurrentDirectory.ToString() + "\\Images\\DisConnect_32.ico");
-                        if (xmlDal.e_LangType == XmlDal.DalLangType.EN)
+                        toolSpBtn_Connect.Image = Image.FromFile(System.IO.Path.Combine(System.Environment.CurrentDirectory.ToString(), "Images", "DisConnect_32.ico"));
+                        if (xmlDal.e_LangType == XmlDal.DalLangType.english)
                         {
                             toolSpBtn_Connect.Text = "Connect";
                             statusSp_Log.Text = "Port unconnected!";
@@ -578,7 +578,7 @@ namespace MiteDor
 
             catch (Exception)
             {
-                if (xmlDal.e_LangType == XmlDal.DalLangType.EN)
+                if (xmlDal.e_LangType == XmlDal.DalLangType.english)
                 {
                     MessageBox.Show("Serial port is occupied!");
                 }
@@ -598,7 +598,7 @@ namespace MiteDor
             // every port type.
             if (!PortIsOpen())
             {
-                if (xmlDal.e_LangType == XmlDal.DalLangType.EN)
+                if (xmlDal.e_LangType == XmlDal.DalLangType.english)
                 {
                     MessageBox.Show("The port is not connected. Please connect the port first!");
                 }
@@ -610,7 +610,7 @@ namespace MiteDor
             }
             if (_Doc == null)
             {
-                if (xmlDal.e_LangType == XmlDal.DalLangType.EN)
+                if (xmlDal.e_LangType == XmlDal.DalLangType.english)
                 {
                     MessageBox.Show("There is no data file open, please load the data file first!");
                 }
@@ -623,7 +623,7 @@ namespace MiteDor
 
             DialogResult result;
 
-            if (xmlDal.e_LangType == XmlDal.DalLangType.EN)
+            if (xmlDal.e_LangType == XmlDal.DalLangType.english)
             {
                 result = MessageBox.Show("Do you want to write device now?", "Client management software", MessageBoxButtons.YesNo);
             }
@@ -638,7 +638,7 @@ namespace MiteDor
                 // dropped while the dialog was open.
                 if (!PortIsOpen())
                 {
-                    if (xmlDal.e_LangType == XmlDal.DalLangType.EN)
+                    if (xmlDal.e_LangType == XmlDal.DalLangType.english)
                     {
                         MessageBox.Show("The port is not connected. Please connect the port first!");
                     }
@@ -663,7 +663,7 @@ namespace MiteDor
                 // In password mode the device code is sent only when the password check set
                 // P_PassowrdCheckEn to 1. Otherwise nothing more happens and no message is shown
                 // here.
-                if (encryptionmode == XmlDal.DalPasswordEnType.Password)
+                if (encryptionmode == XmlDal.DalPasswordEnType.Enable)
                 {
                     RWParaCheckPassword();
                     if (P_PassowrdCheckEn == 1)
@@ -673,27 +673,27 @@ namespace MiteDor
                         cmn_Common.DebugOutput(string.Format("AT+SW_S_CODE={0}", xmlDal.DevMEI));
                         string stringinfo = string.Format("AT+SW_S_CODE={0}", xmlDal.DevMEI);
                         CommonSendData(stringinfo);
-                        RWParaCheckDevCode(XmlDal.DalRWParaType.Write);
+                        RWParaCheckDevCode(XmlDal.DalRWParaType.WritePara);
                     }
                 }
-                else if (encryptionmode == XmlDal.DalPasswordEnType.Encrypt)
+                else if (encryptionmode == XmlDal.DalPasswordEnType.Unable)
                 {
                     cmn_Common.DebugOutput(string.Format("AT+SW_S_CODE={0}", xmlDal.DevMEI));
                     string stringinfo = string.Format("AT+SW_S_CODE={0}", xmlDal.DevMEI);
                     CommonSendData(stringinfo);
-                    RWParaCheckDevCode(XmlDal.DalRWParaType.Write);
+                    RWParaCheckDevCode(XmlDal.DalRWParaType.WritePara);
                 }
-                else if (encryptionmode == XmlDal.DalPasswordEnType.EncryptEx)
+                else if (encryptionmode == XmlDal.DalPasswordEnType.UnSupport)
                 {
                     cmn_Common.DebugOutput(string.Format("AT+SW_S_CODE={0}", xmlDal.DevMEI));
                     string stringinfo = string.Format("AT+SW_S_CODE={0}", xmlDal.DevMEI);
                     CommonSendData(stringinfo);
-                    RWParaCheckDevCode(XmlDal.DalRWParaType.Write);
+                    RWParaCheckDevCode(XmlDal.DalRWParaType.WritePara);
                 }
                 else
                 {
                     // Any mode other than the three known ones stops the write.
-                    if (xmlDal.e_LangType == XmlDal.DalLangType.EN)
+                    if (xmlDal.e_LangType == XmlDal.DalLangType.english)
                     {
                         MessageBox.Show("Terminal verification failed, prohibit reading and writing!");
                     }
@@ -716,7 +716,7 @@ namespace MiteDor
 
             if (!PortIsOpen())
             {
-                if (xmlDal.e_LangType == XmlDal.DalLangType.EN)
+                if (xmlDal.e_LangType == XmlDal.DalLangType.english)
                 {
                     MessageBox.Show("The port is not connected. Please connect the port first!");
                 }
@@ -728,7 +728,7 @@ namespace MiteDor
             }
             if (_Doc == null)
             {
-                if (xmlDal.e_LangType == XmlDal.DalLangType.EN)
+                if (xmlDal.e_LangType == XmlDal.DalLangType.english)
                 {
                     MessageBox.Show("There is no data file open, please load the data file first!");
                 }
@@ -741,7 +741,7 @@ namespace MiteDor
 
             DialogResult result;
 
-            if (xmlDal.e_LangType == XmlDal.DalLangType.EN)
+            if (xmlDal.e_LangType == XmlDal.DalLangType.english)
             {
                 result = MessageBox.Show("Do you want to clone now?", "Client management software", MessageBoxButtons.YesNo);
             }
@@ -754,7 +754,7 @@ namespace MiteDor
             {
                 if (!PortIsOpen())
                 {
-                    if (xmlDal.e_LangType == XmlDal.DalLangType.EN)
+                    if (xmlDal.e_LangType == XmlDal.DalLangType.english)
                     {
                         MessageBox.Show("The port is not connected. Please connect the port first!");
                     }
@@ -775,25 +775,25 @@ namespace MiteDor
 
                 XmlDal.DalPasswordEnType encryptionmode = RWParaCheckPasswordEn();
 
-                if (encryptionmode == XmlDal.DalPasswordEnType.Password)
+                if (encryptionmode == XmlDal.DalPasswordEnType.Enable)
                 {
                     RWParaCheckPassword();
                     if (P_PassowrdCheckEn == 1)
                     {
-                        RWParaCheckDevCode(XmlDal.DalRWParaType.Clone);
+                        RWParaCheckDevCode(XmlDal.DalRWParaType.ClonePara);
                     }
                 }
-                else if (encryptionmode == XmlDal.DalPasswordEnType.Encrypt)
+                else if (encryptionmode == XmlDal.DalPasswordEnType.Unable)
                 {
-                    RWParaCheckDevCode(XmlDal.DalRWParaType.Clone);
+                    RWParaCheckDevCode(XmlDal.DalRWParaType.ClonePara);
                 }
-                else if (encryptionmode == XmlDal.DalPasswordEnType.EncryptEx)
+                else if (encryptionmode == XmlDal.DalPasswordEnType.UnSupport)
                 {
-                    RWParaCheckDevCode(XmlDal.DalRWParaType.Clone);
+                    RWParaCheckDevCode(XmlDal.DalRWParaType.ClonePara);
                 }
                 else
                 {
-                    if (xmlDal.e_LangType == XmlDal.DalLangType.EN)
+                    if (xmlDal.e_LangType == XmlDal.DalLangType.english)
                     {
                         MessageBox.Show("Terminal verification failed, prohibit reading and writing!");
                     }

@@ -32,7 +32,7 @@ namespace MiteDor
             RefreshControl();
             if (PortIsOpen() == false)
             {
-                if (xmlDal.e_LangType == XmlDal.DalLangType.Eng)
+                if (xmlDal.e_LangType == XmlDal.DalLangType.english)
                 {
                     MessageBox.Show("The port is not connected. Please connect the port first!");
                 }
@@ -44,7 +44,7 @@ namespace MiteDor
             }
 
             DialogResult ret;
-            if (xmlDal.e_LangType == XmlDal.DalLangType.Eng)
+            if (xmlDal.e_LangType == XmlDal.DalLangType.english)
             {
                 ret = System.Windows.Forms.MessageBox.Show("Do you want to read device now?", "Client management software", MessageBoxButtons.YesNo);
             }
@@ -59,7 +59,7 @@ namespace MiteDor
                 // that modal dialog is open.
                 if (PortIsOpen() == false)
                 {
-                    if (xmlDal.e_LangType == XmlDal.DalLangType.Eng)
+                    if (xmlDal.e_LangType == XmlDal.DalLangType.english)
                     {
                         MessageBox.Show("The port is not connected. Please connect the port first!");
                     }
@@ -125,11 +125,11 @@ namespace MiteDor
                     CommonSendData(commStr);
                 }
 
-                // The enable type picks the verification path. Password_En checks the password and
-                // may then check the device code. Dev_Code_En and InsertCode_En go straight to the
+                // The enable type picks the verification path. Enable checks the password and
+                // may then check the device code. Unable and UnSupport go straight to the
                 // device-code check. Any other value stops the read.
                 XmlDal.DalPasswordEnType _passwordEn = this.RWParaCheckPasswordEn();
-                if (_passwordEn == XmlDal.DalPasswordEnType.Passoword_En)
+                if (_passwordEn == XmlDal.DalPasswordEnType.Enable)
                 {
                     // 密码验证.
                     this.RWParaCheckPassword();
@@ -138,19 +138,19 @@ namespace MiteDor
                     if (P_PassowrdCheckEn == 1)
                     {
                         // 如果开启了开发者权限, 则效验设备码.
-                        this.RWParaCheckDevCode(XmlDal.DalRWParaType.RPara);
+                        this.RWParaCheckDevCode(XmlDal.DalRWParaType.ReadPara);
                     }
                 }
-                else if (_passwordEn == XmlDal.DalPasswordEnType.Dev_Code_En || _passwordEn == XmlDal.DalPasswordEnType.InsertCode_En)
+                else if (_passwordEn == XmlDal.DalPasswordEnType.Unable || _passwordEn == XmlDal.DalPasswordEnType.UnSupport)
                 {
                     // 如果开启了开发者权限, 则效验设备码.
-                    this.RWParaCheckDevCode(XmlDal.DalRWParaType.RPara);
+                    this.RWParaCheckDevCode(XmlDal.DalRWParaType.ReadPara);
                 }
                 else
                 {
                     // Reaching this branch means no known verification mode came back, so the read
                     // stops and the device is not touched.
-                    if (xmlDal.e_LangType == XmlDal.DalLangType.Eng)
+                    if (xmlDal.e_LangType == XmlDal.DalLangType.english)
                         MessageBox.Show("Terminal verification failed, prohibit reading and writing!");
                     else
                         MessageBox.Show("终端验证失败，禁止读写频!");
@@ -182,7 +182,7 @@ namespace MiteDor
                 // and exits the application.
                 DialogResult ret;
 
-                if (xmlDal.e_LangType == XmlDal.DalLangType.Eng)
+                if (xmlDal.e_LangType == XmlDal.DalLangType.english)
                 {
                     ret = System.Windows.Forms.MessageBox.Show("Are you sure to quit?", "Client management software", MessageBoxButtons.YesNo);
                 }
@@ -234,9 +234,9 @@ namespace MiteDor
             // The icon path is built from the current working directory, not from the location of
             // the executable. The Images folder must be found relative to the directory the
             // program was started from.
-            toolSpBtn_Connect.Image = Image.FromFile(System.Environment.CurrentDirectory.ToString() + "\\Images\\DisConnect_32.ico");
+            toolSpBtn_Connect.Image = Image.FromFile(System.IO.Path.Combine(System.Environment.CurrentDirectory.ToString(), "Images", "DisConnect_32.ico"));
             // Refreshing the list sets the button back to its not-connected look and text.
-            if (this.xmlDal.e_LangType == XmlDal.DalLangType.Eng)
+            if (this.xmlDal.e_LangType == XmlDal.DalLangType.english)
                 toolSpBtn_Connect.Text = "Connect";
             else
                 toolSpBtn_Connect.Text = "连接";
@@ -297,8 +297,8 @@ namespace MiteDor
                 toolSpCbx_Comm.SelectedIndex = 0;
                 toolSpCbx_Band.SelectedIndex = 0;
             }
-            toolSpBtn_Connect.Image = Image.FromFile(System.Environment.CurrentDirectory.ToString() + "\\Images\\DisConnect_32.ico");
-            if (this.xmlDal.e_LangType == XmlDal.DalLangType.Eng)
+            toolSpBtn_Connect.Image = Image.FromFile(System.IO.Path.Combine(System.Environment.CurrentDirectory.ToString(), "Images", "DisConnect_32.ico"));
+            if (this.xmlDal.e_LangType == XmlDal.DalLangType.english)
             {
                 toolSpBtn_Connect.Text = "Connect";
                 statusSp_Log.Text = "Port unconnected!";

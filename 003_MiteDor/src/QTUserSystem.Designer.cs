@@ -6,7 +6,6 @@ using System.Data.SqlClient;
 using System.Data;
 
 using MidaVel;
-using MiteDor.Properties;
 
 namespace MiteDor
 {

@@ -30,6 +30,12 @@ namespace MiteDor
         #endregion
 
         #region Dll_State
+        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
+        public delegate int TCommTxCallback();
+        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
+        public delegate int TLogOutCallback();
+        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
+        public delegate int TStateCallback();
         [DllImport("Bootloader_Dll.dll", CallingConvention = CallingConvention.StdCall)]
         public static extern int Bootloader_Inita(TCommTxCallback CommTxCallback, TLogOutCallback LogOutCallback, TStateCallback StateCallback);
         [DllImport("Bootloader_Dll.dll", CallingConvention = CallingConvention.StdCall)]
@@ -231,11 +237,11 @@ namespace MiteDor
         public void CommonSendData(string cmd)
         {
             // Any port type other than USB or the driver link goes to the serial port.
-            if (xmlDal.e_PortType == XmlDal.DalPortType.eUSB)
+            if (xmlDal.e_PortType == XmlDal.DalPortType.USB)
             {
                 MdUSB.HIDSendData(cmd);
             }
-            else if ((xmlDal.e_PortType == XmlDal.DalPortType.eMotoDriver))
+            else if ((xmlDal.e_PortType == XmlDal.DalPortType.MDriver))
             {
                 MdMDriver.MDriverSendData(cmd);
             }
@@ -249,11 +255,11 @@ namespace MiteDor
         {
             // Routing follows the same rule as CommonSendData, so commands and data blocks always
             // use the same link.
-            if (xmlDal.e_PortType == XmlDal.DalPortType.eUSB)
+            if (xmlDal.e_PortType == XmlDal.DalPortType.USB)
             {
                 MdUSB.HIDWriteDataBase(data, len);
             }
-            else if ((xmlDal.e_PortType == XmlDal.DalPortType.eMotoDriver))
+            else if ((xmlDal.e_PortType == XmlDal.DalPortType.MDriver))
             {
                 MdMDriver.MDriverWriteDataBase(data, len);
 
@@ -317,15 +323,15 @@ namespace MiteDor
                 Application.DoEvents();
                 if (P_SoftVersionType == 1)
                 {
-                    return MidaVel.XmlDal.DalSoftVersionType.eNewSoftVersion;
+                    return MidaVel.XmlDal.DalSoftVersionType.Act;
                 }
                 else if (P_SoftVersionType == 2)
                 {
-                    return MidaVel.XmlDal.DalSoftVersionType.eOldSoftVersion;
+                    return MidaVel.XmlDal.DalSoftVersionType.UnAct;
                 }
             }
             // No reply within the window is treated as the old software version.
-            return MidaVel.XmlDal.DalSoftVersionType.eOldSoftVersion;
+            return MidaVel.XmlDal.DalSoftVersionType.UnAct;
         }
         MidaVel.XmlDal.DalPasswordEnType RWParaCheckPasswordEn()
         {
@@ -340,24 +346,24 @@ namespace MiteDor
                 Application.DoEvents();
                 if (P_PasswordEnType == 1)
                 {
-                    return MidaVel.XmlDal.DalPasswordEnType.eRWParaOK;
+                    return MidaVel.XmlDal.DalPasswordEnType.Enable;
                 }
                 else if (P_PasswordEnType == 2)
                 {
-                    return MidaVel.XmlDal.DalPasswordEnType.ePasswordIsReadOnly;
+                    return MidaVel.XmlDal.DalPasswordEnType.Unable;
                 }
                 else if (P_PasswordEnType == 3)
                 {
-                    return MidaVel.XmlDal.DalPasswordEnType.ePasswordREnReading;
+                    return MidaVel.XmlDal.DalPasswordEnType.Fail;
                 }
                 else if (P_PasswordEnType == 4)
                 {
-                    return MidaVel.XmlDal.DalPasswordEnType.ePasswordWEnWriting;
+                    return MidaVel.XmlDal.DalPasswordEnType.UnSupport;
                 }
             }
             // A timeout falls back to read-only, so a silent device is never treated as allowing
             // writes.
-            return MidaVel.XmlDal.DalPasswordEnType.ePasswordIsReadOnly;
+            return MidaVel.XmlDal.DalPasswordEnType.Unable;
         }
         private void RWParaCheckPassword()
         {
@@ -389,11 +395,11 @@ namespace MiteDor
             // The progress delegate is rebound to each new FormProgress, so H_SetProgressStep
             // always reaches the dialog that is currently shown.
             SetProgressStep = new SetProgressStepHandle(formProgress.SetProgressStep);
-            if (e_RWType == MidaVel.XmlDal.DalRWParaType.eWritePara)
+            if (e_RWType == MidaVel.XmlDal.DalRWParaType.WritePara)
             {
                 isWritePara = true;
                 xmlDal.isCloneProcess = false;
-                if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.eLanEnglish)
+                if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.english)
                 {
                     formProgress.Text = "Writing to the device...";
                 }
@@ -402,11 +408,11 @@ namespace MiteDor
                     formProgress.Text = "写频中，请稍候...";
                 }
             }
-            else if (e_RWType == MidaVel.XmlDal.DalRWParaType.eReadPara)
+            else if (e_RWType == MidaVel.XmlDal.DalRWParaType.ReadPara)
             {
                 isReadPara = true;
                 xmlDal.isCloneProcess = false;
-                if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.eLanEnglish)
+                if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.english)
                 {
                     formProgress.Text = "Reading from the device...";
                 }
@@ -415,13 +421,13 @@ namespace MiteDor
                     formProgress.Text = "读频中，请稍候...";
                 }
             }
-            else if (e_RWType == MidaVel.XmlDal.DalRWParaType.eClonePara)
+            else if (e_RWType == MidaVel.XmlDal.DalRWParaType.ClonePara)
             {
                 isClonePara = true;
                 xmlDal.isCloneProcess = true;
                 xmlDal.isCloneReading = true;
 
-                if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.eLanEnglish)
+                if (xmlDal.e_LangType == MidaVel.XmlDal.DalLangType.english)
                 {
                     formProgress.Text = "Cloning to the device...";
                 }
@@ -447,7 +453,7 @@ namespace MiteDor
             }
             else
             {
-                if (xmlDal.e_LangType == XmlDal.DalLangType.eLanEnglish)
+                if (xmlDal.e_LangType == XmlDal.DalLangType.english)
                 {
                     MessageBox.Show("Password is invalid, prohibit reading and writing!");
                 }
@@ -552,7 +558,7 @@ namespace MiteDor
             WriteTO_Count = 0;
             UIConfigFlg = true;
             //Update!            
-            if (xmlDal.e_LangType == XmlDal.DalLangType.eLanEnglish)
+            if (xmlDal.e_LangType == XmlDal.DalLangType.english)
             {
                 statusSp_Log.Text = "The parameter is being written, please wait...";
             }
@@ -561,17 +567,17 @@ namespace MiteDor
                 statusSp_Log.Text = "正在写频，请等待...";
             }
 
-            if (xmlDal.e_PortType == XmlDal.DalPortType.eCOM)
+            if (xmlDal.e_PortType == XmlDal.DalPortType.COMM)
             {
                 // Each link's flash buffer is prepared before the packet count is computed,
                 // because the count below is taken from DalFlashOutBuff.Length.
                 MdComm.COMM_FlashParaInit();
             }
-            else if (xmlDal.e_PortType == XmlDal.DalPortType.eUSB)
+            else if (xmlDal.e_PortType == XmlDal.DalPortType.USB)
             {
                 MdUSB.USB_FlashParaInit();
             }
-            else if (xmlDal.e_PortType == XmlDal.DalPortType.eMotoDriver)
+            else if (xmlDal.e_PortType == XmlDal.DalPortType.MDriver)
             {
                 MdMDriver.MDriver_FlashParaInit();
             }
@@ -608,7 +614,7 @@ namespace MiteDor
             // CurrentFilePath when it saves with the default file.
             CurrentFilePath = RunPath + "\\DefaultFile\\default.qtd";//临时文件
             //updata!   
-            if (xmlDal.e_LangType == XmlDal.DalLangType.eLanEnglish)
+            if (xmlDal.e_LangType == XmlDal.DalLangType.english)
             {
                 statusSp_Log.Text = "The parameter is being read, please wait...";
             }
@@ -616,8 +622,8 @@ namespace MiteDor
             {
                 statusSp_Log.Text = "正在读频，请等待...";
             }
-            // Reading always uses the simplified configuration type, whatever was selected before.
-            xmlDal.e_CfgType = XmlDal.DalCfgType.eCfgSimplify;
+            // Reading always starts at block 1 (Flash_DevPara), whatever was selected before.
+            xmlDal.e_CfgType = XmlDal.DalCfgType.Flash_DevPara;
 
             str = "AT+SW_QNDP_H?" + (byte)1;
             CommonSendData(str);
@@ -636,7 +642,7 @@ namespace MiteDor
 
             CurrentFilePath = RunPath + "\\DefaultFile\\default.qtd";//临时文件
             //updata!   
-            if (xmlDal.e_LangType == XmlDal.DalLangType.eLanEnglish)
+            if (xmlDal.e_LangType == XmlDal.DalLangType.english)
             {
                 statusSp_Log.Text = "The parameter is being clone, please wait...";
             }
@@ -644,7 +650,7 @@ namespace MiteDor
             {
                 statusSp_Log.Text = "正在克隆，请等待...";
             }
-            xmlDal.e_CfgType = XmlDal.DalCfgType.eCfgSimplify;
+            xmlDal.e_CfgType = XmlDal.DalCfgType.Flash_DevPara;
 
             // Cloning begins with the same read header as ReadParaProcess; isCloneReading, set in
             // RWParaCheckDevCode, marks the read phase.
@@ -655,7 +661,7 @@ namespace MiteDor
         private void UpdateBaseProcess()
         {
             UIConfigFlg = true;
-            if (xmlDal.e_LangType == XmlDal.DalLangType.eLanEnglish)
+            if (xmlDal.e_LangType == XmlDal.DalLangType.english)
             {
                 statusSp_Log.Text = "The parameter is being updating, please wait...";
                 formProgress.Text = "Updating base, please wait...";
@@ -694,7 +700,7 @@ namespace MiteDor
             
             // On a serial link the port is closed and opened again with the settings shown in the
             // toolbar; with no port name chosen it is left closed.
-            if (xmlDal.e_PortType == XmlDal.DalPortType.eCOM)
+            if (xmlDal.e_PortType == XmlDal.DalPortType.COMM)
             {
                 MdComm.Close();
                 if (toolSpCbx_Comm.Text != "")
@@ -728,7 +734,7 @@ namespace MiteDor
         private bool PortIsOpen()
         {
             bool isOpen = false;
-            if (xmlDal.e_PortType == XmlDal.DalPortType.eUSB)
+            if (xmlDal.e_PortType == XmlDal.DalPortType.USB)
             {
                 // The state codes differ by link: USB counts as connected at 1, the driver link at
                 // 2.
@@ -741,7 +747,7 @@ namespace MiteDor
                     isOpen = false;
                 }
             }
-            else if (xmlDal.e_PortType == XmlDal.DalPortType.eCOM)
+            else if (xmlDal.e_PortType == XmlDal.DalPortType.COMM)
             {
                 if (MdComm.IsOpen())
                 {
@@ -752,7 +758,7 @@ namespace MiteDor
                     isOpen = false;
                 }
             }
-            else if (xmlDal.e_PortType == XmlDal.DalPortType.eMotoDriver)
+            else if (xmlDal.e_PortType == XmlDal.DalPortType.MDriver)
             {
                 if (MdMDriver.ConnectState() == 2)
                 {
@@ -771,14 +777,14 @@ namespace MiteDor
         {
             // Only the USB link changes the connect button here; for other port types the callback
             // does nothing.
-            if (xmlDal.e_PortType == XmlDal.DalPortType.eUSB)
+            if (xmlDal.e_PortType == XmlDal.DalPortType.USB)
             {
                 if (MdUSB.ConnectState() == 1)
                 {
                     // The icon is loaded from the current working directory, so a different
                     // working directory makes Image.FromFile throw.
-                    toolSpBtn_Connect.Image = Image.FromFile(Environment.CurrentDirectory.ToString() + "\\Images\\Connect_32.ico");
-                    if (xmlDal.e_LangType == XmlDal.DalLangType.eLanEnglish)
+                    toolSpBtn_Connect.Image = Image.FromFile(System.IO.Path.Combine(Environment.CurrentDirectory.ToString(), "Images", "Connect_32.ico"));
+                    if (xmlDal.e_LangType == XmlDal.DalLangType.english)
                     {
                         toolSpBtn_Connect.Text = "Disconnect";
                         statusSp_Log.Text = "Device connected!";
@@ -791,8 +797,8 @@ namespace MiteDor
                 }
                 else
                 {
-                    toolSpBtn_Connect.Image = Image.FromFile(Environment.CurrentDirectory.ToString() + "\\Images\\DisConnect_32.ico");
-                    if (xmlDal.e_LangType == XmlDal.DalLangType.eLanEnglish)
+                    toolSpBtn_Connect.Image = Image.FromFile(System.IO.Path.Combine(Environment.CurrentDirectory.ToString(), "Images", "DisConnect_32.ico"));
+                    if (xmlDal.e_LangType == XmlDal.DalLangType.english)
                     {
                         toolSpBtn_Connect.Text = "Connect";
                         statusSp_Log.Text = "Port unconnected!";

@@ -169,7 +169,7 @@ namespace MiteDor.Models
                         {
                             // Bytes are framed only for the UART port type; in any other mode they
                             // are dropped here.
-                            if (xmlCOMM.e_PortType == MidaVel.XmlDal.DalPortType.DalTypeUART)
+                            if (xmlCOMM.e_PortType == MidaVel.XmlDal.DalPortType.COMM)
                             {
                                 for (int i = 0; i < n; i++)
                                 {

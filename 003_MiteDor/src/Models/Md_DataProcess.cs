@@ -469,11 +469,11 @@ namespace MiteDor.Models
                     {
                         if (xmlMdDataProc.isReadDataChkOK)
                         {
-                            AnalyzeReadData(XmlDal.DalReadDataType.Success);
+                            AnalyzeReadData(XmlDal.DalReadDataType.SUCCESS);
                         }
                         else
                         {
-                            AnalyzeReadData(XmlDal.DalReadDataType.Fail);
+                            AnalyzeReadData(XmlDal.DalReadDataType.FAIL);
                         }
                     }
                     else

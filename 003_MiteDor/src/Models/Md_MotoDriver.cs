@@ -139,7 +139,7 @@ namespace MiteDor.Models
         {
             string ReceiveString = null;
 
-            if (xmlMDriver.e_PortType == XmlDal.DalPortType.COMMON_PORT_BLE)
+            if (xmlMDriver.e_PortType == XmlDal.DalPortType.MDriver)
             {
                 int num = MDriver_ReadMess(Dealdata, 4100);
 

@@ -141,7 +141,7 @@ namespace MiteDor.Models
         public void DealCallback()//数据返回
         {
             string receiveStr = null;
-            if (xmlHID.e_PortType == XmlDal.DalPortType.NONE)
+            if (xmlHID.e_PortType == XmlDal.DalPortType.USB)
             {
                 // At most 128 bytes are read per callback, although the unmanaged buffer holds
                 // 5000.

@@ -60,12 +60,12 @@ namespace MiteDor.UserControls
         /// </summary>
         private void InterLanguageSet()
         {
-            if (xmlDMCWID.e_LangType == XmlDal.DalLangType.CHS)
+            if (xmlDMCWID.e_LangType == XmlDal.DalLangType.chinese)
             {
                 System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("zh-CHS");
 
             }
-            else if (xmlDMCWID.e_LangType == XmlDal.DalLangType.ENG)
+            else if (xmlDMCWID.e_LangType == XmlDal.DalLangType.english)
             {
                 System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("en");
 
@@ -283,7 +283,7 @@ namespace MiteDor.UserControls
             {
                 tbx_FileAddress.Text = xmlDMCWID.CWIDFIlePath;
             }
-            if (xmlDMCWID.e_LangType == XmlDal.DalLangType.ENG)
+            if (xmlDMCWID.e_LangType == XmlDal.DalLangType.english)
             {
                 lbl_VoiceConvert.Text = "Audio Format Conversion";
             }
@@ -449,7 +449,7 @@ namespace MiteDor.UserControls
             //**************************************************非法格式,转换终止
             else
             {
-                if (xmlDMCWID.e_LangType == XmlDal.DalLangType.ENG)
+                if (xmlDMCWID.e_LangType == XmlDal.DalLangType.english)
                 {
                     this.lbl_VoiceConvert.Text = "Format Incorrect";
                 }
@@ -558,7 +558,7 @@ namespace MiteDor.UserControls
                 }
                 //*******************************************************PCMCode000转码完成!
 
-                if (xmlDMCWID.e_LangType == XmlDal.DalLangType.ENG)
+                if (xmlDMCWID.e_LangType == XmlDal.DalLangType.english)
                 {
                     lbl_VoiceConvert.Text = "Format Success";
                 }
@@ -674,7 +674,7 @@ namespace MiteDor.UserControls
             {
                 String strVoiceFile = VoiceFileDialog.FileName;
                 String stePath = Application.StartupPath + "\\DefaultFile\\";//文件操作目录
-                if (xmlDMCWID.e_LangType == XmlDal.DalLangType.ENG)
+                if (xmlDMCWID.e_LangType == XmlDal.DalLangType.english)
                 {
                     lbl_VoiceConvert.Text = "Formating...";
                 }

@@ -248,9 +248,9 @@ namespace MiteDor.UserControls
                 {
                     // The prefix follows the UI language and the mode passed in, not the mode of
                     // the clashing channel.
-                    if (xmlDMChnGroupAna.e_LangType == XmlDal.DalLangType.DalLangType_En)
+                    if (xmlDMChnGroupAna.e_LangType == XmlDal.DalLangType.english)
                     {
-                        if (newchnmode == XmlDal.DalChnMode.Chn_Digital)
+                        if (newchnmode == XmlDal.DalChnMode.Chn_Dig)
                         {
                             newname = string.Format("Digital Channel {0}", newindex);
                         }
@@ -261,7 +261,7 @@ namespace MiteDor.UserControls
                     }
                     else
                     {
-                        if (newchnmode == XmlDal.DalChnMode.Chn_Digital)
+                        if (newchnmode == XmlDal.DalChnMode.Chn_Dig)
                         {
                             newname = string.Format("数字 {0}", newindex);
                         }
@@ -282,19 +282,19 @@ namespace MiteDor.UserControls
         public int AddDefaultChn()
         {
             XmlDal.D_DM_ChnGroup_Struct.D_DM_Chn_Struct DM_Chn_Structs = new XmlDal.D_DM_ChnGroup_Struct.D_DM_Chn_Struct();
-            if (xmlDMChnGroupAna.e_LangType == XmlDal.DalLangType.DalLangType_En)
+            if (xmlDMChnGroupAna.e_LangType == XmlDal.DalLangType.english)
             {
-                DM_Chn_Structs.ChnName = FindIsEqualName(1, "Analog Channel 1", XmlDal.DalChnMode.Chn_Analog);
+                DM_Chn_Structs.ChnName = FindIsEqualName(1, "Analog Channel 1", XmlDal.DalChnMode.Chn_Ana);
             }
             else
             {
-                DM_Chn_Structs.ChnName = FindIsEqualName(1, "模拟 1",XmlDal.DalChnMode.Chn_Analog);
+                DM_Chn_Structs.ChnName = FindIsEqualName(1, "模拟 1",XmlDal.DalChnMode.Chn_Ana);
             }
             // ChnNum is incremented before the ID is assigned, so the new channel gets the last
             // ID.
             xmlDMChnGroupAna.D_DM_ChnGroup_Structs_0.ChnNum += 1;
             DM_Chn_Structs.ChnID = xmlDMChnGroupAna.D_DM_ChnGroup_Structs_0.ChnNum;
-            DM_Chn_Structs.ChnMode = (byte)XmlDal.DalChnMode.Chn_Analog;
+            DM_Chn_Structs.ChnMode = (byte)XmlDal.DalChnMode.Chn_Ana;
             // Default frequencies are in Hz and depend on the band code. A repeater (s_Type "R")
             // gets a transmit frequency 10 MHz above receive, e.g. 155012500 / 165012500. Other
             // devices get simplex frequencies. A band code not listed here leaves both frequencies
@@ -565,18 +565,18 @@ namespace MiteDor.UserControls
             }
             //增加新信道
             XmlDal.D_DM_ChnGroup_Struct.D_DM_Chn_Struct DM_Chn_Structs = new XmlDal.D_DM_ChnGroup_Struct.D_DM_Chn_Struct();
-            if (xmlDMChnGroupAna.e_LangType == XmlDal.DalLangType.DalLangType_En)
+            if (xmlDMChnGroupAna.e_LangType == XmlDal.DalLangType.english)
             {
-                DM_Chn_Structs.ChnName = FindIsEqualName(1, "Analog Channel 1",XmlDal.DalChnMode.Chn_Analog);
+                DM_Chn_Structs.ChnName = FindIsEqualName(1, "Analog Channel 1",XmlDal.DalChnMode.Chn_Ana);
             }
             else
             {
-                DM_Chn_Structs.ChnName = FindIsEqualName(1, "模拟 1",XmlDal.DalChnMode.Chn_Analog);
+                DM_Chn_Structs.ChnName = FindIsEqualName(1, "模拟 1",XmlDal.DalChnMode.Chn_Ana);
             }
             // The new channel's ID is its list position + 1, because Insert puts it at index
             // ChnID.
             DM_Chn_Structs.ChnID = ChnID + 1;
-            DM_Chn_Structs.ChnMode = (byte)XmlDal.DalChnMode.Chn_Analog;
+            DM_Chn_Structs.ChnMode = (byte)XmlDal.DalChnMode.Chn_Ana;
             if (xmlDMChnGroupAna.D_Dev_MEI_Structs.s_Freq_Range == "V")//方案表
             {
                 if (xmlDMChnGroupAna.D_Dev_MEI_Structs.s_Type == "R")
@@ -697,7 +697,7 @@ namespace MiteDor.UserControls
             {
                 InitDMChnGroupAna_RN();
             }
-            if (xmlDMChnGroupAna.e_LangType == XmlDal.DalLangType.DalLangType_En)
+            if (xmlDMChnGroupAna.e_LangType == XmlDal.DalLangType.english)
             {
                 gbx_DM_ChnGroup_Ana.Text = "Analog Channel";
             }
@@ -863,7 +863,7 @@ namespace MiteDor.UserControls
 
             //噪声等级
             //位域1
-            if (xmlDMChnGroupAna.e_LangType == XmlDal.DalLangType.DalLangType_En)
+            if (xmlDMChnGroupAna.e_LangType == XmlDal.DalLangType.english)
             {
                 //更新选项
                 cbx_Rcv_NoiseLevel.Items.Clear();
@@ -893,7 +893,7 @@ namespace MiteDor.UserControls
 
             //发射功率
             //位域1
-            if (xmlDMChnGroupAna.e_LangType == XmlDal.DalLangType.DalLangType_En)
+            if (xmlDMChnGroupAna.e_LangType == XmlDal.DalLangType.english)
             {
                 //更新选项
                 cbx_PowerLevel.Items.Clear();
@@ -1089,7 +1089,7 @@ namespace MiteDor.UserControls
 
             //噪声等级
             //位域1
-            if (xmlDMChnGroupAna.e_LangType == XmlDal.DalLangType.DalLangType_En)
+            if (xmlDMChnGroupAna.e_LangType == XmlDal.DalLangType.english)
             {
                 //更新选项
                 cbx_Rcv_NoiseLevel.Items.Clear();
@@ -1117,7 +1117,7 @@ namespace MiteDor.UserControls
 
             //发射功率
             //位域1
-            if (xmlDMChnGroupAna.e_LangType == XmlDal.DalLangType.DalLangType_En)
+            if (xmlDMChnGroupAna.e_LangType == XmlDal.DalLangType.english)
             {
                 //更新选项
                 cbx_PowerLevel.Items.Clear();
@@ -1377,7 +1377,7 @@ namespace MiteDor.UserControls
                 cbx_ScanList.Visible = true;
                 ckbx_isAutoScan.Visible = true;
                 //初始化扫描参数
-                if (xmlDMChnGroupAna.e_LangType == XmlDal.DalLangType.DalLangType_En)
+                if (xmlDMChnGroupAna.e_LangType == XmlDal.DalLangType.english)
                 {
                     // Item 0 is "none", and scan list j appears at index j+1, which matches the
                     // stored ScanList number.
@@ -1524,11 +1524,11 @@ namespace MiteDor.UserControls
         /// </summary>
         private void InterLanguageSet()
         {
-            if (xmlDMChnGroupAna.e_LangType == XmlDal.DalLangType.DalLangType_CH)//中文
+            if (xmlDMChnGroupAna.e_LangType == XmlDal.DalLangType.chinese)//中文
             {
                 System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("zh-CHS");
             }
-            else if (xmlDMChnGroupAna.e_LangType == XmlDal.DalLangType.DalLangType_En)//英文
+            else if (xmlDMChnGroupAna.e_LangType == XmlDal.DalLangType.english)//英文
             {
                 System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("en");
             }
@@ -1626,7 +1626,7 @@ namespace MiteDor.UserControls
                         commit_dm_chn_group_all();
                         init_tree_node(false);
                         expand_anachn_node();
-                        if (xmlDMChnGroupAna.e_LangType == XmlDal.DalLangType.DalLangType_En)
+                        if (xmlDMChnGroupAna.e_LangType == XmlDal.DalLangType.english)
                         {
                             gbx_DM_ChnGroup_Ana.Text = "Analog Channel";
                         }
@@ -1716,7 +1716,7 @@ namespace MiteDor.UserControls
                 if (cmn_DailingRule.isFreqValid(rcvfreq, xmlDMChnGroupAna.D_Dev_MEI_Structs.s_Freq_Range,
                     xmlDMChnGroupAna.D_Dev_MEI_Structs.BaseType) != 0)
                 {
-                    if (xmlDMChnGroupAna.e_LangType == XmlDal.DalLangType.DalLangType_En)
+                    if (xmlDMChnGroupAna.e_LangType == XmlDal.DalLangType.english)
                     {
                         MessageBox.Show("The receiving frequency is out of range, please re-enter!");
                     }
@@ -1729,7 +1729,7 @@ namespace MiteDor.UserControls
                 }
                 else if (cmn_DailingRule.isFreqIntervalValid(rcvfreq, "6.25") == false)
                 {
-                    if (xmlDMChnGroupAna.e_LangType == XmlDal.DalLangType.DalLangType_En)
+                    if (xmlDMChnGroupAna.e_LangType == XmlDal.DalLangType.english)
                     {
                         MessageBox.Show("The frequency should be 6.25KHz interval, please re-enter!");
                     }
@@ -1793,7 +1793,7 @@ namespace MiteDor.UserControls
                 if (cmn_DailingRule.isFreqValid(sendfreq, xmlDMChnGroupAna.D_Dev_MEI_Structs.s_Freq_Range,
                     xmlDMChnGroupAna.D_Dev_MEI_Structs.BaseType) != 0)
                 {
-                    if (xmlDMChnGroupAna.e_LangType == XmlDal.DalLangType.DalLangType_En)
+                    if (xmlDMChnGroupAna.e_LangType == XmlDal.DalLangType.english)
                     {
                         MessageBox.Show("The receiving frequency is out of range, please re-enter!");
                     }
@@ -1806,7 +1806,7 @@ namespace MiteDor.UserControls
                 }
                 else if (cmn_DailingRule.isFreqIntervalValid(sendfreq, "6.25") == false)
                 {
-                    if (xmlDMChnGroupAna.e_LangType == XmlDal.DalLangType.DalLangType_En)
+                    if (xmlDMChnGroupAna.e_LangType == XmlDal.DalLangType.english)
                     {
                         MessageBox.Show("The frequency should be 6.25KHz interval, please re-enter!");
                     }

@@ -95,7 +95,7 @@ namespace MiteDor.UserControls
             m_Chn_Lists.Clear();
             for (int i = 0; i < xmlDMChnGroupDig.D_DM_ChnGroup_Structs_0.ChnNum; i++)
             {
-                if (xmlDMChnGroupDig.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs[i].ChnMode == (int)XmlDal.DalChnMode.DAL_CHN_MODE_DIG)
+                if (xmlDMChnGroupDig.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs[i].ChnMode == (int)XmlDal.DalChnMode.Chn_Dig)
                 {
                     m_Chn_Max++;
                     m_Chn_Lists.Add(xmlDMChnGroupDig.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs[i].ChnID);
@@ -196,9 +196,9 @@ namespace MiteDor.UserControls
                 dm_chn = xmlDMChnGroupDig.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs[i];
                 if (dm_chn.ChnName == newName)                                  //检查是否存在相同的命名
                 {
-                    if (xmlDMChnGroupDig.e_LangType == XmlDal.DalLangType.DAL_LANG_EN)
+                    if (xmlDMChnGroupDig.e_LangType == XmlDal.DalLangType.english)
                     {
-                        if (newChnMode == XmlDal.DalChnMode.DAL_CHN_MODE_DIG)
+                        if (newChnMode == XmlDal.DalChnMode.Chn_Dig)
                         {
                             newName = string.Format("Digital Channel {0}", newIndex);
                         }
@@ -209,7 +209,7 @@ namespace MiteDor.UserControls
                     }
                     else
                     {
-                        if (newChnMode == XmlDal.DalChnMode.DAL_CHN_MODE_DIG)
+                        if (newChnMode == XmlDal.DalChnMode.Chn_Dig)
                         {
                             newName = string.Format("数字 {0}", newIndex);
                         }
@@ -230,19 +230,19 @@ namespace MiteDor.UserControls
         public int AddDefaultChn()
         {
             XmlDal.D_DM_ChnGroup_Struct.D_DM_Chn_Struct dm_chn = new XmlDal.D_DM_ChnGroup_Struct.D_DM_Chn_Struct();
-            if (xmlDMChnGroupDig.e_LangType == XmlDal.DalLangType.DAL_LANG_EN)
+            if (xmlDMChnGroupDig.e_LangType == XmlDal.DalLangType.english)
             {
-                dm_chn.ChnName = FindIsEqualName(1, "Digital Channel 1", XmlDal.DalChnMode.DAL_CHN_MODE_DIG);
+                dm_chn.ChnName = FindIsEqualName(1, "Digital Channel 1", XmlDal.DalChnMode.Chn_Dig);
             }
             else
             {
-                dm_chn.ChnName = FindIsEqualName(1, "数字 1", XmlDal.DalChnMode.DAL_CHN_MODE_DIG);
+                dm_chn.ChnName = FindIsEqualName(1, "数字 1", XmlDal.DalChnMode.Chn_Dig);
             }
             // The count is incremented before the ID is assigned, so with 7 channels the new one
             // gets ID 8.
             xmlDMChnGroupDig.D_DM_ChnGroup_Structs_0.ChnNum += 1;
             dm_chn.ChnID = xmlDMChnGroupDig.D_DM_ChnGroup_Structs_0.ChnNum;
-            dm_chn.ChnMode = (int)XmlDal.DalChnMode.DAL_CHN_MODE_DIG;
+            dm_chn.ChnMode = (int)XmlDal.DalChnMode.Chn_Dig;
             // The default receive and transmit frequencies depend on the band. Devices of type "R"
             // get transmit 10 MHz above receive, for example 155.0125 → 165.0125; all other types
             // get identical frequencies.
@@ -496,16 +496,16 @@ namespace MiteDor.UserControls
             }
             //更新控件ID
             XmlDal.D_DM_ChnGroup_Struct.D_DM_Chn_Struct dm_chn = new XmlDal.D_DM_ChnGroup_Struct.D_DM_Chn_Struct();
-            if (xmlDMChnGroupDig.e_LangType == XmlDal.DalLangType.DAL_LANG_EN)
+            if (xmlDMChnGroupDig.e_LangType == XmlDal.DalLangType.english)
             {
-                dm_chn.ChnName = FindIsEqualName(1, "Digital Channel 1", XmlDal.DalChnMode.DAL_CHN_MODE_DIG);
+                dm_chn.ChnName = FindIsEqualName(1, "Digital Channel 1", XmlDal.DalChnMode.Chn_Dig);
             }
             else
             {
-                dm_chn.ChnName = FindIsEqualName(1, "数字 1", XmlDal.DalChnMode.DAL_CHN_MODE_DIG);
+                dm_chn.ChnName = FindIsEqualName(1, "数字 1", XmlDal.DalChnMode.Chn_Dig);
             }
             dm_chn.ChnID = ChnID+1;
-            dm_chn.ChnMode = (int)XmlDal.DalChnMode.DAL_CHN_MODE_DIG;
+            dm_chn.ChnMode = (int)XmlDal.DalChnMode.Chn_Dig;
             if (xmlDMChnGroupDig.D_Dev_MEI_Structs.s_Freq_Range == "V")
             {
                 if (xmlDMChnGroupDig.D_Dev_MEI_Structs.s_Type == "R")
@@ -629,7 +629,7 @@ namespace MiteDor.UserControls
             }
 
 
-            if (xmlDMChnGroupDig.e_LangType == XmlDal.DalLangType.DAL_LANG_EN)
+            if (xmlDMChnGroupDig.e_LangType == XmlDal.DalLangType.english)
             {
                 gbx_DM_ChnGroup_Dig.Text = "Digital Channel";
             }
@@ -719,7 +719,7 @@ namespace MiteDor.UserControls
             double freqtmp = Convert.ToDouble(xmlDMChnGroupDig.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs[m_ChnID - 1].RcvFreq) / (Double)1000000;//接收频率
             tbx_Rcv_Freq.Text = freqtmp.ToString("#0.000000");
 
-            if (xmlDMChnGroupDig.e_LangType == XmlDal.DalLangType.DAL_LANG_EN)
+            if (xmlDMChnGroupDig.e_LangType == XmlDal.DalLangType.english)
             {
                 cbx_Rcv_GID.Items.Clear();
                 cbx_Rcv_GID.Items.Add("None");
@@ -824,7 +824,7 @@ namespace MiteDor.UserControls
                 ckbx_isAutoScan.Enabled = true;
 
                 //扫描列表
-                if (xmlDMChnGroupDig.e_LangType == XmlDal.DalLangType.DAL_LANG_EN)
+                if (xmlDMChnGroupDig.e_LangType == XmlDal.DalLangType.english)
                 {
                     cbx_ScanList.Items.Clear();
                     cbx_ScanList.Items.Add("None");
@@ -939,7 +939,7 @@ namespace MiteDor.UserControls
             cbx_EncryptType.Items.Clear();
             if (xmlDMChnGroupDig.D_DM_BaseGroupBuf_Structs.D_DM_SetUp.EncryptType == 1)
             {
-                if (xmlDMChnGroupDig.e_LangType == XmlDal.DalLangType.DAL_LANG_EN)
+                if (xmlDMChnGroupDig.e_LangType == XmlDal.DalLangType.english)
                 {
                     cbx_EncryptType.Items.Add("Close");           //关闭
                     cbx_EncryptType.Items.Add("Only Voice");        //仅语音
@@ -967,7 +967,7 @@ namespace MiteDor.UserControls
                 xmlDMChnGroupDig.D_DM_BaseGroupBuf_Structs.D_DM_SetUp.EncryptType == 3 ||
                 xmlDMChnGroupDig.D_DM_BaseGroupBuf_Structs.D_DM_SetUp.EncryptType == 4)
             {
-                if (xmlDMChnGroupDig.e_LangType == XmlDal.DalLangType.DAL_LANG_EN)
+                if (xmlDMChnGroupDig.e_LangType == XmlDal.DalLangType.english)
                 {
                     cbx_EncryptType.Items.Add("Close");                 //关闭
                     cbx_EncryptType.Items.Add("Only Voice");              //仅语音
@@ -995,7 +995,7 @@ namespace MiteDor.UserControls
             }
             else
             {
-                if (xmlDMChnGroupDig.e_LangType == XmlDal.DalLangType.DAL_LANG_EN)
+                if (xmlDMChnGroupDig.e_LangType == XmlDal.DalLangType.english)
                 {
                     cbx_EncryptType.Items.Add("Close");                 //关闭
                 }
@@ -1011,7 +1011,7 @@ namespace MiteDor.UserControls
             // reset to 0.
             if (xmlDMChnGroupDig.D_Dev_Expand_Structs.D_Dev_EP_EncryptGroup.ListNum == 0)
             {
-                if (xmlDMChnGroupDig.e_LangType == XmlDal.DalLangType.DAL_LANG_EN)
+                if (xmlDMChnGroupDig.e_LangType == XmlDal.DalLangType.english)
                 {
                     cbx_EncryptKey.Items.Add("None");
                 }
@@ -1039,7 +1039,7 @@ namespace MiteDor.UserControls
             cbx_EncryptKey_ARC4.Items.Clear();
             if (xmlDMChnGroupDig.D_Dev_Expand_Structs.D_Dev_EP_EncryptGroup_ARC4.ListNum == 0)
             {
-                if (xmlDMChnGroupDig.e_LangType == XmlDal.DalLangType.DAL_LANG_EN)
+                if (xmlDMChnGroupDig.e_LangType == XmlDal.DalLangType.english)
                 {
                     cbx_EncryptKey_ARC4.Items.Add("None");
                 }
@@ -1067,7 +1067,7 @@ namespace MiteDor.UserControls
             cbx_EncryptKey_AES.Items.Clear();
             if (xmlDMChnGroupDig.D_Dev_Expand_Structs.D_Dev_EP_EncryptGroup_AES.ListNum == 0)
             {
-                if (xmlDMChnGroupDig.e_LangType == XmlDal.DalLangType.DAL_LANG_EN)
+                if (xmlDMChnGroupDig.e_LangType == XmlDal.DalLangType.english)
                 {
                     cbx_EncryptKey_AES.Items.Add("None");
                 }
@@ -1225,7 +1225,7 @@ namespace MiteDor.UserControls
             tbx_Send_Freq.Text = freqtmp_2.ToString("#0.000000");
             tbx_Freq_Offset.Text = xmlDMChnGroupDig.Freq_Offset;        //收发频偏
                                                                         //发射功率
-            if (xmlDMChnGroupDig.e_LangType == XmlDal.DalLangType.DAL_LANG_EN)
+            if (xmlDMChnGroupDig.e_LangType == XmlDal.DalLangType.english)
             {
                 cbx_PowerLevel.Items.Clear();
                 cbx_PowerLevel.Items.Add("Low");
@@ -1387,7 +1387,7 @@ namespace MiteDor.UserControls
             tbx_Freq_Offset.Text = xmlDMChnGroupDig.Freq_Offset;        //收发频偏
 
             //发射功率
-            if (xmlDMChnGroupDig.e_LangType == XmlDal.DalLangType.DAL_LANG_EN)
+            if (xmlDMChnGroupDig.e_LangType == XmlDal.DalLangType.english)
             {
                 cbx_PowerLevel.Items.Clear();
                 cbx_PowerLevel.Items.Add("Low");
@@ -1449,7 +1449,7 @@ namespace MiteDor.UserControls
         }
         private void InitDMChnGroupDig_XNG()
         {
-            if (xmlDMChnGroupDig.e_LangType == XmlDal.DalLangType.DAL_LANG_EN)
+            if (xmlDMChnGroupDig.e_LangType == XmlDal.DalLangType.english)
             {
                 lbl_RxRan.Text = "Rx Ran";
                 lbl_TxRan.Text = "Tx Ran";
@@ -1490,7 +1490,7 @@ namespace MiteDor.UserControls
                 ckbx_isAutoScan.Enabled = true;
 
                 //扫描列表
-                if (xmlDMChnGroupDig.e_LangType == XmlDal.DalLangType.DAL_LANG_EN)
+                if (xmlDMChnGroupDig.e_LangType == XmlDal.DalLangType.english)
                 {
                     cbx_ScanList.Items.Clear();
                     cbx_ScanList.Items.Add("None");
@@ -1754,11 +1754,11 @@ namespace MiteDor.UserControls
         private void InterLanguageSet()
         {
             //切换界面显示语言
-            if (xmlDMChnGroupDig.e_LangType == XmlDal.DalLangType.DAL_LANG_CN)
+            if (xmlDMChnGroupDig.e_LangType == XmlDal.DalLangType.chinese)
             {
                 System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("zh-CHS");
             }
-            else if (xmlDMChnGroupDig.e_LangType == XmlDal.DalLangType.DAL_LANG_EN)
+            else if (xmlDMChnGroupDig.e_LangType == XmlDal.DalLangType.english)
             {
                 System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("en");
             }
@@ -1857,7 +1857,7 @@ namespace MiteDor.UserControls
                         init_tree_node(false);
                         expand_digchn_node();
 
-                        if (xmlDMChnGroupDig.e_LangType == XmlDal.DalLangType.DAL_LANG_EN)
+                        if (xmlDMChnGroupDig.e_LangType == XmlDal.DalLangType.english)
                         {
                             gbx_DM_ChnGroup_Dig.Text = "Digital Channel";
                         }
@@ -1937,7 +1937,7 @@ namespace MiteDor.UserControls
                 if (!cmn_DailingRule.isLocalNumberValid(num, xmlDMChnGroupDig.D_Dev_GroupBuf_Structs.D_Dev_BasePara.DailingRuleType,
                     xmlDMChnGroupDig.D_Dev_MEI_Structs.s_Ptl_Mode))
                 {
-                    if (xmlDMChnGroupDig.e_LangType == XmlDal.DalLangType.DAL_LANG_EN)
+                    if (xmlDMChnGroupDig.e_LangType == XmlDal.DalLangType.english)
                     {
                         MessageBox.Show("The local ID is out of range, please re-enter!");
                     }
@@ -2006,7 +2006,7 @@ namespace MiteDor.UserControls
                     int num = DailingRule_PDT_Str_Hex_Dll(strD, valueType, valueI_G);//重新转换结果
                     if (num == 0)//不成功则回复上一次正确
                     {
-                        if (xmlDMChnGroupDig.e_LangType == XmlDal.DalLangType.DAL_LANG_EN)
+                        if (xmlDMChnGroupDig.e_LangType == XmlDal.DalLangType.english)
                         {
                             MessageBox.Show("The unit number is out of range, please re-enter!");
                         }
@@ -2033,7 +2033,7 @@ namespace MiteDor.UserControls
                     int num = Convert.ToInt32(tbx_GroupID.Text);
                     if (!cmn_DailingRule.isGroupNumberValid(num, xmlDMChnGroupDig.D_Dev_GroupBuf_Structs.D_Dev_BasePara.DailingRuleType, xmlDMChnGroupDig.D_Dev_MEI_Structs.s_Ptl_Mode))
                     {
-                        if (xmlDMChnGroupDig.e_LangType == XmlDal.DalLangType.DAL_LANG_EN)
+                        if (xmlDMChnGroupDig.e_LangType == XmlDal.DalLangType.english)
                         {
                             MessageBox.Show("The unit number is out of range, please re-enter!");
                         }
@@ -2085,7 +2085,7 @@ namespace MiteDor.UserControls
                 if (cmn_DailingRule.isFreqValid(temp, xmlDMChnGroupDig.D_Dev_MEI_Structs.s_Freq_Range,//判断接收发射频率是否合法
                     xmlDMChnGroupDig.D_Dev_MEI_Structs.BaseType) != 0)
                 {
-                    if (xmlDMChnGroupDig.e_LangType == XmlDal.DalLangType.DAL_LANG_EN)
+                    if (xmlDMChnGroupDig.e_LangType == XmlDal.DalLangType.english)
                     {
                         MessageBox.Show("The receiving frequency is out of range, please re-enter!");
                     }
@@ -2098,7 +2098,7 @@ namespace MiteDor.UserControls
                 }
                 else if (!cmn_DailingRule.isFreqIntervalValid(temp, "6.25"))//检查频率间隔
                 {
-                    if (xmlDMChnGroupDig.e_LangType == XmlDal.DalLangType.DAL_LANG_EN)
+                    if (xmlDMChnGroupDig.e_LangType == XmlDal.DalLangType.english)
                     {
                         MessageBox.Show("The frequency should be 6.25KHz interval, please re-enter!");
                     }
@@ -2185,7 +2185,7 @@ namespace MiteDor.UserControls
                 //检查频率是否合法
                 if (cmn_DailingRule.isFreqValid(temp, xmlDMChnGroupDig.D_Dev_MEI_Structs.s_Freq_Range, xmlDMChnGroupDig.D_Dev_MEI_Structs.BaseType) != 0)
                 {
-                    if (xmlDMChnGroupDig.e_LangType == XmlDal.DalLangType.DAL_LANG_EN)
+                    if (xmlDMChnGroupDig.e_LangType == XmlDal.DalLangType.english)
                     {
                         MessageBox.Show("The receiving frequency is out of range, please re-enter!");
                     }
@@ -2198,7 +2198,7 @@ namespace MiteDor.UserControls
                 }
                 else if (!cmn_DailingRule.isFreqIntervalValid(temp, "6.25"))//检查频率间隔
                 {
-                    if (xmlDMChnGroupDig.e_LangType == XmlDal.DalLangType.DAL_LANG_EN)
+                    if (xmlDMChnGroupDig.e_LangType == XmlDal.DalLangType.english)
                     {
                         MessageBox.Show("The frequency should be 6.25KHz interval, please re-enter!");
                     }
@@ -2586,7 +2586,7 @@ namespace MiteDor.UserControls
         /// </summary>
         private void cbx_Rcv_GID_DropDown(object sender, EventArgs e)
         {
-            if (xmlDMChnGroupDig.e_LangType == XmlDal.DalLangType.DAL_LANG_EN)
+            if (xmlDMChnGroupDig.e_LangType == XmlDal.DalLangType.english)
             {
                 cbx_Rcv_GID.Items.Clear();
                 cbx_Rcv_GID.Items.Add("None");

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Threading;
 using System.Globalization;
 using System.Resources;
-using iHamDataLib;
 using MidaVel;
 using MiteDor.Common;
 
@@ -93,13 +92,13 @@ namespace MiteDor.UserControls
         /// </summary>
         private void InterLanguageSet()
         {
-            if (xmlDMDtmf.e_LangType == XmlDal.DalLangType.Chinese)
+            if (xmlDMDtmf.e_LangType == XmlDal.DalLangType.chinese)
             {
                 // This changes the UI culture of the whole calling thread, not just this control,
                 // so later resource lookups on that thread are affected too.
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo("zh-CHS");
             }
-            else if (xmlDMDtmf.e_LangType == XmlDal.DalLangType.English)
+            else if (xmlDMDtmf.e_LangType == XmlDal.DalLangType.english)
             {
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo("en");
             }

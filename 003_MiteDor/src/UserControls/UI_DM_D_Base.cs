@@ -301,7 +301,7 @@ namespace MiteDor.UserControls
         /// </summary>
         private void InitDMDBase_RN()
         {
-            if (xmlDMDBase.e_LangType == XmlDal.DalLangType.ENGLISH)
+            if (xmlDMDBase.e_LangType == XmlDal.DalLangType.english)
             {
                 gbx_DM_D_Base.Text = "NXDN service basic parameter settings";
             }
@@ -409,11 +409,11 @@ namespace MiteDor.UserControls
         /// </summary>
         private void InterLanguageSet()
         {
-            if (xmlDMDBase.e_LangType == XmlDal.DalLangType.SIMPLECHINESE)
+            if (xmlDMDBase.e_LangType == XmlDal.DalLangType.chinese)
             {
                 System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("zh-CHS");
             }
-            else if (xmlDMDBase.e_LangType == XmlDal.DalLangType.ENGLISH)
+            else if (xmlDMDBase.e_LangType == XmlDal.DalLangType.english)
             {
                 System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("en");
             }

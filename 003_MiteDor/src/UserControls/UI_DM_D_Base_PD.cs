@@ -67,7 +67,7 @@ namespace MiteDor.UserControls
             InitializeComponent();
             this.xmlDMDBase_PD = xmlDal;
             cbx_Encrypt.Items.Clear();
-            if (xmlDMDBase_PD.e_LangType == MidaVel.XmlDal.DalLangType.English)
+            if (xmlDMDBase_PD.e_LangType == MidaVel.XmlDal.DalLangType.english)
             {
                 cbx_Encrypt.Items.Add("None");
                 cbx_Encrypt.Items.Add("Normal Encrypt");
@@ -552,11 +552,11 @@ namespace MiteDor.UserControls
             // Sets the UI culture of the current thread, not only of this control, so anything
             // localized later on this thread follows the same choice. Any language value that is
             // not Chinese or English falls back to Chinese.
-            if (xmlDMDBase_PD.e_LangType == MidaVel.XmlDal.DalLangType.Chinese)
+            if (xmlDMDBase_PD.e_LangType == MidaVel.XmlDal.DalLangType.chinese)
             {
                 System.Threading.Thread.CurrentThread.CurrentUICulture = new CultureInfo("zh-CHS");
             }
-            else if (xmlDMDBase_PD.e_LangType == MidaVel.XmlDal.DalLangType.English)
+            else if (xmlDMDBase_PD.e_LangType == MidaVel.XmlDal.DalLangType.english)
             {
                 System.Threading.Thread.CurrentThread.CurrentUICulture = new CultureInfo("en");
             }
@@ -953,7 +953,7 @@ namespace MiteDor.UserControls
                 // range check.
                 if (cmn_DailingRule.isFreqValid(temp, xmlDMDBase_PD.D_Dev_MEI_Structs.s_Freq_Range, xmlDMDBase_PD.D_Dev_MEI_Structs.BaseType)!=0)
                 {
-                    if (xmlDMDBase_PD.e_LangType == MidaVel.XmlDal.DalLangType.English)
+                    if (xmlDMDBase_PD.e_LangType == MidaVel.XmlDal.DalLangType.english)
                     {
                         MessageBox.Show("The receiving frequency is out of range, please re-enter!");
                     }
@@ -966,7 +966,7 @@ namespace MiteDor.UserControls
                 }
                 else if (!cmn_DailingRule.isFreqIntervalValid(temp, "6.25"))
                 {
-                    if (xmlDMDBase_PD.e_LangType == MidaVel.XmlDal.DalLangType.English)
+                    if (xmlDMDBase_PD.e_LangType == MidaVel.XmlDal.DalLangType.english)
                     {
                         MessageBox.Show("The frequency should be 6.25KHz interval, please re-enter!");
                     }

@@ -72,7 +72,7 @@ namespace MiteDor.UserControls
             InitDMLinkManPara();  // 初始化DMR联系人列表
 
             InterLanguageSet();
-            if (xmlDMDLinkMan.e_LangType == XmlDal.DalLangType.English)
+            if (xmlDMDLinkMan.e_LangType == XmlDal.DalLangType.english)
             {
                 // The designer's type column holds only Chinese items, so in English it is
                 // replaced. Added at the end, the new column takes index 3 again, which the rest
@@ -160,7 +160,7 @@ namespace MiteDor.UserControls
             d_dm_dmr_id_struct.IDName = Convert.ToString(dgv_DMLinkMan.Rows[pos].Cells[j++].EditedFormattedValue);   // 联系人姓名
 
 
-            if (xmlDMDLinkMan.e_LangType == XmlDal.DalLangType.English)
+            if (xmlDMDLinkMan.e_LangType == XmlDal.DalLangType.english)
             {
 
                 // Type codes: 2 is private and 3 is group. All call is also stored as 3. Only the
@@ -318,7 +318,7 @@ namespace MiteDor.UserControls
                 }
                 dgv_DMLinkMan.Rows[tmpNum].Cells[j++].Value = d_dm_dmr_id_struct.IDName;
                 //数据转换
-                if (xmlDMDLinkMan.e_LangType == XmlDal.DalLangType.English)
+                if (xmlDMDLinkMan.e_LangType == XmlDal.DalLangType.english)
                 {
                     if (ReT == 2)
                     {
@@ -386,7 +386,7 @@ namespace MiteDor.UserControls
                 // treated as all call below.
                 dgv_DMLinkMan.Rows[tmpNum].Cells[j++].Value = d_dm_dmr_id_struct.IDNumber;
                 dgv_DMLinkMan.Rows[tmpNum].Cells[j++].Value = d_dm_dmr_id_struct.IDName;
-                if (xmlDMDLinkMan.e_LangType == XmlDal.DalLangType.English)
+                if (xmlDMDLinkMan.e_LangType == XmlDal.DalLangType.english)
                 {
                     if (d_dm_dmr_id_struct.IDType == 2)
                     {
@@ -469,7 +469,7 @@ namespace MiteDor.UserControls
                 {
                     dgv_DMLinkMan.Rows[row].Cells[j++].Value = Convert.ToString(number);
                 }
-                if (xmlDMDLinkMan.e_LangType == XmlDal.DalLangType.English)
+                if (xmlDMDLinkMan.e_LangType == XmlDal.DalLangType.english)
                 {
                     // For the all-call row the name and type columns get the same text.
                     dgv_DMLinkMan.Rows[row].Cells[j++].Value = string.Format("All Call");
@@ -501,7 +501,7 @@ namespace MiteDor.UserControls
                     addID = 7001 + row;
                 }
                 dgv_DMLinkMan.Rows[row].Cells[j++].Value = Convert.ToString(addID);
-                if (xmlDMDLinkMan.e_LangType == XmlDal.DalLangType.English)
+                if (xmlDMDLinkMan.e_LangType == XmlDal.DalLangType.english)
                 {
                     // Rows.Count already includes the new row, so the default name number equals
                     // the display index.
@@ -646,13 +646,13 @@ namespace MiteDor.UserControls
         /// </summary>
         private void InterLanguageSet()
         {
-            if (xmlDMDLinkMan.e_LangType == XmlDal.DalLangType.Chinese)
+            if (xmlDMDLinkMan.e_LangType == XmlDal.DalLangType.chinese)
             {
                 // Setting the thread UI culture decides which resource set the ResourceManager
                 // below reads. Any language other than English uses Chinese.
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo("zh-CHS");
             }
-            else if (xmlDMDLinkMan.e_LangType == XmlDal.DalLangType.English)
+            else if (xmlDMDLinkMan.e_LangType == XmlDal.DalLangType.english)
             {
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo("en");
             }
@@ -699,7 +699,7 @@ namespace MiteDor.UserControls
             if (dgv_DMLinkMan.Rows.Count >= 250)
             {
                 //限制最多添加250条联系人
-                if (xmlDMDLinkMan.e_LangType == XmlDal.DalLangType.English)
+                if (xmlDMDLinkMan.e_LangType == XmlDal.DalLangType.english)
                 {
                     MessageBox.Show("Contact added has been reached (250)!");
                 }
@@ -731,7 +731,7 @@ namespace MiteDor.UserControls
             ClearAllRowsHightLight();//选中目标为白色
             //询问用户是否真的要删除全部联系人
             DialogResult result;
-            if (xmlDMDLinkMan.e_LangType == XmlDal.DalLangType.English)
+            if (xmlDMDLinkMan.e_LangType == XmlDal.DalLangType.english)
             {
                 result = MessageBox.Show("Are you sure to delete all contacts?\n (Will automatically add a default contact)", "Client management software", MessageBoxButtons.YesNo);
 
@@ -860,7 +860,7 @@ namespace MiteDor.UserControls
             if (dgv_DMLinkMan.Rows.Count >= 250)
             {
                 //限制最多添加250条联系人
-                if (xmlDMDLinkMan.e_LangType == XmlDal.DalLangType.English)
+                if (xmlDMDLinkMan.e_LangType == XmlDal.DalLangType.english)
                 {
                     MessageBox.Show("Contact added has been reached (250)!");
                 }
@@ -911,7 +911,7 @@ namespace MiteDor.UserControls
             ClearAllRowsHightLight();//选中目标为白色
             //询问用户是否真的要删除全部联系人
             DialogResult result;
-            if (xmlDMDLinkMan.e_LangType == XmlDal.DalLangType.English)
+            if (xmlDMDLinkMan.e_LangType == XmlDal.DalLangType.english)
             {
                 result = MessageBox.Show("Are you sure to delete all contacts?\n (Will automatically add a default contact)", "Client management software", MessageBoxButtons.YesNo);
 
@@ -1007,7 +1007,7 @@ namespace MiteDor.UserControls
                                 if (TpedDalNum=="*1987")//先判断是全呼的呼叫 否则特征码在拨号规则里面无法通过
                                 {
                                     dgv_DMLinkMan.Rows[e.RowIndex].Cells[1].Value = "*1987";
-                                    if (xmlDMDLinkMan.e_LangType == XmlDal.DalLangType.English)
+                                    if (xmlDMDLinkMan.e_LangType == XmlDal.DalLangType.english)
                                     {
                                         dgv_DMLinkMan.Rows[e.RowIndex].Cells[2].Value = "All Call";
                                         dgv_DMLinkMan.Rows[e.RowIndex].Cells[3].Value = "All Call";
@@ -1028,7 +1028,7 @@ namespace MiteDor.UserControls
                                     // dropped.
                                     if (DailingRule_PDT_Str_Hex_Dll(pInNumbe, pType, pIG) == 0)
                                     {
-                                        if (xmlDMDLinkMan.e_LangType == XmlDal.DalLangType.English)
+                                        if (xmlDMDLinkMan.e_LangType == XmlDal.DalLangType.english)
                                         {
                                             MessageBox.Show("Call ID is out of range!");
                                         }
@@ -1048,7 +1048,7 @@ namespace MiteDor.UserControls
                                         if (DailingRule_PDT_Str_Hex_Dll(pInNumbe, pType, pIG) == 16777215)
                                         {
                                             dgv_DMLinkMan.Rows[e.RowIndex].Cells[1].Value = "*1987";
-                                            if (xmlDMDLinkMan.e_LangType == XmlDal.DalLangType.English)
+                                            if (xmlDMDLinkMan.e_LangType == XmlDal.DalLangType.english)
                                             {
                                                 dgv_DMLinkMan.Rows[e.RowIndex].Cells[2].Value = "All Call";
                                                 dgv_DMLinkMan.Rows[e.RowIndex].Cells[3].Value = "All Call";
@@ -1062,7 +1062,7 @@ namespace MiteDor.UserControls
                                         }
                                         else
                                         {
-                                            if (xmlDMDLinkMan.e_LangType == XmlDal.DalLangType.English)
+                                            if (xmlDMDLinkMan.e_LangType == XmlDal.DalLangType.english)
                                             {
                                                 // The call type follows from the number under the
                                                 // PDT rule, which is why column 3 is read-only in
@@ -1098,7 +1098,7 @@ namespace MiteDor.UserControls
                                 // TryParse could not read, since it leaves number at 0.
                                 if (number > 16776415 || number <= 0)
                                 {
-                                    if (xmlDMDLinkMan.e_LangType == XmlDal.DalLangType.English)
+                                    if (xmlDMDLinkMan.e_LangType == XmlDal.DalLangType.english)
                                     {
                                        
                                        
@@ -1125,7 +1125,7 @@ namespace MiteDor.UserControls
                         if (dgv_DMLinkMan.Rows[e.RowIndex].Cells[e.ColumnIndex].EditedFormattedValue == null)
                         {
                             //若初始赋值失败则替换为默认值
-                            if (xmlDMDLinkMan.e_LangType == XmlDal.DalLangType.English)
+                            if (xmlDMDLinkMan.e_LangType == XmlDal.DalLangType.english)
                             {
                                 dgv_DMLinkMan.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = string.Format("Group{0}",e.RowIndex + 1);
                             }
@@ -1144,7 +1144,7 @@ namespace MiteDor.UserControls
                             if (nameSizeBytes.Length > XmlDal.DM_DMR_IDNAME_LEN)
                             {
                                 //限制联系人名称最多为10个字节
-                                if (xmlDMDLinkMan.e_LangType == XmlDal.DalLangType.English)
+                                if (xmlDMDLinkMan.e_LangType == XmlDal.DalLangType.english)
                                 {
                                     MessageBox.Show("Contact name cannot exceed 10 bytes in length!");
                                 }
@@ -1159,7 +1159,7 @@ namespace MiteDor.UserControls
                             else if (nameSizeBytes.Length <= 0)
                             {
                                 //联系人名称不能为空
-                                if (xmlDMDLinkMan.e_LangType == XmlDal.DalLangType.English)
+                                if (xmlDMDLinkMan.e_LangType == XmlDal.DalLangType.english)
                                 {
                                     MessageBox.Show("Contact name cannot be emptied!");
                                     dgv_DMLinkMan.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = string.Format("Group{0}", e.RowIndex + 1); 

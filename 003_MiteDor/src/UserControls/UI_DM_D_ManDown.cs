@@ -77,11 +77,11 @@ namespace MiteDor.UserControls
 		private void InterLanguageSet()
 		{
 			// Any language other than English falls back to Simplified Chinese.
-			if (this.xmlDMDManDown.e_LangType == MidaVel.XmlDal.DalLangType.CHINESE_S)
+			if (this.xmlDMDManDown.e_LangType == MidaVel.XmlDal.DalLangType.chinese)
 			{
 				System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("zh-CHS");
 			}
-			else if (this.xmlDMDManDown.e_LangType == MidaVel.XmlDal.DalLangType.ENGLISH)
+			else if (this.xmlDMDManDown.e_LangType == MidaVel.XmlDal.DalLangType.english)
 			{
 				System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("en");
 			}

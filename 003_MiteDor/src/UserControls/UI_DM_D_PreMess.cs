@@ -126,7 +126,7 @@ namespace MiteDor.UserControls
 
             //文本初始化
             dgv_DMPreMess.Rows[rowIndex].Cells[i++].Value = string.Format("{0}", (rowIndex + 1));
-            if (xmlDMDPreMess.e_LangType == MidaVel.XmlDal.DalLangType.DalLangType_EN)
+            if (xmlDMDPreMess.e_LangType == MidaVel.XmlDal.DalLangType.english)
             {
                 // Rows.Count equals rowIndex + 1 here, so the default text number matches the
                 // index column, for example row 5 gets "Quick Text5".
@@ -237,14 +237,14 @@ namespace MiteDor.UserControls
 
         private void InterLanguageSet()
         {
-            if(this.xmlDMDPreMess.e_LangType == MidaVel.XmlDal.DalLangType.DalLangType_CN)
+            if(this.xmlDMDPreMess.e_LangType == MidaVel.XmlDal.DalLangType.chinese)
             {
                 // CurrentUICulture is set on the calling thread, so ComponentResourceManager in
                 // UpDataFormUILanguage picks the matching resources; any language other than
                 // English uses Chinese.
                 Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("zh-CHS");
             }
-            else if (this.xmlDMDPreMess.e_LangType == MidaVel.XmlDal.DalLangType.DalLangType_EN)
+            else if (this.xmlDMDPreMess.e_LangType == MidaVel.XmlDal.DalLangType.english)
             {
                 Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("en");
             }
@@ -282,7 +282,7 @@ namespace MiteDor.UserControls
             // which writes back to the data.
             if (this.dgv_DMPreMess.Rows.Count >= 60)
             {
-                if (xmlDMDPreMess.e_LangType == MidaVel.XmlDal.DalLangType.DalLangType_EN)
+                if (xmlDMDPreMess.e_LangType == MidaVel.XmlDal.DalLangType.english)
                 {
                     MessageBox.Show("Quick text has been added to the upper limit (60)!");
                 }
@@ -401,7 +401,7 @@ namespace MiteDor.UserControls
         {
             if (this.dgv_DMPreMess.Rows.Count >= 60)
             {
-                if (xmlDMDPreMess.e_LangType == MidaVel.XmlDal.DalLangType.DalLangType_EN)
+                if (xmlDMDPreMess.e_LangType == MidaVel.XmlDal.DalLangType.english)
                 {
                     MessageBox.Show("Quick text has been added to the upper limit (60)!");
                 }
@@ -458,7 +458,7 @@ namespace MiteDor.UserControls
             ClearAllRowsHightLight();
 
             DialogResult dlg;
-            if (xmlDMDPreMess.e_LangType == MidaVel.XmlDal.DalLangType.DalLangType_EN)
+            if (xmlDMDPreMess.e_LangType == MidaVel.XmlDal.DalLangType.english)
             {
                 dlg = MessageBox.Show("Are you sure to delete all the quick text?", "Client management software", MessageBoxButtons.YesNo);
             }
@@ -505,7 +505,7 @@ namespace MiteDor.UserControls
                     case 1:
                         if (dgv_DMPreMess.Rows[e.RowIndex].Cells[e.ColumnIndex].EditedFormattedValue == null)
                         {
-                            if (xmlDMDPreMess.e_LangType == MidaVel.XmlDal.DalLangType.DalLangType_EN)
+                            if (xmlDMDPreMess.e_LangType == MidaVel.XmlDal.DalLangType.english)
                             {
                                 dgv_DMPreMess.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = string.Format("Quick Text{0}", (e.RowIndex + 1));
                             }
@@ -525,7 +525,7 @@ namespace MiteDor.UserControls
                             // in half.
                             if (bSrcData.Length > 60)
                             {
-                                if (xmlDMDPreMess.e_LangType == MidaVel.XmlDal.DalLangType.DalLangType_EN)
+                                if (xmlDMDPreMess.e_LangType == MidaVel.XmlDal.DalLangType.english)
                                 {
                                     MessageBox.Show("Fast text length cannot exceed 60 bytes!");
                                 }
@@ -537,7 +537,7 @@ namespace MiteDor.UserControls
                             }
                             else if (bSrcData.Length <= 0)
                             {
-                                if (xmlDMDPreMess.e_LangType == MidaVel.XmlDal.DalLangType.DalLangType_EN)
+                                if (xmlDMDPreMess.e_LangType == MidaVel.XmlDal.DalLangType.english)
                                 {
                                     MessageBox.Show("Fast text length cannot be emptied!");
                                     dgv_DMPreMess.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = string.Format("Quick Text{0}", (e.RowIndex + 1));

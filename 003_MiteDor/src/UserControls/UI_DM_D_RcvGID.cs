@@ -71,7 +71,7 @@ namespace MiteDor.UserControls
                 {
                     bStart = false;
 
-                    if (xmlDMDRcvGID.e_LangType == XmlDal.DalLangType.DAL_ENGLISH)
+                    if (xmlDMDRcvGID.e_LangType == XmlDal.DalLangType.english)
                     {
                         dmDefaultRcvGID.Name = string.Format("Rx Group {0}",index++);
                     }
@@ -204,7 +204,7 @@ namespace MiteDor.UserControls
             tbx_RcvGIDName.Text = xmlDMDRcvGID.D_DM_DMR_RcvGIDListGroup_Structs.D_DM_DMR_RcvGIDList_Structs[LocalRcvGIDIndex].Name;
 
             
-            if (xmlDMDRcvGID.e_LangType == XmlDal.DalLangType.DAL_ENGLISH)
+            if (xmlDMDRcvGID.e_LangType == XmlDal.DalLangType.english)
             {
                 // The zero-width number column hides the contact number from view while keeping it
                 // in Text, where the add handler reads it back.
@@ -241,7 +241,7 @@ namespace MiteDor.UserControls
                 btn_RcvGIDAdd.Enabled = false;
             }
             
-            if (xmlDMDRcvGID.e_LangType == XmlDal.DalLangType.DAL_ENGLISH)
+            if (xmlDMDRcvGID.e_LangType == XmlDal.DalLangType.english)
             {
                 lvw_MemberRcvGIDList.Columns.Add("No.", 40, HorizontalAlignment.Center);
                 lvw_MemberRcvGIDList.Columns.Add("Call Alias", 136, HorizontalAlignment.Left);
@@ -332,11 +332,11 @@ namespace MiteDor.UserControls
         {
             //自动调整资源文件
 
-            if (xmlDMDRcvGID.e_LangType == XmlDal.DalLangType.DAL_CHINESE)
+            if (xmlDMDRcvGID.e_LangType == XmlDal.DalLangType.chinese)
             {
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo("zh-CHS");
             }
-            else if (xmlDMDRcvGID.e_LangType == XmlDal.DalLangType.DAL_ENGLISH)
+            else if (xmlDMDRcvGID.e_LangType == XmlDal.DalLangType.english)
             {
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo("en");
             }
@@ -519,7 +519,7 @@ namespace MiteDor.UserControls
                 
                 lvw_MemberRcvGIDList.Clear();
 
-                if (xmlDMDRcvGID.e_LangType == XmlDal.DalLangType.DAL_ENGLISH)
+                if (xmlDMDRcvGID.e_LangType == XmlDal.DalLangType.english)
                 {
                     lvw_MemberRcvGIDList.Columns.Add("No.", 40, HorizontalAlignment.Center);
                     lvw_MemberRcvGIDList.Columns.Add("Call Alias", 136, HorizontalAlignment.Left);
@@ -559,7 +559,7 @@ namespace MiteDor.UserControls
                 
                 lvw_MemberRcvGIDList.Clear();
 
-                if (xmlDMDRcvGID.e_LangType == XmlDal.DalLangType.DAL_ENGLISH)
+                if (xmlDMDRcvGID.e_LangType == XmlDal.DalLangType.english)
                 {
                     lvw_MemberRcvGIDList.Columns.Add("No.", 40, HorizontalAlignment.Center);
                     lvw_MemberRcvGIDList.Columns.Add("Call Alias", 136, HorizontalAlignment.Left);

@@ -3,7 +3,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using MidaVel;
-using iHamDataLib;
 using System.Globalization;
 using System.Threading;
 using System.Resources;
@@ -84,7 +83,7 @@ namespace MiteDor.UserControls
             // In English the designer's ID-type column, which holds only the Chinese item, is
             // swapped for one holding "Group Call". Its cells must hold a value from the column's
             // item list, so rows then get the matching label.
-            if (xmlDMDRcvGID_1.e_LangType == XmlDal.DalLangType.English)
+            if (xmlDMDRcvGID_1.e_LangType == XmlDal.DalLangType.english)
             {
                 DataGridViewComboBoxColumn c1 = new DataGridViewComboBoxColumn();
                 c1.Items.Add("Group Call");
@@ -128,7 +127,7 @@ namespace MiteDor.UserControls
                 if (NamePrepare)
                 {
                     NamePrepare = false;
-                    if (xmlDMDRcvGID_1.e_LangType == XmlDal.DalLangType.English)
+                    if (xmlDMDRcvGID_1.e_LangType == XmlDal.DalLangType.english)
                     {
                         GIDList.Name = string.Format("Rx Group {0}", number++);
                     }
@@ -278,7 +277,7 @@ namespace MiteDor.UserControls
                 tmpRow.Cells[cellidx++].Value = DMDRcvGrplist.ListData[tmpNum];
             }
 
-            if (xmlDMDRcvGID_1.e_LangType == XmlDal.DalLangType.English)
+            if (xmlDMDRcvGID_1.e_LangType == XmlDal.DalLangType.english)
             {
                 tmpRow.Cells[cellidx++].Value = "Group Call";
             }
@@ -315,7 +314,7 @@ namespace MiteDor.UserControls
 
             tmpRow.Cells[cellidx++].Value = Convert.ToString(id);
 
-            if (xmlDMDRcvGID_1.e_LangType == XmlDal.DalLangType.English)
+            if (xmlDMDRcvGID_1.e_LangType == XmlDal.DalLangType.english)
             {
                 tmpRow.Cells[cellidx++].Value = "Group Call";
             }
@@ -456,14 +455,14 @@ namespace MiteDor.UserControls
         /// </summary>
         private void InterLanguageSet()
         {
-            if (xmlDMDRcvGID_1.e_LangType == XmlDal.DalLangType.Chinese)
+            if (xmlDMDRcvGID_1.e_LangType == XmlDal.DalLangType.chinese)
             {
                 // The UI culture is set on the whole thread, not just this control, before the
                 // resource strings are read. Any language other than English falls back to
                 // Simplified Chinese.
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo("zh-CHS");
             }
-            else if (xmlDMDRcvGID_1.e_LangType == XmlDal.DalLangType.English)
+            else if (xmlDMDRcvGID_1.e_LangType == XmlDal.DalLangType.english)
             {
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo("en");
             }
@@ -619,7 +618,7 @@ namespace MiteDor.UserControls
             // when loading and saving.
             if (dgv_DM_D_RcvGID.Rows.Count >= 16)
             {
-                if (xmlDMDRcvGID_1.e_LangType == XmlDal.DalLangType.English)
+                if (xmlDMDRcvGID_1.e_LangType == XmlDal.DalLangType.english)
                 {
                     MessageBox.Show("The members in the receiving group list have been added to the upper limit (16)!");
                 }
@@ -672,7 +671,7 @@ namespace MiteDor.UserControls
 
             DialogResult dr;
 
-            if (xmlDMDRcvGID_1.e_LangType == XmlDal.DalLangType.English)
+            if (xmlDMDRcvGID_1.e_LangType == XmlDal.DalLangType.english)
             {
                 dr = MessageBox.Show("Are you sure to delete all group ID?" + "\n" + "(A default group ID will be added automatically)", "Client management software", MessageBoxButtons.YesNo);
             }
@@ -754,7 +753,7 @@ namespace MiteDor.UserControls
                                     // number under this dialing rule.
                                     if (sfdtmwj == 0)
                                     {
-                                        if (xmlDMDRcvGID_1.e_LangType == XmlDal.DalLangType.English)
+                                        if (xmlDMDRcvGID_1.e_LangType == XmlDal.DalLangType.english)
                                         {
                                             MessageBox.Show("ID Error!");
                                         }
@@ -772,7 +771,7 @@ namespace MiteDor.UserControls
                                         // a group ID.
                                         if (type[0] != 0x03)
                                         {
-                                            if (xmlDMDRcvGID_1.e_LangType == XmlDal.DalLangType.English)
+                                            if (xmlDMDRcvGID_1.e_LangType == XmlDal.DalLangType.english)
                                             {
                                                 MessageBox.Show("ID is not group!");
                                             }
@@ -796,7 +795,7 @@ namespace MiteDor.UserControls
                                     // parse, restores the stored value.
                                     if (iClnData > 16776415 || iClnData <= 0)
                                     {
-                                        if (xmlDMDRcvGID_1.e_LangType == XmlDal.DalLangType.English)
+                                        if (xmlDMDRcvGID_1.e_LangType == XmlDal.DalLangType.english)
                                         {
                                             MessageBox.Show("Call ID is out of range!");
                                         }

@@ -101,7 +101,7 @@ namespace MiteDor.UserControls
                 if (isSame)
                 {
                     isSame = false;
-                    if (xmlDMScanList.e_LangType == XmlDal.DalLangType.English)
+                    if (xmlDMScanList.e_LangType == XmlDal.DalLangType.english)
                     {
                         scanList.Name = string.Format("ScanList {0}", i++);
                     }
@@ -236,7 +236,7 @@ namespace MiteDor.UserControls
             int chnID;
             ListViewItem lvi_0 = new ListViewItem();
             lvi_0.Text = string.Format("{0}", 1);
-            if (xmlDMScanList.e_LangType == XmlDal.DalLangType.English)
+            if (xmlDMScanList.e_LangType == XmlDal.DalLangType.english)
             {
                 lvi_0.SubItems.Add("Selected");
             }
@@ -306,7 +306,7 @@ namespace MiteDor.UserControls
         private void AddScanTxModeList()
         {
             cbx_ScanTxMode.Items.Clear();
-            if (xmlDMScanList.e_LangType == XmlDal.DalLangType.English)
+            if (xmlDMScanList.e_LangType == XmlDal.DalLangType.english)
             {
                 cbx_ScanTxMode.Items.Add("Selected");
                 cbx_ScanTxMode.Items.Add("Last Active Channel");
@@ -343,7 +343,7 @@ namespace MiteDor.UserControls
         private void AddPriorityChn_1_List()
         {
             cbx_PriorityChn_1.Items.Clear();
-            if (xmlDMScanList.e_LangType == XmlDal.DalLangType.English)
+            if (xmlDMScanList.e_LangType == XmlDal.DalLangType.english)
             {
                 cbx_PriorityChn_1.Items.Add("None");
                 cbx_PriorityChn_1.Items.Add("Selected");
@@ -400,7 +400,7 @@ namespace MiteDor.UserControls
         private void AddPriorityChn_2_List()
         {
             cbx_PriorityChn_2.Items.Clear();
-            if (xmlDMScanList.e_LangType == XmlDal.DalLangType.English)
+            if (xmlDMScanList.e_LangType == XmlDal.DalLangType.english)
             {
                 cbx_PriorityChn_2.Items.Add("None");
                 cbx_PriorityChn_2.Items.Add("Selected");
@@ -465,7 +465,7 @@ namespace MiteDor.UserControls
 
             tbx_ScanListName.Text = xmlDMScanList.D_DM_ScanListGroup_Structs.D_DM_ScanList_Structs[LocalScanListIndex].Name;  //扫描列表别名
 
-            if (xmlDMScanList.e_LangType == XmlDal.DalLangType.English)
+            if (xmlDMScanList.e_LangType == XmlDal.DalLangType.english)
             {
                 lvw_ValidChnList.Columns.Add("Alias", 160, HorizontalAlignment.Left);   //可用信道名称
             }
@@ -495,7 +495,7 @@ namespace MiteDor.UserControls
                 btn_ScanChnAdd.Enabled = false;
             }
 
-            if (xmlDMScanList.e_LangType == XmlDal.DalLangType.English)
+            if (xmlDMScanList.e_LangType == XmlDal.DalLangType.english)
             {
                 lvw_ScanChnList.Columns.Add("No.", 40, HorizontalAlignment.Center);    //序号
                 lvw_ScanChnList.Columns.Add("Alias", 136, HorizontalAlignment.Left);   //别名
@@ -698,13 +698,13 @@ namespace MiteDor.UserControls
         #region 界面语言设置
         private void InterLanguageSet()
         {
-            if (xmlDMScanList.e_LangType == XmlDal.DalLangType.Chinese)
+            if (xmlDMScanList.e_LangType == XmlDal.DalLangType.chinese)
             {
                 // Sets the UI culture on the current thread, which affects every resource lookup
                 // on this thread, not only this control.
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo("zh-CHS");
             }
-            else if (xmlDMScanList.e_LangType == XmlDal.DalLangType.English)
+            else if (xmlDMScanList.e_LangType == XmlDal.DalLangType.english)
             {
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo("en");
             }
@@ -899,7 +899,7 @@ namespace MiteDor.UserControls
 
                 lvw_ScanChnList.Clear();
 
-                if (xmlDMScanList.e_LangType == XmlDal.DalLangType.English)
+                if (xmlDMScanList.e_LangType == XmlDal.DalLangType.english)
                 {
                     lvw_ScanChnList.Columns.Add("No.", 40, HorizontalAlignment.Center);    //序号
                     lvw_ScanChnList.Columns.Add("Alias", 136, HorizontalAlignment.Left);   //别名
@@ -937,7 +937,7 @@ namespace MiteDor.UserControls
 
                 lvw_ScanChnList.Clear();
 
-                if (xmlDMScanList.e_LangType == XmlDal.DalLangType.English)
+                if (xmlDMScanList.e_LangType == XmlDal.DalLangType.english)
                 {
                     lvw_ScanChnList.Columns.Add("No.", 40, HorizontalAlignment.Center);    //序号
                     lvw_ScanChnList.Columns.Add("Alias", 136, HorizontalAlignment.Left);   //别名

@@ -182,7 +182,7 @@ namespace MiteDor.UserControls
 
             // Item text is looked up by function code, not by combo position, so both string
             // tables must hold an entry at every code in the arrays.
-            if (xmlDMKey.e_LangType == XmlDal.DalLangType.China)
+            if (xmlDMKey.e_LangType == XmlDal.DalLangType.chinese)
             {
                 for (int i = 0; i < ShortCutKey_Index.Length; i++)
                 {
@@ -196,7 +196,7 @@ namespace MiteDor.UserControls
             }
             else
             {
-                if (xmlDMKey.e_LangType == XmlDal.DalLangType.English)
+                if (xmlDMKey.e_LangType == XmlDal.DalLangType.english)
                 {
                     for (int i = 0; i < ShortCutKey_Index.Length; i++)
                     {
@@ -408,13 +408,13 @@ namespace MiteDor.UserControls
 
         private void InterLanguageSet()
         {
-            if (xmlDMKey.e_LangType == XmlDal.DalLangType.China)
+            if (xmlDMKey.e_LangType == XmlDal.DalLangType.chinese)
             {
                 // This sets the UI culture of the whole calling thread, not just this control.
                 // Other forms later created on the same thread see it too.
                 System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("zh-CHS");
             }
-            else if (xmlDMKey.e_LangType == XmlDal.DalLangType.English)
+            else if (xmlDMKey.e_LangType == XmlDal.DalLangType.english)
             {
                 System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("en");
             }

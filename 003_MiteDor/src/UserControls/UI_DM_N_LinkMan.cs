@@ -59,7 +59,7 @@ namespace MiteDor.UserControls
             // In English mode the designer's Chinese call type column is replaced with one whose
             // items are English labels. It must stay at index 3, because the code reads and writes
             // call type as column 3 by position.
-            if (xmlDMNLinkMan.e_LangType == XmlDal.DalLangType.DAL_LANG_USA)
+            if (xmlDMNLinkMan.e_LangType == XmlDal.DalLangType.english)
             {
                 DataGridViewComboBoxColumn cbc = new DataGridViewComboBoxColumn();
                 cbc.Items.Add("Private Call");
@@ -120,7 +120,7 @@ namespace MiteDor.UserControls
             d_dm_nxdn_id_struct.IDName = Convert.ToString(dgv_DMLinkMan.Rows[pos].Cells[colNum++].EditedFormattedValue);    //IDName
 
             //IDType
-            if (xmlDMNLinkMan.e_LangType == XmlDal.DalLangType.DAL_LANG_USA)
+            if (xmlDMNLinkMan.e_LangType == XmlDal.DalLangType.english)
             {
                 // Call type is only taken from the grid when the dialing rule type is 0. Otherwise
                 // the column is hidden and the stored type is forced to 0.
@@ -211,7 +211,7 @@ namespace MiteDor.UserControls
             dgv_DMLinkMan.Rows[tmpNum].Cells[colNum++].Value = d_dm_nxdn_id_struct.IDName;
             // When the dialing rule type is not 0 no call type cell is filled, which matches the
             // hidden type column.
-            if (xmlDMNLinkMan.e_LangType == XmlDal.DalLangType.DAL_LANG_USA)
+            if (xmlDMNLinkMan.e_LangType == XmlDal.DalLangType.english)
             {
                  if (xmlDMNLinkMan.D_Dev_GroupBuf_Structs.D_Dev_BasePara.DailingRuleType == 0)
                 {
@@ -266,7 +266,7 @@ namespace MiteDor.UserControls
             if (number == 9999)
             {
                 dgv_DMLinkMan.Rows[tmpNum].Cells[colNum++].Value = Convert.ToString(number);  //为解决程序删除除此之外的其他行会出现ID变9999
-                if (xmlDMNLinkMan.e_LangType == XmlDal.DalLangType.DAL_LANG_USA)
+                if (xmlDMNLinkMan.e_LangType == XmlDal.DalLangType.english)
                 {
                     dgv_DMLinkMan.Rows[tmpNum].Cells[colNum++].Value = string.Format("Emergency call");
                 }
@@ -282,7 +282,7 @@ namespace MiteDor.UserControls
                 // repeat an existing one.
                 int index = 7001 + tmpNum;
                 dgv_DMLinkMan.Rows[tmpNum].Cells[colNum++].Value = Convert.ToString(index);
-                if (xmlDMNLinkMan.e_LangType == XmlDal.DalLangType.DAL_LANG_USA)
+                if (xmlDMNLinkMan.e_LangType == XmlDal.DalLangType.english)
                 {
                     // Rows.Count already includes the new row, so the default name number equals
                     // the one-based row position, for example "Group5" for the fifth row.
@@ -297,7 +297,7 @@ namespace MiteDor.UserControls
 
             if (xmlDMNLinkMan.D_Dev_GroupBuf_Structs.D_Dev_BasePara.DailingRuleType == 0)
             {
-                if (xmlDMNLinkMan.e_LangType == XmlDal.DalLangType.DAL_LANG_USA)
+                if (xmlDMNLinkMan.e_LangType == XmlDal.DalLangType.english)
                 {
                     dgv_DMLinkMan.Rows[tmpNum].Cells[colNum++].Value = "Group Call";
                 }
@@ -424,13 +424,13 @@ namespace MiteDor.UserControls
         /// </summary>
         private void InterLanguageSet()
         {
-           if (xmlDMNLinkMan.e_LangType == XmlDal.DalLangType.DAL_LANG_CN)
+           if (xmlDMNLinkMan.e_LangType == XmlDal.DalLangType.chinese)
             {
-                // Only CN and USA are recognised; any other language type falls back to Chinese
+                // Only chinese and english are recognised; any other language type falls back to Chinese
                 // resources.
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo("zh-CHS");//修改UI语言为中文
             }
-            else if (xmlDMNLinkMan.e_LangType == XmlDal.DalLangType.DAL_LANG_USA)
+            else if (xmlDMNLinkMan.e_LangType == XmlDal.DalLangType.english)
             {
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo("en");//修改UI语言为英文
             }
@@ -472,7 +472,7 @@ namespace MiteDor.UserControls
         {
             if (dgv_DMLinkMan.Rows.Count >= 250)
             {
-                 if (xmlDMNLinkMan.e_LangType == XmlDal.DalLangType.DAL_LANG_USA)
+                 if (xmlDMNLinkMan.e_LangType == XmlDal.DalLangType.english)
                 {
                         MessageBox.Show("Contact added has been reached (250)!");
                 }
@@ -504,7 +504,7 @@ namespace MiteDor.UserControls
         {
             ClearAllRowsHightLight();//清除高亮
             DialogResult result;
-            if (xmlDMNLinkMan.e_LangType == XmlDal.DalLangType.DAL_LANG_USA)
+            if (xmlDMNLinkMan.e_LangType == XmlDal.DalLangType.english)
             {
                 result = MessageBox.Show("Are you sure to delete all contacts?\n（Will automatically add a default contact）", "Client management software", MessageBoxButtons.YesNo);
             }
@@ -620,7 +620,7 @@ namespace MiteDor.UserControls
         {
             if (dgv_DMLinkMan.Rows.Count >= 250)
             {
-                 if (xmlDMNLinkMan.e_LangType == XmlDal.DalLangType.DAL_LANG_USA)
+                 if (xmlDMNLinkMan.e_LangType == XmlDal.DalLangType.english)
                 {
                         MessageBox.Show("Contact added has been reached (250)!");
                 }
@@ -673,7 +673,7 @@ namespace MiteDor.UserControls
   
             ClearAllRowsHightLight();//清除高亮
             DialogResult result;
-            if (xmlDMNLinkMan.e_LangType == XmlDal.DalLangType.DAL_LANG_USA)
+            if (xmlDMNLinkMan.e_LangType == XmlDal.DalLangType.english)
             {
                 result = MessageBox.Show("Are you sure to delete all contacts?\n（Will automatically add a default contact）", "Client management software", MessageBoxButtons.YesNo);
             }
@@ -740,7 +740,7 @@ namespace MiteDor.UserControls
                             {
                                 if ((val > 99997999) || (val < 100))
                                 {
-                                    if (xmlDMNLinkMan.e_LangType == XmlDal.DalLangType.DAL_LANG_USA)
+                                    if (xmlDMNLinkMan.e_LangType == XmlDal.DalLangType.english)
                                     {
                                         MessageBox.Show("Call ID is out of range!");
                                     }
@@ -763,7 +763,7 @@ namespace MiteDor.UserControls
                             {
                                 if ((val > 65519) || (val <= 0))
                                 {
-                                    if (xmlDMNLinkMan.e_LangType == XmlDal.DalLangType.DAL_LANG_USA)
+                                    if (xmlDMNLinkMan.e_LangType == XmlDal.DalLangType.english)
                                     {
                                         MessageBox.Show("Call ID is out of range!");
                                     }
@@ -774,7 +774,7 @@ namespace MiteDor.UserControls
                                     // The call type cell next to the ID is also restored from the
                                     // model, with any type other than 2 shown as a group call.
                                     dgv_DMLinkMan.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = xmlDMNLinkMan.D_DM_NXDN_IDGroup_Structs.D_DM_NXDN_ID_Structs[e.RowIndex].IDNumber;
-                                    if (xmlDMNLinkMan.e_LangType == XmlDal.DalLangType.DAL_LANG_USA)
+                                    if (xmlDMNLinkMan.e_LangType == XmlDal.DalLangType.english)
                                     {
                                         if (xmlDMNLinkMan.D_DM_NXDN_IDGroup_Structs.D_DM_NXDN_ID_Structs[e.RowIndex].IDType == 2)
                                         {
@@ -818,7 +818,7 @@ namespace MiteDor.UserControls
                     case 2://LinkMan名称
                         if (dgv_DMLinkMan.Rows[e.RowIndex].Cells[e.ColumnIndex].EditedFormattedValue == null)
                         {
-                            if (xmlDMNLinkMan.e_LangType == XmlDal.DalLangType.DAL_LANG_USA)
+                            if (xmlDMNLinkMan.e_LangType == XmlDal.DalLangType.english)
                             {
                                 dgv_DMLinkMan.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = string.Format("Group{0}", e.RowIndex + 1);
                             }
@@ -836,7 +836,7 @@ namespace MiteDor.UserControls
                             // Chinese one counts as two toward XmlDal.DM_NXDN_IDNAME_LEN.
                             if (byteval.Length > XmlDal.DM_NXDN_IDNAME_LEN)
                             {
-                                 if (xmlDMNLinkMan.e_LangType == XmlDal.DalLangType.DAL_LANG_USA)
+                                 if (xmlDMNLinkMan.e_LangType == XmlDal.DalLangType.english)
                                 {
                                     MessageBox.Show("Call alias cannot exceed 10 bytes in length!");
                                 }
@@ -851,7 +851,7 @@ namespace MiteDor.UserControls
                             }
                             else if (byteval.Length <= 0)
                             {
-                                if (xmlDMNLinkMan.e_LangType == XmlDal.DalLangType.DAL_LANG_USA)
+                                if (xmlDMNLinkMan.e_LangType == XmlDal.DalLangType.english)
                                 {
                                     MessageBox.Show("Call alias cannot be emptied!");
                                     dgv_DMLinkMan.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = string.Format("Group{0}", e.RowIndex + 1);

@@ -118,7 +118,7 @@ namespace MiteDor.UserControls
             dgv_DMPreMess.Rows.Add();
             int tmpNum = dgv_DMPreMess.Rows.Count - 1;
             dgv_DMPreMess.Rows[tmpNum].Cells[i++].Value = string.Format("{0}", (tmpNum + 1));
-            if (xmlDMNPreMess.e_LangType == XmlDal.DalLangType.English)
+            if (xmlDMNPreMess.e_LangType == XmlDal.DalLangType.english)
             {
                 // The default name uses the new row count, so the Nth row gets "Quick Text N".
                 // Saving right after keeps the stored list matching the grid.
@@ -225,12 +225,12 @@ namespace MiteDor.UserControls
         /* 界面语言设置 */
         private void InterLanguageSet()
         {
-            if (xmlDMNPreMess.e_LangType == XmlDal.DalLangType.Chinese)
+            if (xmlDMNPreMess.e_LangType == XmlDal.DalLangType.chinese)
             {
                 // Any language other than English falls back to Simplified Chinese resources.
                 System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("zh-CHS");
             }
-            else if (xmlDMNPreMess.e_LangType == XmlDal.DalLangType.English)
+            else if (xmlDMNPreMess.e_LangType == XmlDal.DalLangType.english)
             {
                 System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("en");
             }
@@ -274,7 +274,7 @@ namespace MiteDor.UserControls
             /* 判断当前快捷文本条数是否达到上限 */
             if (dgv_DMPreMess.Rows.Count >= 60)
             {
-                if (xmlDMNPreMess.e_LangType == XmlDal.DalLangType.English)
+                if (xmlDMNPreMess.e_LangType == XmlDal.DalLangType.english)
                 {
                     MessageBox.Show("Quick text has been added to the upper limit (60)!");
                 }
@@ -400,7 +400,7 @@ namespace MiteDor.UserControls
             /* 判断当前快捷文本条数是否达到上限 */
             if (dgv_DMPreMess.Rows.Count >= 60)
             {
-                if (xmlDMNPreMess.e_LangType == XmlDal.DalLangType.English)
+                if (xmlDMNPreMess.e_LangType == XmlDal.DalLangType.english)
                 {
                     MessageBox.Show("Quick text has been added to the upper limit (60)!");
                 }
@@ -457,7 +457,7 @@ namespace MiteDor.UserControls
             ClearAllRowsHightLight();
             /* 删除全部快捷文本 */
             DialogResult result;
-            if (xmlDMNPreMess.e_LangType == XmlDal.DalLangType.English)
+            if (xmlDMNPreMess.e_LangType == XmlDal.DalLangType.english)
             {
                 result = MessageBox.Show("Are you sure to delete all the quick text?", "Client management software", MessageBoxButtons.YesNo);
             }
@@ -504,7 +504,7 @@ namespace MiteDor.UserControls
                             // blank, so no entry is saved empty.
                             if (dgv_DMPreMess.Rows[e.RowIndex].Cells[e.ColumnIndex].EditedFormattedValue == null)
 				            {
-                                if (xmlDMNPreMess.e_LangType == XmlDal.DalLangType.English)
+                                if (xmlDMNPreMess.e_LangType == XmlDal.DalLangType.english)
                                 {
                                     dgv_DMPreMess.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = string.Format("Quick Text{0}", (e.RowIndex + 1));
                                 }
@@ -524,7 +524,7 @@ namespace MiteDor.UserControls
 						        // such characters fit.
 						        if (dat.Length > 60)
 						        {
-                                    if (xmlDMNPreMess.e_LangType == XmlDal.DalLangType.English)
+                                    if (xmlDMNPreMess.e_LangType == XmlDal.DalLangType.english)
                                     {
                                         MessageBox.Show("Fast text length cannot exceed 60 bytes!");
                                     }
@@ -543,7 +543,7 @@ namespace MiteDor.UserControls
 						        }
                                 else if (dat.Length <= 0)
 						        {
-                                    if (xmlDMNPreMess.e_LangType == XmlDal.DalLangType.English)
+                                    if (xmlDMNPreMess.e_LangType == XmlDal.DalLangType.english)
                                     {
                                         MessageBox.Show("Fast text length cannot be emptied!");
                                         dgv_DMPreMess.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = string.Format("Quick Text{0}", (e.RowIndex + 1));

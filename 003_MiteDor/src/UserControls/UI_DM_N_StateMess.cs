@@ -153,7 +153,7 @@ namespace MiteDor.UserControls
             // gets code 5 and the text "Status5" or "状态5", because Rows.Count is already RowNum +
             // 1 here.
             dgv_DMStateMess.Rows[RowNum].Cells[dgvColumnNum++].Value = Convert.ToString(RowNum + 1);
-            if (xmlDMNStateMess.e_LangType == XmlDal.DalLangType.ENGLISH)
+            if (xmlDMNStateMess.e_LangType == XmlDal.DalLangType.english)
             {
                 dgv_DMStateMess.Rows[RowNum].Cells[dgvColumnNum++].Value = string.Format("Status{0}", dgv_DMStateMess.Rows.Count);
             }
@@ -276,14 +276,14 @@ namespace MiteDor.UserControls
         /// </summary>
         private void InterLanguageSet()
         {
-            if (xmlDMNStateMess.e_LangType == XmlDal.DalLangType.CHINESE)
+            if (xmlDMNStateMess.e_LangType == XmlDal.DalLangType.chinese)
             {
                 // The culture is set on the whole UI thread, so other resources loaded later on
                 // this thread use the same language. Any value other than English falls back to
                 // Chinese.
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo("zh-CHS");
             }
-            else if (xmlDMNStateMess.e_LangType == XmlDal.DalLangType.ENGLISH)
+            else if (xmlDMNStateMess.e_LangType == XmlDal.DalLangType.english)
             {
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo("en");
             }
@@ -322,7 +322,7 @@ namespace MiteDor.UserControls
         {
             if (dgv_DMStateMess.Rows.Count >= 60)
             {
-                if (xmlDMNStateMess.e_LangType == XmlDal.DalLangType.ENGLISH)
+                if (xmlDMNStateMess.e_LangType == XmlDal.DalLangType.english)
                 {
                     MessageBox.Show("Status short message has been added to the upper limit (60)!");
                 }
@@ -448,7 +448,7 @@ namespace MiteDor.UserControls
         {
             if (dgv_DMStateMess.Rows.Count >= 60)
             {
-                if (xmlDMNStateMess.e_LangType == XmlDal.DalLangType.ENGLISH)
+                if (xmlDMNStateMess.e_LangType == XmlDal.DalLangType.english)
                 {
                     MessageBox.Show("Status short message has been added to the upper limit (60)!");
                 }
@@ -503,7 +503,7 @@ namespace MiteDor.UserControls
         {
             ClearAllRowsHightLight();
             DialogResult dr;
-            if (xmlDMNStateMess.e_LangType == XmlDal.DalLangType.ENGLISH)
+            if (xmlDMNStateMess.e_LangType == XmlDal.DalLangType.english)
             {
                 dr = MessageBox.Show("Are you sure to delete all status messages?", "Client management software", MessageBoxButtons.YesNo);
             }
@@ -555,7 +555,7 @@ namespace MiteDor.UserControls
                             }
                             else if (!int.TryParse(dgv_DMStateMess.Rows[e.RowIndex].Cells[e.ColumnIndex].EditedFormattedValue.ToString(), out code) || code > 64)
                             {
-                                if (xmlDMNStateMess.e_LangType == XmlDal.DalLangType.ENGLISH)
+                                if (xmlDMNStateMess.e_LangType == XmlDal.DalLangType.english)
                                 {
                                     MessageBox.Show("Status code is out of range!");
                                 }
@@ -580,7 +580,7 @@ namespace MiteDor.UserControls
                             // language.
                             if (dgv_DMStateMess.Rows[e.RowIndex].Cells[e.ColumnIndex].EditedFormattedValue == null)
                             {
-                                if (xmlDMNStateMess.e_LangType == XmlDal.DalLangType.ENGLISH)
+                                if (xmlDMNStateMess.e_LangType == XmlDal.DalLangType.english)
                                 {
                                     dgv_DMStateMess.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = string.Format("Status{0}", (e.RowIndex + 1));
                                 }
@@ -597,7 +597,7 @@ namespace MiteDor.UserControls
                                 // bytes. Longer input is cut to its first 60 bytes.
                                 if (buffer.Length > 60)
                                 {
-                                    if (xmlDMNStateMess.e_LangType == XmlDal.DalLangType.ENGLISH)
+                                    if (xmlDMNStateMess.e_LangType == XmlDal.DalLangType.english)
                                     {
                                         MessageBox.Show("Status short message length cannot exceed 60 bytes!");
                                     }
@@ -610,7 +610,7 @@ namespace MiteDor.UserControls
                                 }
                                 else if (buffer.Length <= 0)
                                 {
-                                    if (xmlDMNStateMess.e_LangType == XmlDal.DalLangType.ENGLISH)
+                                    if (xmlDMNStateMess.e_LangType == XmlDal.DalLangType.english)
                                     {
                                         MessageBox.Show("Status short message cannot be emptied!");
                                         dgv_DMStateMess.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = string.Format("Status{0}", (e.RowIndex + 1));

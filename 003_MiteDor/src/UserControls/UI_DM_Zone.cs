@@ -91,7 +91,7 @@ namespace MiteDor.UserControls
                 {
                     Flag = false;
 
-                    if (xmlDMZone.e_LangType == XmlDal.DalLangType.eDalLangTypeEN)
+                    if (xmlDMZone.e_LangType == XmlDal.DalLangType.english)
                     {
                         d_DM_Zone_Struct.ZoneName = string.Format("Zone {0}", i++);
                     }
@@ -320,7 +320,7 @@ namespace MiteDor.UserControls
             }
 
             //有效通道
-            if (xmlDMZone.e_LangType == XmlDal.DalLangType.eDalLangTypeEN)
+            if (xmlDMZone.e_LangType == XmlDal.DalLangType.english)
             {
                 lvw_ValidChnList.Columns.Add("Alias", 160, HorizontalAlignment.Left);
             }
@@ -356,7 +356,7 @@ namespace MiteDor.UserControls
             }
 
             //区域通道
-            if (xmlDMZone.e_LangType == XmlDal.DalLangType.eDalLangTypeEN)
+            if (xmlDMZone.e_LangType == XmlDal.DalLangType.english)
             {
                 lvw_ZoneChnList.Columns.Add("No.", 40, HorizontalAlignment.Center);
                 lvw_ZoneChnList.Columns.Add("Alias", 136, HorizontalAlignment.Left);
@@ -440,12 +440,12 @@ namespace MiteDor.UserControls
         private void InterLanguageSet()
         {
             //系统语言、界面字符编码设置     
-            if (xmlDMZone.e_LangType == XmlDal.DalLangType.eDalLangTypeCHN)
+            if (xmlDMZone.e_LangType == XmlDal.DalLangType.chinese)
             {
                 System.Threading.Thread.CurrentThread.CurrentUICulture
                                                = new System.Globalization.CultureInfo("zh-CHS");
             }
-            else if (xmlDMZone.e_LangType == XmlDal.DalLangType.eDalLangTypeEN)
+            else if (xmlDMZone.e_LangType == XmlDal.DalLangType.english)
             {
                 System.Threading.Thread.CurrentThread.CurrentUICulture
                                                = new System.Globalization.CultureInfo("en");
@@ -624,7 +624,7 @@ namespace MiteDor.UserControls
                 // Only the zone list is rebuilt, because moving entries does not change which
                 // channels are available.
                 lvw_ZoneChnList.Clear();
-                if (xmlDMZone.e_LangType == XmlDal.DalLangType.eDalLangTypeEN)
+                if (xmlDMZone.e_LangType == XmlDal.DalLangType.english)
                 {
                     lvw_ZoneChnList.Columns.Add("No.", 40, HorizontalAlignment.Center);
                     lvw_ZoneChnList.Columns.Add("Alias", 136, HorizontalAlignment.Left);
@@ -674,7 +674,7 @@ namespace MiteDor.UserControls
                 
 
                 lvw_ZoneChnList.Clear();
-                if (xmlDMZone.e_LangType == XmlDal.DalLangType.eDalLangTypeEN)
+                if (xmlDMZone.e_LangType == XmlDal.DalLangType.english)
                 {
                     lvw_ZoneChnList.Columns.Add("No.", 40, HorizontalAlignment.Center);
                     lvw_ZoneChnList.Columns.Add("Alias", 136, HorizontalAlignment.Left);

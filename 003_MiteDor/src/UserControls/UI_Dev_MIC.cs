@@ -211,14 +211,14 @@ namespace MiteDor.UserControls
         private void InterLanguageSet()
         {
 
-            if (xmlDevMIC.e_LangType == XmlDal.DalLangType.ZH_CN)
+            if (xmlDevMIC.e_LangType == XmlDal.DalLangType.chinese)
             {
                 // This sets the UI culture for the whole calling thread, not just this control,
                 // and GetString looks up labels by that culture. Any language other than EN falls
                 // back to zh-CHS.
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo("zh-CHS");
             }
-            else if (xmlDevMIC.e_LangType == XmlDal.DalLangType.EN)
+            else if (xmlDevMIC.e_LangType == XmlDal.DalLangType.english)
             {
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo("en");
             }

@@ -144,11 +144,11 @@ namespace MiteDor.UserControls
         {
             // Sets the UI culture on the current thread, so later resource lookups on this thread
             // also use it; any language other than English falls back to Chinese.
-            if (xmlDevMIC.e_LangType == XmlDal.DalLangType.Chinese)
+            if (xmlDevMIC.e_LangType == XmlDal.DalLangType.chinese)
             {
                 Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("zh-CHS");
             }
-            else if (xmlDevMIC.e_LangType == XmlDal.DalLangType.English)
+            else if (xmlDevMIC.e_LangType == XmlDal.DalLangType.english)
             {
                 Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("en");
             }

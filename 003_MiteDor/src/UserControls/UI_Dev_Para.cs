@@ -890,9 +890,9 @@ namespace MiteDor.UserControls
 		/// </summary>
 		private void InterLanguageSet()
 		{
-			if (xmlDevPara.e_LangType == XmlDal.DalLangType.ChineseSimple)
+			if (xmlDevPara.e_LangType == XmlDal.DalLangType.chinese)
 				System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("zh-CHS");
-			else if (xmlDevPara.e_LangType == XmlDal.DalLangType.English)
+			else if (xmlDevPara.e_LangType == XmlDal.DalLangType.english)
 				System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("en");
 			else
 				System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("zh-CHS");

@@ -393,12 +393,12 @@ namespace MiteDor.UserControls
 
         private void InterLanguageSet()
         {
-            // Any language type other than CHS or ENU falls back to Chinese.
-            if (xmlDevPara.e_LangType == MidaVel.XmlDal.DalLangType.LangType_CHS)
+            // Any language type other than chinese or english falls back to Chinese.
+            if (xmlDevPara.e_LangType == MidaVel.XmlDal.DalLangType.chinese)
             {
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo("zh-CHS");
             }
-            else if (xmlDevPara.e_LangType == MidaVel.XmlDal.DalLangType.LangType_ENU)
+            else if (xmlDevPara.e_LangType == MidaVel.XmlDal.DalLangType.english)
             {
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo("en");
             }

@@ -82,7 +82,7 @@ namespace MiteDor.UserControls
             // In English mode the two combo columns are rebuilt with English items. The cell
             // strings written and compared in AddNewRow_ScanList and SetScanListStruct must match
             // these items exactly.
-            if (xmlTMDBase.e_LangType == XmlDal.DalLangType.e_DalLangType_ENG)
+            if (xmlTMDBase.e_LangType == XmlDal.DalLangType.english)
             {
                 DataGridViewComboBoxColumn clm_ScanType = new DataGridViewComboBoxColumn();
                 clm_ScanType.Items.Add("Normal Scan");
@@ -329,7 +329,7 @@ namespace MiteDor.UserControls
             d_tm_scan_struct.ScanNum = Convert.ToInt32(this.dgv_ScanList.Rows[pos].Cells[i++].EditedFormattedValue);//1列
 
             //2列, "扫描类型"
-            if (xmlTMDBase.e_LangType == XmlDal.DalLangType.e_DalLangType_ENG)
+            if (xmlTMDBase.e_LangType == XmlDal.DalLangType.english)
             {
                 if (Convert.ToString(this.dgv_ScanList.Rows[pos].Cells[i].EditedFormattedValue) == "Normal Scan")
                 {
@@ -467,7 +467,7 @@ namespace MiteDor.UserControls
             }
 
             
-            if (xmlTMDBase.e_LangType == XmlDal.DalLangType.e_DalLangType_ENG)
+            if (xmlTMDBase.e_LangType == XmlDal.DalLangType.english)
             {
                 //2列, "扫描类型"
                 if (d_tm_scan_struct.ScanType == 0)
@@ -545,7 +545,7 @@ namespace MiteDor.UserControls
             this.dgv_ScanList.Rows[iRow].Cells[i++].Value = string.Format("{0}", iRow + 1);//第1列，“序号”
             this.dgv_ScanList.Rows[iRow].Cells[i++].Value = string.Format("{0}", iRow + 1);//第2列，“扫描信道号”
 
-            if (xmlTMDBase.e_LangType == XmlDal.DalLangType.e_DalLangType_ENG)
+            if (xmlTMDBase.e_LangType == XmlDal.DalLangType.english)
             {
                 this.dgv_ScanList.Rows[iRow].Cells[i++].Value = "Normal Scan";//第3列，“扫描类型”
                 this.dgv_ScanList.Rows[iRow].Cells[i++].Value = "Enabled";//第4列，“扫描开关”
@@ -746,7 +746,7 @@ namespace MiteDor.UserControls
             // controls are disabled.
             if (xmlTMDBase.D_Dev_Expand_Structs.D_Dev_EP_EncryptGroup.ListNum == 0)
             {
-                if (xmlTMDBase.e_LangType == XmlDal.DalLangType.e_DalLangType_ENG)
+                if (xmlTMDBase.e_LangType == XmlDal.DalLangType.english)
                 {
                     this.cbx_EncryptKey.Items.Add("None");
                 }
@@ -898,12 +898,12 @@ namespace MiteDor.UserControls
         //多语言
         private void InterLanguageSet()
         {
-            if (xmlTMDBase.e_LangType == XmlDal.DalLangType.e_DalLangType_CHN)
+            if (xmlTMDBase.e_LangType == XmlDal.DalLangType.chinese)
             {
                 // This changes the UI culture of the whole thread, not just this control.
                 System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("zh-CHS");
             }
-            else if (xmlTMDBase.e_LangType == XmlDal.DalLangType.e_DalLangType_ENG)
+            else if (xmlTMDBase.e_LangType == XmlDal.DalLangType.english)
             {
                 System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("en");
             }
@@ -1004,7 +1004,7 @@ namespace MiteDor.UserControls
                 int bTmp = DailingRule_IDR_Str_Hex_Dll(pInNumbe, pType, pIG);
                 if (bTmp == 0)
                 {
-                    if (xmlTMDBase.e_LangType == XmlDal.DalLangType.e_DalLangType_ENG)
+                    if (xmlTMDBase.e_LangType == XmlDal.DalLangType.english)
                     {
                         MessageBox.Show("The local ID is out of range, please re-enter!");
                     }
@@ -1226,7 +1226,7 @@ namespace MiteDor.UserControls
 
                 if (this.cmn_DailingRule.isFreqValid(iTmp, this.xmlTMDBase.D_Dev_MEI_Structs.s_Freq_Range, this.xmlTMDBase.D_Dev_MEI_Structs.BaseType) != 0)
                 {
-                    if (xmlTMDBase.e_LangType == XmlDal.DalLangType.e_DalLangType_ENG)
+                    if (xmlTMDBase.e_LangType == XmlDal.DalLangType.english)
                     {
                         MessageBox.Show("The receiving frequency is out of range, please re-enter!");
                     }
@@ -1240,7 +1240,7 @@ namespace MiteDor.UserControls
                 }
                 else if (this.cmn_DailingRule.isFreqIntervalValid(iTmp, "6.25") == false)
                 {
-                    if (xmlTMDBase.e_LangType == XmlDal.DalLangType.e_DalLangType_ENG)
+                    if (xmlTMDBase.e_LangType == XmlDal.DalLangType.english)
                     {
                         MessageBox.Show("The frequency should be 6.25KHz interval, please re-enter!");
                     }
@@ -1293,7 +1293,7 @@ namespace MiteDor.UserControls
                 int iTmp = (int)(Convert.ToDouble(this.tbx_Tx_RefFreq.Text) * (1000 * 1000.0));
                 if (this.cmn_DailingRule.isFreqValid(iTmp, this.xmlTMDBase.D_Dev_MEI_Structs.s_Freq_Range, this.xmlTMDBase.D_Dev_MEI_Structs.BaseType) != 0)
                 {
-                    if (xmlTMDBase.e_LangType == XmlDal.DalLangType.e_DalLangType_ENG)
+                    if (xmlTMDBase.e_LangType == XmlDal.DalLangType.english)
                     {
                         MessageBox.Show("The transmitting frequency is out of range, please re-enter!");
                     }
@@ -1307,7 +1307,7 @@ namespace MiteDor.UserControls
                 }
                 else if (this.cmn_DailingRule.isFreqIntervalValid(iTmp, "6.25") == false)
                 {
-                    if (xmlTMDBase.e_LangType == XmlDal.DalLangType.e_DalLangType_ENG)
+                    if (xmlTMDBase.e_LangType == XmlDal.DalLangType.english)
                     {
                         MessageBox.Show("The frequency should be 6.25KHz interval, please re-enter!");
                     }
@@ -1462,7 +1462,7 @@ namespace MiteDor.UserControls
             // The limit comes from XmlDal, and saving also stops at 32 rows.
             if (this.dgv_GroupID.Rows.Count >= MidaVel.XmlDal.TM_DMR_GROUP_LEN)
             {
-                if (xmlTMDBase.e_LangType == XmlDal.DalLangType.e_DalLangType_ENG)
+                if (xmlTMDBase.e_LangType == XmlDal.DalLangType.english)
                 {
                     MessageBox.Show(string.Format("The attribution group has been added to the upper limit ({0})!", MidaVel.XmlDal.TM_DMR_GROUP_LEN));
                 }
@@ -1494,7 +1494,7 @@ namespace MiteDor.UserControls
             ClearAllRowsHightLight_GroupID();
 
             DialogResult result;
-            if (xmlTMDBase.e_LangType == XmlDal.DalLangType.e_DalLangType_ENG)
+            if (xmlTMDBase.e_LangType == XmlDal.DalLangType.english)
             {
                 result = MessageBox.Show("Are you sure to delete all attribution groups? \n (Will automatically add a default attribution group)", "Client management software", MessageBoxButtons.YesNo);
             }
@@ -1631,7 +1631,7 @@ namespace MiteDor.UserControls
                             int bTmp = DailingRule_IDR_Str_Hex_Dll(tmpCharByChar, pTypetmp, pIGtmp);
                             if (bTmp == 0)
                             {
-                                if (xmlTMDBase.e_LangType == XmlDal.DalLangType.e_DalLangType_ENG)
+                                if (xmlTMDBase.e_LangType == XmlDal.DalLangType.english)
                                 {
                                     MessageBox.Show("Home group ID is out of range!");
                                 }
@@ -1661,7 +1661,7 @@ namespace MiteDor.UserControls
             if (this.dgv_ScanList.Rows.Count >= MidaVel.XmlDal.TM_DMR_SCAN_LEN)
             {
 
-                if (xmlTMDBase.e_LangType == XmlDal.DalLangType.e_DalLangType_ENG)
+                if (xmlTMDBase.e_LangType == XmlDal.DalLangType.english)
                 {
                     MessageBox.Show(string.Format("Scan channel list added has reached the upper limit ({0})！", MidaVel.XmlDal.TM_DMR_SCAN_LEN));
                 }
@@ -1692,7 +1692,7 @@ namespace MiteDor.UserControls
             ClearAllRowsHightLight_ScanList();
 
             DialogResult result;
-            if (xmlTMDBase.e_LangType == XmlDal.DalLangType.e_DalLangType_ENG)
+            if (xmlTMDBase.e_LangType == XmlDal.DalLangType.english)
             {
                 result = MessageBox.Show("Are you sure to delete all scan channels? \n (Will automatically add a default scan channel)", "Client management software", MessageBoxButtons.YesNo);
             }
@@ -1843,7 +1843,7 @@ namespace MiteDor.UserControls
 
                             if (right == false)
                             {
-                                if (xmlTMDBase.e_LangType == XmlDal.DalLangType.e_DalLangType_ENG)
+                                if (xmlTMDBase.e_LangType == XmlDal.DalLangType.english)
                                 {
                                     MessageBox.Show(string.Format("Scan channel number out of range ({0})！", maxRangeValue));
                                 }

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Resources;
 using MidaVel;
 using System.Media;
-using iHamDataLib;
 using System.Drawing;
 
 

@@ -8,7 +8,6 @@ using System.Resources;
 using MidaVel;
 using System.Data;
 using System.Media;
-using iHamDataLib;
 using System.Drawing;
 
 
@@ -59,7 +58,7 @@ namespace MiteDor.UserControls
             InitTMLinkManPara();
             InterLanguageSet();
 
-            if (xmlTMDLinkMan.e_LangType == XmlDal.DalLangType.ENUS)
+            if (xmlTMDLinkMan.e_LangType == XmlDal.DalLangType.english)
             {
                 DataGridViewComboBoxColumn comBxCell = new DataGridViewComboBoxColumn();
                 comBxCell.Items.Add("Private Call");
@@ -113,7 +112,7 @@ namespace MiteDor.UserControls
             // The call type is mapped from the visible combo text, so these strings must match the
             // items added in the constructor and the designer exactly. Private maps to 2; group,
             // and anything else including all call, maps to 3.
-            if (xmlTMDLinkMan.e_LangType == XmlDal.DalLangType.ENUS)  //english
+            if (xmlTMDLinkMan.e_LangType == XmlDal.DalLangType.english)  //english
             {
                 if (Convert.ToString(dgv_TMLinkMan.Rows[pos].Cells[items].EditedFormattedValue) == "Private Call")  //private
                 {
@@ -190,7 +189,7 @@ namespace MiteDor.UserControls
             if (ret == 0)    // group call,default
             {
                 dgv_TMLinkMan.Rows[tmpNum].Cells[items++].Value = 21188900;
-                if (xmlTMDLinkMan.e_LangType == XmlDal.DalLangType.ENUS)  //english
+                if (xmlTMDLinkMan.e_LangType == XmlDal.DalLangType.english)  //english
                 {
                     dgv_TMLinkMan.Rows[tmpNum].Cells[items++].Value = "Group Call";
                     dgv_TMLinkMan.Rows[tmpNum].Cells[items++].Value = "Group Call";
@@ -204,7 +203,7 @@ namespace MiteDor.UserControls
             else
             {
                 string tmpString;
-                if (xmlTMDLinkMan.e_LangType == XmlDal.DalLangType.ENUS)  //english
+                if (xmlTMDLinkMan.e_LangType == XmlDal.DalLangType.english)  //english
                 {
                     // 16777214 is the number the code treats as all call. It is shown as the fixed
                     // dial string, and its name and type cells both carry the all call label
@@ -276,7 +275,7 @@ namespace MiteDor.UserControls
             {
                 dgv_TMLinkMan.Rows[rowNum].Cells[items++].Value = "*1961";
 
-                if (xmlTMDLinkMan.e_LangType == XmlDal.DalLangType.ENUS)  //english
+                if (xmlTMDLinkMan.e_LangType == XmlDal.DalLangType.english)  //english
                 {
                     dgv_TMLinkMan.Rows[rowNum].Cells[items++].Value = string.Format("All Call");
                     dgv_TMLinkMan.Rows[rowNum].Cells[items++].Value = "All Call";
@@ -293,7 +292,7 @@ namespace MiteDor.UserControls
                 int groupTmpId = 21188900 + rowNum + 900 * (rowNum / 100);
                 dgv_TMLinkMan.Rows[rowNum].Cells[items++].Value = Convert.ToString(groupTmpId);
 
-                if (xmlTMDLinkMan.e_LangType == XmlDal.DalLangType.ENUS)  //english
+                if (xmlTMDLinkMan.e_LangType == XmlDal.DalLangType.english)  //english
                 {
                     dgv_TMLinkMan.Rows[rowNum].Cells[items++].Value = string.Format("Group{0}", dgv_TMLinkMan.Rows.Count);
                     dgv_TMLinkMan.Rows[rowNum].Cells[items++].Value = "Group Call";
@@ -418,14 +417,14 @@ namespace MiteDor.UserControls
 
         private void InterLanguageSet()
         {
-            if (xmlTMDLinkMan.e_LangType == XmlDal.DalLangType.ZHCN)
+            if (xmlTMDLinkMan.e_LangType == XmlDal.DalLangType.chinese)
             {
                 // The UI culture is set on the current thread before the resources are read, so
                 // ResourceManager picks the matching language. Any language other than English
                 // falls back to Chinese.
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo("zh-CHS");
             }
-            else if (xmlTMDLinkMan.e_LangType == XmlDal.DalLangType.ENUS)
+            else if (xmlTMDLinkMan.e_LangType == XmlDal.DalLangType.english)
             {
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo("en");
             }
@@ -584,7 +583,7 @@ namespace MiteDor.UserControls
         {
             if (dgv_TMLinkMan.Rows.Count >= 250)
             {
-                if (xmlTMDLinkMan.e_LangType == XmlDal.DalLangType.ENUS)
+                if (xmlTMDLinkMan.e_LangType == XmlDal.DalLangType.english)
                 {
                     MessageBox.Show("Contact added has been reached (250)!");
                 }
@@ -639,7 +638,7 @@ namespace MiteDor.UserControls
             ClearAllRowsHightLight();
 
             DialogResult result;
-            if (xmlTMDLinkMan.e_LangType == XmlDal.DalLangType.ENUS)
+            if (xmlTMDLinkMan.e_LangType == XmlDal.DalLangType.english)
             {
                 result = MessageBox.Show("Are you sure to delete all contacts? \n (Will automatically add a default contact)", "Client management software", MessageBoxButtons.YesNo);
             }
@@ -703,7 +702,7 @@ namespace MiteDor.UserControls
                             // the value from the last save.
                             if (DailingRule_IDR_Str_Hex_Dll(pInNumbe, pType, pIG) == 0)
                             {
-                                if (xmlTMDLinkMan.e_LangType == XmlDal.DalLangType.ENUS)  //english
+                                if (xmlTMDLinkMan.e_LangType == XmlDal.DalLangType.english)  //english
                                 {
                                     MessageBox.Show("Call ID is out of range!");
                                 }
@@ -724,7 +723,7 @@ namespace MiteDor.UserControls
                                 if (DailingRule_IDR_Str_Hex_Dll(pInNumbe, pType, pIG) == 16777214)    //all call
                                 {
                                     dgv_TMLinkMan.Rows[e.RowIndex].Cells[1].Value = "*1961";
-                                    if (xmlTMDLinkMan.e_LangType == XmlDal.DalLangType.ENUS)  //english
+                                    if (xmlTMDLinkMan.e_LangType == XmlDal.DalLangType.english)  //english
                                     {
                                         dgv_TMLinkMan.Rows[e.RowIndex].Cells[2].Value = "All Call";
                                         dgv_TMLinkMan.Rows[e.RowIndex].Cells[3].Value = "All Call";
@@ -737,7 +736,7 @@ namespace MiteDor.UserControls
                                 }
                                 else
                                 {
-                                    if (xmlTMDLinkMan.e_LangType == XmlDal.DalLangType.ENUS)  //english
+                                    if (xmlTMDLinkMan.e_LangType == XmlDal.DalLangType.english)  //english
                                     {
                                         // A pType of 2 from the dialing rule marks a private
                                         // number, and any other value is shown as group.
@@ -770,7 +769,7 @@ namespace MiteDor.UserControls
                         // name编辑
                         if (dgv_TMLinkMan.Rows[e.RowIndex].Cells[e.ColumnIndex].EditedFormattedValue == null)
                         {
-                            if (xmlTMDLinkMan.e_LangType == XmlDal.DalLangType.ENUS)  //english
+                            if (xmlTMDLinkMan.e_LangType == XmlDal.DalLangType.english)  //english
                             {
                                 dgv_TMLinkMan.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = string.Format("Group{0}", (e.RowIndex + 1));
                             }
@@ -788,7 +787,7 @@ namespace MiteDor.UserControls
                             // input is cut to its first 10 bytes.
                             if (tmpChar.Length > XmlDal.TM_DMR_IDNAME_LEN)
                             {
-                                if (xmlTMDLinkMan.e_LangType == XmlDal.DalLangType.ENUS)  //english
+                                if (xmlTMDLinkMan.e_LangType == XmlDal.DalLangType.english)  //english
                                 {
                                     MessageBox.Show("Call Alias cannot exceed 10 bytes in length!");
                                 }
@@ -800,7 +799,7 @@ namespace MiteDor.UserControls
                             }
                             else if (tmpChar.Length <= 0)
                             {
-                                if (xmlTMDLinkMan.e_LangType == XmlDal.DalLangType.ENUS)
+                                if (xmlTMDLinkMan.e_LangType == XmlDal.DalLangType.english)
                                 {
                                     MessageBox.Show("Call Alias cannot be emptied!");
                                     dgv_TMLinkMan.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = string.Format("Group{0}", (e.RowIndex + 1));

@@ -121,12 +121,12 @@ namespace MiteDor.UserControls
         /// </summary>
         private void InterLanguageSet()
         {
-            if (xmlTMDManDown.e_LangType == MidaVel.XmlDal.DalLangType.ZH_CN)
+            if (xmlTMDManDown.e_LangType == MidaVel.XmlDal.DalLangType.chinese)
             {
                 // This changes the UI culture of the whole UI thread, not only this control.
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo("zh-CHS");
             }
-            else if (xmlTMDManDown.e_LangType == MidaVel.XmlDal.DalLangType.EN_US)
+            else if (xmlTMDManDown.e_LangType == MidaVel.XmlDal.DalLangType.english)
             {
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo("en");
             }

@@ -173,7 +173,7 @@ namespace MiteDor.UserControls
 
             //显示在第一列
             this.dgv_TMPreMess.Rows[tmpNum].Cells[j++].Value = string.Format("{0}", tmpNum + 1);
-            if (xmlTMDPreMess.e_LangType == XmlDal.DalLangType.English)
+            if (xmlTMDPreMess.e_LangType == XmlDal.DalLangType.english)
             {
                 // The default name uses the new row count, which is also this row's 1-based
                 // number, for example "Quick Text4" for the fourth row.
@@ -296,14 +296,14 @@ namespace MiteDor.UserControls
         /// </summary>
         private void InterLanguageSet()
         {
-            if (xmlTMDPreMess.e_LangType == XmlDal.DalLangType.Chinese)
+            if (xmlTMDPreMess.e_LangType == XmlDal.DalLangType.chinese)
             {
                 // The UI culture is set on the current thread before resources are read, so the
                 // ResourceManager lookups return strings in the chosen language; any other
                 // language type falls back to Chinese.
                 System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("zh-CHS");
             }
-            else if (xmlTMDPreMess.e_LangType == XmlDal.DalLangType.English)
+            else if (xmlTMDPreMess.e_LangType == XmlDal.DalLangType.english)
             {
                 System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("en");
             }
@@ -444,7 +444,7 @@ namespace MiteDor.UserControls
             }
             else
             {
-                if (xmlTMDPreMess.e_LangType == XmlDal.DalLangType.English)
+                if (xmlTMDPreMess.e_LangType == XmlDal.DalLangType.english)
                 {
                     MessageBox.Show("Quick text has been added to the upper limit (60)!");
                 }
@@ -500,7 +500,7 @@ namespace MiteDor.UserControls
         {
             ClearAllRowsHightLight();//清除矩阵阴影
             DialogResult result;
-            if (xmlTMDPreMess.e_LangType == XmlDal.DalLangType.English)
+            if (xmlTMDPreMess.e_LangType == XmlDal.DalLangType.english)
             {
                 result = MessageBox.Show("Are you sure to delete all the quick text?", "Client management software", MessageBoxButtons.YesNo);
             }
@@ -548,7 +548,7 @@ namespace MiteDor.UserControls
                     case 1:
                         if (this.dgv_TMPreMess.Rows[e.RowIndex].Cells[e.ColumnIndex].EditedFormattedValue == null)
                         {
-                            if (xmlTMDPreMess.e_LangType == XmlDal.DalLangType.English)
+                            if (xmlTMDPreMess.e_LangType == XmlDal.DalLangType.english)
                             {
                                 this.dgv_TMPreMess.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = string.Format("Quick Text{0}", e.RowIndex + 1);
                             }
@@ -566,7 +566,7 @@ namespace MiteDor.UserControls
                             if (bName.Length > 60)
                             {
 
-                                if (xmlTMDPreMess.e_LangType == XmlDal.DalLangType.English)
+                                if (xmlTMDPreMess.e_LangType == XmlDal.DalLangType.english)
                                 {
                                     MessageBox.Show("Fast text length cannot exceed 60 bytes!");
                                 }
@@ -583,7 +583,7 @@ namespace MiteDor.UserControls
                             }
                             else if(bName.Length <=0)
                             {
-                                if (xmlTMDPreMess.e_LangType == XmlDal.DalLangType.English)
+                                if (xmlTMDPreMess.e_LangType == XmlDal.DalLangType.english)
                                 {
                                     MessageBox.Show("Fast text cannot be emptied!");                               
                                     this.dgv_TMPreMess.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = string.Format("Quick Text{0}", e.RowIndex + 1);

@@ -67,7 +67,7 @@ namespace MiteDor.UserControls
 
             d_tm_dmr_rcvgid_struct.Name = Convert.ToString(dgv_TMDRcvGID.Rows[pos].Cells[i++].EditedFormattedValue);
 
-            if (xmlTMDRcvGID.e_LangType == XmlDal.DalLangType.LANG_TYPE_ENGLISH)
+            if (xmlTMDRcvGID.e_LangType == XmlDal.DalLangType.english)
             {
                 // The type is only ORed into bits 6 and 7, never cleared. A struct that already
                 // carries type bits keeps them, so this works as intended only on the freshly
@@ -153,7 +153,7 @@ namespace MiteDor.UserControls
             // Bits 6 and 7 of IDBitCtrl select the displayed type. A value of 3 falls through to
             // the default and shows as participant.
             groupType = (int)((d_tm_dmr_rcvgid_struct.IDBitCtrl >> 6) & 0x03);
-            if (xmlTMDRcvGID.e_LangType == XmlDal.DalLangType.LANG_TYPE_ENGLISH)
+            if (xmlTMDRcvGID.e_LangType == XmlDal.DalLangType.english)
             {
                 switch (groupType)
                 {
@@ -207,7 +207,7 @@ namespace MiteDor.UserControls
             dgv_TMDRcvGID.Rows[ni].Cells[i++].Value = Convert.ToString(tmpRngnum);
 
             //数字别名
-            if (xmlTMDRcvGID.e_LangType == XmlDal.DalLangType.LANG_TYPE_ENGLISH)
+            if (xmlTMDRcvGID.e_LangType == XmlDal.DalLangType.english)
             {
                 dgv_TMDRcvGID.Rows[ni].Cells[i++].Value = String.Format("Group{0}", dgv_TMDRcvGID.Rows.Count);
             }
@@ -216,7 +216,7 @@ namespace MiteDor.UserControls
                 dgv_TMDRcvGID.Rows[ni].Cells[i++].Value = String.Format("组{0}", dgv_TMDRcvGID.Rows.Count);
             }
             //组类型
-            if (xmlTMDRcvGID.e_LangType == XmlDal.DalLangType.LANG_TYPE_ENGLISH)
+            if (xmlTMDRcvGID.e_LangType == XmlDal.DalLangType.english)
                 dgv_TMDRcvGID.Rows[ni].Cells[i++].Value = "Participant";
             else
                 dgv_TMDRcvGID.Rows[ni].Cells[i++].Value = "参与组";
@@ -325,7 +325,7 @@ namespace MiteDor.UserControls
             }
             if (parcount == 1 && pos == tmpNum)
             {
-                if (xmlTMDRcvGID.e_LangType == XmlDal.DalLangType.LANG_TYPE_ENGLISH)
+                if (xmlTMDRcvGID.e_LangType == XmlDal.DalLangType.english)
                     MessageBox.Show("Prohibit deletion，requires at least one participating or responding group!");
                 else
                     MessageBox.Show("不可删除，至少需要有一个参与组或响应组!");
@@ -458,9 +458,9 @@ namespace MiteDor.UserControls
         private void InterLanguageSet()
         {
             // Any language other than English falls back to the Chinese UI culture.
-            if (xmlTMDRcvGID.e_LangType == XmlDal.DalLangType.LANG_TYPE_CHINESE)
+            if (xmlTMDRcvGID.e_LangType == XmlDal.DalLangType.chinese)
                 System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("zh-CHS");
-            else if (xmlTMDRcvGID.e_LangType == XmlDal.DalLangType.LANG_TYPE_ENGLISH)
+            else if (xmlTMDRcvGID.e_LangType == XmlDal.DalLangType.english)
                 System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("en");
             else
                 System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("zh-CHS");
@@ -498,7 +498,7 @@ namespace MiteDor.UserControls
             // the swap.
             InitTMDRcvGIDPara();
             InterLanguageSet();
-            if (xmlTMDRcvGID.e_LangType == XmlDal.DalLangType.LANG_TYPE_ENGLISH)
+            if (xmlTMDRcvGID.e_LangType == XmlDal.DalLangType.english)
             {
                 #region  修改dgv_TMDRcvGID控件组类型为英文
                 DataGridViewComboBoxColumn Grouptype = new DataGridViewComboBoxColumn();
@@ -650,7 +650,7 @@ namespace MiteDor.UserControls
             // 540 is the same cap UpdateToxmlTMDRcvGID and InitTMDRcvGIDPara use.
             if (dgv_TMDRcvGID.Rows.Count >= 540)
             {
-                if (xmlTMDRcvGID.e_LangType == XmlDal.DalLangType.LANG_TYPE_ENGLISH)
+                if (xmlTMDRcvGID.e_LangType == XmlDal.DalLangType.english)
                     MessageBox.Show("Group added has been reached (540)!");
                 else
                     MessageBox.Show("接收组添加已到上限(540)!");
@@ -703,7 +703,7 @@ namespace MiteDor.UserControls
             ClearAllRowsHightLight();
 
             DialogResult result;
-            if (xmlTMDRcvGID.e_LangType == XmlDal.DalLangType.LANG_TYPE_ENGLISH)
+            if (xmlTMDRcvGID.e_LangType == XmlDal.DalLangType.english)
             {
                 result = MessageBox.Show("Are you sure to delete all groups? \n (Will automatically add a default group)", "Client management software", MessageBoxButtons.YesNo);
             }
@@ -765,7 +765,7 @@ namespace MiteDor.UserControls
                             // to text.
                             if (res == 0 || outIG[0] != 3)
                             {
-                                if (xmlTMDRcvGID.e_LangType == XmlDal.DalLangType.LANG_TYPE_ENGLISH)
+                                if (xmlTMDRcvGID.e_LangType == XmlDal.DalLangType.english)
                                     MessageBox.Show("group ID is out of range!");
                                 else
                                     MessageBox.Show("组ID超出范围!");
@@ -776,7 +776,7 @@ namespace MiteDor.UserControls
                     case 2:        //名称
                         if (dgv_TMDRcvGID.Rows[e.RowIndex].Cells[e.ColumnIndex].EditedFormattedValue == null)
                         {
-                            if (xmlTMDRcvGID.e_LangType == XmlDal.DalLangType.LANG_TYPE_ENGLISH)
+                            if (xmlTMDRcvGID.e_LangType == XmlDal.DalLangType.english)
                             {
                                 dgv_TMDRcvGID.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = String.Format("Group{0}", e.RowIndex + 1);
                             }
@@ -794,7 +794,7 @@ namespace MiteDor.UserControls
                             byte[] strbyte = Encoding.Default.GetBytes(tempstr);
                             if (strbyte.Length > 10)
                             {
-                                if (xmlTMDRcvGID.e_LangType == XmlDal.DalLangType.LANG_TYPE_ENGLISH)
+                                if (xmlTMDRcvGID.e_LangType == XmlDal.DalLangType.english)
                                     MessageBox.Show("Group Alias cannot exceed 10 bytes in length!");
                                 else
                                     MessageBox.Show("组别名长度不能超过10个字节!");
@@ -802,7 +802,7 @@ namespace MiteDor.UserControls
                             }
                             else if (strbyte.Length <= 0)
                             {
-                                if (xmlTMDRcvGID.e_LangType == XmlDal.DalLangType.LANG_TYPE_ENGLISH)
+                                if (xmlTMDRcvGID.e_LangType == XmlDal.DalLangType.english)
                                 {
                                     MessageBox.Show("Group Alias cannot be emptied!");
                                     dgv_TMDRcvGID.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = String.Format("Group{0}", e.RowIndex + 1);
@@ -840,7 +840,7 @@ namespace MiteDor.UserControls
                         }
                         if (parcount == 1 && pos == e.RowIndex)
                         {
-                            if (xmlTMDRcvGID.e_LangType == XmlDal.DalLangType.LANG_TYPE_ENGLISH)
+                            if (xmlTMDRcvGID.e_LangType == XmlDal.DalLangType.english)
                             {
                                 if (dgv_TMDRcvGID.Rows[e.RowIndex].Cells[e.ColumnIndex].EditedFormattedValue.ToString() == "Background")
                                 {

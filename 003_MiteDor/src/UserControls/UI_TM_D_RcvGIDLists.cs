@@ -76,7 +76,7 @@ namespace MiteDor.UserControls
                 if (NameIsRepeat) 
                 {
                     NameIsRepeat = false;//默认不使用备用默认名
-                    if (xmlTMDRcvGIDLists.e_LangType == XmlDal.DalLangType.English)
+                    if (xmlTMDRcvGIDLists.e_LangType == XmlDal.DalLangType.english)
                     {
                         dtdrrlg_struct.Name = string.Format("{0} {1}", "g_list", k++);
                     }
@@ -219,7 +219,7 @@ namespace MiteDor.UserControls
             tbx_GIDListName.Text = xmlTMDRcvGIDLists.D_TM_DMR_RcvGIDListGroup_Structs_0.D_TM_DMR_RcvGIDList_Structs[LocalGIDListIndex].Name;
 
             #region 可用组初始化
-            if (xmlTMDRcvGIDLists.e_LangType == XmlDal.DalLangType.English)
+            if (xmlTMDRcvGIDLists.e_LangType == XmlDal.DalLangType.english)
             {
                 lvw_ValidGIDList.Columns.Add("Alias", 160, HorizontalAlignment.Left);
             }
@@ -252,7 +252,7 @@ namespace MiteDor.UserControls
 
             #region 列表成员每个结构体详细信息初始化
             //显示列表中成员组
-            if (xmlTMDRcvGIDLists.e_LangType == XmlDal.DalLangType.English)
+            if (xmlTMDRcvGIDLists.e_LangType == XmlDal.DalLangType.english)
             {
                 lvw_CurrGIDList.Columns.Add("No.", 40, HorizontalAlignment.Center);
                 lvw_CurrGIDList.Columns.Add("Alias", 136, HorizontalAlignment.Left);
@@ -344,11 +344,11 @@ namespace MiteDor.UserControls
         {
             // Any language other than English falls back to Chinese. This sets the thread UI
             // culture, which every form on the thread shares.
-            if (xmlTMDRcvGIDLists.e_LangType == XmlDal.DalLangType.Chinese)
+            if (xmlTMDRcvGIDLists.e_LangType == XmlDal.DalLangType.chinese)
             {
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo("zh-CHS");
             }
-            else if (xmlTMDRcvGIDLists.e_LangType == XmlDal.DalLangType.English)
+            else if (xmlTMDRcvGIDLists.e_LangType == XmlDal.DalLangType.english)
             {
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo("en");
             }
@@ -443,7 +443,7 @@ namespace MiteDor.UserControls
                 // "No." is 1-based, so num - 1 is the position in Lists.
                 if (cnt == 1 && index == num - 1)
                 {
-                    if (xmlTMDRcvGIDLists.e_LangType == XmlDal.DalLangType.English)
+                    if (xmlTMDRcvGIDLists.e_LangType == XmlDal.DalLangType.english)
                         MessageBox.Show("Prohibit deletion，requires at least one participating or responding group!");
                     else
                         MessageBox.Show("不可删除，至少需要有一个参与组或响应组!");
@@ -477,7 +477,7 @@ namespace MiteDor.UserControls
                 xmlTMDRcvGIDLists.D_TM_DMR_RcvGIDListGroup_Structs_0.D_TM_DMR_RcvGIDList_Structs[LocalGIDListIndex].Lists.RemoveAt(num);
                 //将成员组中的对应列表再次刷新
                 lvw_CurrGIDList.Clear();
-                if (xmlTMDRcvGIDLists.e_LangType == XmlDal.DalLangType.English)
+                if (xmlTMDRcvGIDLists.e_LangType == XmlDal.DalLangType.english)
                 {
                     lvw_CurrGIDList.Columns.Add("No.", 40, HorizontalAlignment.Center);
                     lvw_CurrGIDList.Columns.Add("Alias", 136, HorizontalAlignment.Left);
@@ -510,7 +510,7 @@ namespace MiteDor.UserControls
                 xmlTMDRcvGIDLists.D_TM_DMR_RcvGIDListGroup_Structs_0.D_TM_DMR_RcvGIDList_Structs[LocalGIDListIndex].Lists.RemoveAt(num - 1);
                 //将成员组中的对应列表再次刷新
                 lvw_CurrGIDList.Clear();
-                if (xmlTMDRcvGIDLists.e_LangType == XmlDal.DalLangType.English)
+                if (xmlTMDRcvGIDLists.e_LangType == XmlDal.DalLangType.english)
                 {
                     lvw_CurrGIDList.Columns.Add("No.", 40, HorizontalAlignment.Center);
                     lvw_CurrGIDList.Columns.Add("Alias", 136, HorizontalAlignment.Left);
@@ -615,7 +615,7 @@ namespace MiteDor.UserControls
                  {
                      if (temp.Length > 16)
                      {
-                         if (xmlTMDRcvGIDLists.e_LangType == XmlDal.DalLangType.English)
+                         if (xmlTMDRcvGIDLists.e_LangType == XmlDal.DalLangType.english)
                              MessageBox.Show("List name cannot exceed 16 bytes in length!");
                          else
                             MessageBox.Show("组群列表名称长度不能超过16个字节!");
@@ -626,7 +626,7 @@ namespace MiteDor.UserControls
                  {
                      if (temp.Length > 12)
                      {
-                         if (xmlTMDRcvGIDLists.e_LangType == XmlDal.DalLangType.English)
+                         if (xmlTMDRcvGIDLists.e_LangType == XmlDal.DalLangType.english)
                              MessageBox.Show("List name cannot exceed 12 bytes in length!");
                          else
                             MessageBox.Show("组群列表名称长度不能超过12个字节!");

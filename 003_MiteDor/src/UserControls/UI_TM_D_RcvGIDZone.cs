@@ -93,7 +93,7 @@ namespace MiteDor.UserControls
                 {
                     isRepeat = false;
 
-                    if (xmlTMDRcvGIDZone.e_LangType == XmlDal.DalLangType.D_ENGLISH)
+                    if (xmlTMDRcvGIDZone.e_LangType == XmlDal.DalLangType.english)
                     {
                         tmpD_TM_DMR_GIDZone_Struct.Name = string.Format("group zone {0}", tmpCnt++);
                     }
@@ -200,7 +200,7 @@ namespace MiteDor.UserControls
 
             tbx_GIDZoneName.Text = xmlTMDRcvGIDZone.D_TM_DMR_GIDZoneGroup_Structs.D_TM_DMR_GIDZone_Structs[LocalGIDZoneIndex].Name;
 
-            if (xmlTMDRcvGIDZone.e_LangType == XmlDal.DalLangType.D_ENGLISH)
+            if (xmlTMDRcvGIDZone.e_LangType == XmlDal.DalLangType.english)
             {
                 lvw_ValidGIDZone.Columns.Add("Alias", 160, HorizontalAlignment.Left);
             }
@@ -236,7 +236,7 @@ namespace MiteDor.UserControls
             }
 
             
-            if (xmlTMDRcvGIDZone.e_LangType == XmlDal.DalLangType.D_ENGLISH)
+            if (xmlTMDRcvGIDZone.e_LangType == XmlDal.DalLangType.english)
             {
                 lvw_CurrGIDZone.Columns.Add("No.", 40, HorizontalAlignment.Center);
                 lvw_CurrGIDZone.Columns.Add("Alias", 136, HorizontalAlignment.Left);
@@ -329,11 +329,11 @@ namespace MiteDor.UserControls
         /// </summary>
         private void InterLanguageSet()
         {
-            if (xmlTMDRcvGIDZone.e_LangType == XmlDal.DalLangType.D_CHINESE)
+            if (xmlTMDRcvGIDZone.e_LangType == XmlDal.DalLangType.chinese)
             {
                 Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("zh-CHS"); //简体中文
             }
-            else if (xmlTMDRcvGIDZone.e_LangType == XmlDal.DalLangType.D_ENGLISH)
+            else if (xmlTMDRcvGIDZone.e_LangType == XmlDal.DalLangType.english)
             {
                 Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("en");    //英文
             }
@@ -447,7 +447,7 @@ namespace MiteDor.UserControls
 
                 lvw_CurrGIDZone.Clear();
 
-                if (xmlTMDRcvGIDZone.e_LangType == XmlDal.DalLangType.D_ENGLISH)
+                if (xmlTMDRcvGIDZone.e_LangType == XmlDal.DalLangType.english)
                 {
                     lvw_CurrGIDZone.Columns.Add("No.", 40, HorizontalAlignment.Center);
                     lvw_CurrGIDZone.Columns.Add("Alias", 136, HorizontalAlignment.Left);
@@ -484,7 +484,7 @@ namespace MiteDor.UserControls
                 xmlTMDRcvGIDZone.D_TM_DMR_GIDZoneGroup_Structs.D_TM_DMR_GIDZone_Structs[LocalGIDZoneIndex].Lists.RemoveAt(tempRcvGIDExchange - 1);
 
                 lvw_CurrGIDZone.Clear();
-                if (xmlTMDRcvGIDZone.e_LangType == XmlDal.DalLangType.D_ENGLISH)
+                if (xmlTMDRcvGIDZone.e_LangType == XmlDal.DalLangType.english)
                 {
                     lvw_CurrGIDZone.Columns.Add("No.", 40, HorizontalAlignment.Center);
                     lvw_CurrGIDZone.Columns.Add("Alias", 136, HorizontalAlignment.Left);

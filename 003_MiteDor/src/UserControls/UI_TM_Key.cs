@@ -168,7 +168,7 @@ namespace MiteDor.UserControls
             this.cbx_SK2_Short.Items.Clear();
             this.cbx_SK2_Long.Items.Clear();
             // Any language other than English gets the Chinese strings, matching InterLanguageSet.
-            if (xmlTMKey.e_LangType == XmlDal.DalLangType.langEn)
+            if (xmlTMKey.e_LangType == XmlDal.DalLangType.english)
             {
                 for (int i = 0; i < ShortCutKey_Index.Length; i++)
                 {
@@ -292,11 +292,11 @@ namespace MiteDor.UserControls
         /// </summary>
         private void InterLanguageSet()
         {
-            if (xmlTMKey.e_LangType == XmlDal.DalLangType.langChs)
+            if (xmlTMKey.e_LangType == XmlDal.DalLangType.chinese)
             {
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo("zh-CHS");
             }
-            else if (xmlTMKey.e_LangType == XmlDal.DalLangType.langEn)
+            else if (xmlTMKey.e_LangType == XmlDal.DalLangType.english)
             {
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo("en");
             }

@@ -5,7 +5,6 @@ using System.Globalization;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using MiteDor.Public;
 using MiteDor.Common;
 using MidaVel;
 using System.Threading;
@@ -62,7 +61,7 @@ namespace MiteDor.UserControls
             // AddNewRow_ScanList compare against. Column 3 is removed before column 2 so that
             // index 2 still refers to the scan-type column. Adding the new columns back keeps them
             // at positions 2 and 3, where all later code expects them.
-            if (this.xmlTMNBase.e_LangType == XmlDal.DalLangType.DAL_LANG_TYPE_English)
+            if (this.xmlTMNBase.e_LangType == XmlDal.DalLangType.english)
             {
                 DataGridViewComboBoxColumn clm_ScanTypeTmp = new DataGridViewComboBoxColumn();
                 clm_ScanTypeTmp.Items.Add("Normal Scan");
@@ -278,7 +277,7 @@ namespace MiteDor.UserControls
 
             // The labels compared here must match the combo Items exactly, in the language that is
             // active.
-            if (this.xmlTMNBase.e_LangType == XmlDal.DalLangType.DAL_LANG_TYPE_English)
+            if (this.xmlTMNBase.e_LangType == XmlDal.DalLangType.english)
             {
                 if (Convert.ToString(dgv_ScanList.Rows[pos].Cells[CellNum].EditedFormattedValue) == "Normal Scan")
                 {
@@ -374,7 +373,7 @@ namespace MiteDor.UserControls
             dgv_ScanList.Rows[tmpNum].Cells[CellNum++].Value = string.Format("{0}", tmpNum + 1);
             dgv_ScanList.Rows[tmpNum].Cells[CellNum++].Value = d_tm_scan_struct.ScanNum;
 
-            if (this.xmlTMNBase.e_LangType == XmlDal.DalLangType.DAL_LANG_TYPE_English)
+            if (this.xmlTMNBase.e_LangType == XmlDal.DalLangType.english)
             {
                 // Any ScanType other than 0 or 1 is shown as normal scan. Saving the row back then
                 // stores it as 0.
@@ -453,7 +452,7 @@ namespace MiteDor.UserControls
             // not checked against the channel list at this point.
             dgv_ScanList.Rows[RowNum].Cells[CellNum++].Value = string.Format("{0}", RowNum + 1);
 
-            if (this.xmlTMNBase.e_LangType == XmlDal.DalLangType.DAL_LANG_TYPE_English)
+            if (this.xmlTMNBase.e_LangType == XmlDal.DalLangType.english)
             {
                 dgv_ScanList.Rows[RowNum].Cells[CellNum++].Value = "Normal Scan";
                 dgv_ScanList.Rows[RowNum].Cells[CellNum++].Value = "Enabled";
@@ -763,9 +762,9 @@ namespace MiteDor.UserControls
         {
             // The UI culture is set on the current thread before any resource is read. Any
             // language other than English falls back to Simplified Chinese.
-            if (xmlTMNBase.e_LangType == XmlDal.DalLangType.DAL_LANG_TYPE_Chinese_Simplified)//简体中文
+            if (xmlTMNBase.e_LangType == XmlDal.DalLangType.chinese)//简体中文
                 System.Threading.Thread.CurrentThread.CurrentUICulture = new CultureInfo("zh-CHS");
-            else if (xmlTMNBase.e_LangType == XmlDal.DalLangType.DAL_LANG_TYPE_English)//英文
+            else if (xmlTMNBase.e_LangType == XmlDal.DalLangType.english)//英文
                 System.Threading.Thread.CurrentThread.CurrentUICulture = new CultureInfo("en");
             else
                 System.Threading.Thread.CurrentThread.CurrentUICulture = new CultureInfo("zh-CHS");
@@ -855,7 +854,7 @@ namespace MiteDor.UserControls
                 {
                     if (!cmn_DailingRule.isLocalNumberValid(tmp, xmlTMNBase.D_Dev_GroupBuf_Structs.D_Dev_BasePara.DailingRuleType, xmlTMNBase.D_Dev_MEI_Structs.s_Ptl_Mode))
                     {
-                        if (this.xmlTMNBase.e_LangType == XmlDal.DalLangType.DAL_LANG_TYPE_English)
+                        if (this.xmlTMNBase.e_LangType == XmlDal.DalLangType.english)
                         {
                             MessageBox.Show("The local ID is out of range, please re-enter!");
                         }
@@ -880,7 +879,7 @@ namespace MiteDor.UserControls
                     }
                     else
                     {
-                        if (this.xmlTMNBase.e_LangType == XmlDal.DalLangType.DAL_LANG_TYPE_English)
+                        if (this.xmlTMNBase.e_LangType == XmlDal.DalLangType.english)
                         {
                             MessageBox.Show("The local ID is out of range, please re-enter!");
                         }
@@ -1191,7 +1190,7 @@ namespace MiteDor.UserControls
                 // device's frequency range and base type.
                 if (cmn_DailingRule.isFreqValid(RxFreq_10Hz_Tmp, xmlTMNBase.D_Dev_MEI_Structs.s_Freq_Range, xmlTMNBase.D_Dev_MEI_Structs.BaseType) != 0)
                 {
-                    if (this.xmlTMNBase.e_LangType == XmlDal.DalLangType.DAL_LANG_TYPE_English)
+                    if (this.xmlTMNBase.e_LangType == XmlDal.DalLangType.english)
                     {
                         MessageBox.Show("The receiving frequency is out of range, please re-enter!");
                     }
@@ -1207,7 +1206,7 @@ namespace MiteDor.UserControls
                 // range check has passed.
                 if (!cmn_DailingRule.isFreqIntervalValid(RxFreq_10Hz_Tmp, "6.25"))
                 {
-                    if (this.xmlTMNBase.e_LangType == XmlDal.DalLangType.DAL_LANG_TYPE_English)
+                    if (this.xmlTMNBase.e_LangType == XmlDal.DalLangType.english)
                     {
                         MessageBox.Show("The frequency should be 6.25KHz interval, please re-enter!");
                     }
@@ -1320,7 +1319,7 @@ namespace MiteDor.UserControls
             // The 32 limit matches the caps in UpdateToxmlTMNBase_GroupID and AddDefaultGroupID.
             if (dgv_GroupID.Rows.Count >= 32)
             {
-                if (this.xmlTMNBase.e_LangType == XmlDal.DalLangType.DAL_LANG_TYPE_English)
+                if (this.xmlTMNBase.e_LangType == XmlDal.DalLangType.english)
                 {
                     MessageBox.Show("The attribution group has been added to the upper limit (32)!");
                 }
@@ -1351,7 +1350,7 @@ namespace MiteDor.UserControls
             ClearAllRowsHightLight_GroupID();
 
             DialogResult dialogResult;
-            if (this.xmlTMNBase.e_LangType == XmlDal.DalLangType.DAL_LANG_TYPE_English)
+            if (this.xmlTMNBase.e_LangType == XmlDal.DalLangType.english)
             {
                 dialogResult = MessageBox.Show("Are you sure to delete all attribution groups? \n (Will automatically add a default attribution group)", "Client management software", MessageBoxButtons.YesNo);
             }
@@ -1495,7 +1494,7 @@ namespace MiteDor.UserControls
                         {
                             if (!int.TryParse(this.dgv_GroupID.Rows[e.RowIndex].Cells[e.ColumnIndex].EditedFormattedValue.ToString(), out tmpGroupID))
                             {
-                                if (this.xmlTMNBase.e_LangType == XmlDal.DalLangType.DAL_LANG_TYPE_English)
+                                if (this.xmlTMNBase.e_LangType == XmlDal.DalLangType.english)
                                 {
                                     MessageBox.Show("Home group ID is out of range!");
                                 }
@@ -1507,7 +1506,7 @@ namespace MiteDor.UserControls
                             }
                             else if (tmpGroupID < 7000 || tmpGroupID > 7999)
                             {
-                                if (this.xmlTMNBase.e_LangType == XmlDal.DalLangType.DAL_LANG_TYPE_English)
+                                if (this.xmlTMNBase.e_LangType == XmlDal.DalLangType.english)
                                 {
                                     MessageBox.Show("Home group ID is out of range!");
                                 }
@@ -1536,7 +1535,7 @@ namespace MiteDor.UserControls
             // 0, nothing can be added.
             if (dgv_ScanList.Rows.Count >= this.xmlTMNBase.D_TM_NXDN_ChnGroup_Structs.ChnNum)
             {
-                if (this.xmlTMNBase.e_LangType == XmlDal.DalLangType.DAL_LANG_TYPE_English)
+                if (this.xmlTMNBase.e_LangType == XmlDal.DalLangType.english)
                 {
                     MessageBox.Show(string.Format("Scan channel list added has reached the upper limit ({0})！", this.xmlTMNBase.D_TM_NXDN_ChnGroup_Structs.ChnNum));
                 }
@@ -1568,7 +1567,7 @@ namespace MiteDor.UserControls
             ClearAllRowsHightLight_ScanList();
 
             DialogResult dialogResult;
-            if (this.xmlTMNBase.e_LangType == XmlDal.DalLangType.DAL_LANG_TYPE_English)
+            if (this.xmlTMNBase.e_LangType == XmlDal.DalLangType.english)
             {
                 dialogResult = MessageBox.Show("Are you sure to delete all scan channels? \n (Will automatically add a default scan channel)", "Client management software", MessageBoxButtons.YesNo);
             }
@@ -1695,7 +1694,7 @@ namespace MiteDor.UserControls
                         {
                             if (!int.TryParse(this.dgv_ScanList.Rows[e.RowIndex].Cells[e.ColumnIndex].EditedFormattedValue.ToString(), out tmpGroupID))
                             {
-                                if (this.xmlTMNBase.e_LangType == XmlDal.DalLangType.DAL_LANG_TYPE_English)
+                                if (this.xmlTMNBase.e_LangType == XmlDal.DalLangType.english)
                                 {
                                     MessageBox.Show(string.Format("Scan channel number out of range ({0})！", this.xmlTMNBase.D_TM_NXDN_ChnGroup_Structs.ChnNum));
                                 }
@@ -1710,7 +1709,7 @@ namespace MiteDor.UserControls
                             }
                             else if (tmpGroupID > this.xmlTMNBase.D_TM_NXDN_ChnGroup_Structs.ChnNum)
                             {
-                                if (this.xmlTMNBase.e_LangType == XmlDal.DalLangType.DAL_LANG_TYPE_English)
+                                if (this.xmlTMNBase.e_LangType == XmlDal.DalLangType.english)
                                 {
                                     MessageBox.Show(string.Format("Scan channel number out of range ({0})！", this.xmlTMNBase.D_TM_NXDN_ChnGroup_Structs.ChnNum));
                                 }
@@ -1722,7 +1721,7 @@ namespace MiteDor.UserControls
                             }
                             else if (!isScanListChnValid(tmpGroupID))
                             {
-                                if (this.xmlTMNBase.e_LangType == XmlDal.DalLangType.DAL_LANG_TYPE_English)
+                                if (this.xmlTMNBase.e_LangType == XmlDal.DalLangType.english)
                                 {
                                     MessageBox.Show(string.Format("Scan channel number {0} does not exist in the list！", tmpGroupID));
                                 }

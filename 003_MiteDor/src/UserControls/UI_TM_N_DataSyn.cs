@@ -133,7 +133,7 @@ namespace MiteDor.UserControls
             DataTable data = new DataTable();
 
             //填充数据
-            if (xmlTMNDataSyn.e_LangType == XmlDal.DalLangType.e_LangType_En)
+            if (xmlTMNDataSyn.e_LangType == XmlDal.DalLangType.english)
             {
                 data.Columns.Add("No.");
                 data.Columns.Add("  Department ID");
@@ -219,7 +219,7 @@ namespace MiteDor.UserControls
             dgv_DataDisplay.Columns[1].Width = 150;
             dgv_DataDisplay.Columns[2].Width = 150;
             dgv_DataDisplay.Columns[3].Width = 150;
-            if (xmlTMNDataSyn.e_LangType == XmlDal.DalLangType.e_LangType_En)
+            if (xmlTMNDataSyn.e_LangType == XmlDal.DalLangType.english)
             {
                 // English headers are longer and wrap, since the header style has wrapping on. The
                 // height mode is switched from the designer's DisableResizing first, and then the
@@ -296,7 +296,7 @@ namespace MiteDor.UserControls
             DataTable data = new DataTable();
 
             //填充数据
-            if (xmlTMNDataSyn.e_LangType == XmlDal.DalLangType.e_LangType_En)
+            if (xmlTMNDataSyn.e_LangType == XmlDal.DalLangType.english)
             {
                 data.Columns.Add("No.");
                 data.Columns.Add("Station ID");
@@ -384,7 +384,7 @@ namespace MiteDor.UserControls
             dgv_DataDisplay.Columns[6].Width = 100;
             dgv_DataDisplay.Columns[7].Width = 100;
 
-            if (xmlTMNDataSyn.e_LangType == XmlDal.DalLangType.e_LangType_En)
+            if (xmlTMNDataSyn.e_LangType == XmlDal.DalLangType.english)
             {
                 dgv_DataDisplay.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.EnableResizing;
                 dgv_DataDisplay.ColumnHeadersHeight = 50;
@@ -434,7 +434,7 @@ namespace MiteDor.UserControls
             DataTable data = new DataTable();
 
             //填充数据
-            if (xmlTMNDataSyn.e_LangType == XmlDal.DalLangType.e_LangType_En)
+            if (xmlTMNDataSyn.e_LangType == XmlDal.DalLangType.english)
             {
                 data.Columns.Add("No.");
                 data.Columns.Add("Channel ID");
@@ -477,7 +477,7 @@ namespace MiteDor.UserControls
             dgv_DataDisplay.Columns[2].Width = 100;
             dgv_DataDisplay.Columns[3].Width = 100;
 
-            if (xmlTMNDataSyn.e_LangType == XmlDal.DalLangType.e_LangType_En)
+            if (xmlTMNDataSyn.e_LangType == XmlDal.DalLangType.english)
             {
                 dgv_DataDisplay.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.EnableResizing;
                 dgv_DataDisplay.ColumnHeadersHeight = 50;
@@ -497,11 +497,11 @@ namespace MiteDor.UserControls
         private void InterLanguageSet()
         {
             // Any language value other than English falls back to Chinese.
-            if (xmlTMNDataSyn.e_LangType == XmlDal.DalLangType.e_LangType_ZH)
+            if (xmlTMNDataSyn.e_LangType == XmlDal.DalLangType.chinese)
             {
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo("zh-CHS");
             }
-            else if (xmlTMNDataSyn.e_LangType == XmlDal.DalLangType.e_LangType_En)
+            else if (xmlTMNDataSyn.e_LangType == XmlDal.DalLangType.english)
             {
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo("en");
             }

@@ -10,7 +10,6 @@ using System.Threading;
 
 using MidaVel;
 
-using MiteDor.CommonFunc;
 
 namespace MiteDor.UserControls
 {
@@ -147,7 +146,7 @@ namespace MiteDor.UserControls
             {
                 dgv_TMLinkMan.Rows[tmpNum].Cells[i++].Value = Convert.ToString(number);
                 {
-                    if (xmlTMNLinkMan.e_LangType == XmlDal.DalLangType.e_LangType_English)
+                    if (xmlTMNLinkMan.e_LangType == XmlDal.DalLangType.english)
                     {
                         dgv_TMLinkMan.Rows[tmpNum].Cells[i++].Value = String.Format("Emergency call");
                     }
@@ -168,7 +167,7 @@ namespace MiteDor.UserControls
                 strtmp = Convert.ToString(tmpNo);
                 dgv_TMLinkMan.Rows[tmpNum].Cells[i++].Value = strtmp;
 
-                if (xmlTMNLinkMan.e_LangType == XmlDal.DalLangType.e_LangType_English)
+                if (xmlTMNLinkMan.e_LangType == XmlDal.DalLangType.english)
                 {
                     // After the Add, Rows.Count is tmpNum + 1, so the name number matches the
                     // index column, for example Group5 on the fifth row.
@@ -291,11 +290,11 @@ namespace MiteDor.UserControls
         {
             // The UI culture must be set before the resource lookup so the localized strings are
             // picked up. Any language other than English falls back to Chinese.
-            if (xmlTMNLinkMan.e_LangType == XmlDal.DalLangType.e_LangType_Chinese)
+            if (xmlTMNLinkMan.e_LangType == XmlDal.DalLangType.chinese)
             {
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo("zh-CHS");
             }
-            else if (xmlTMNLinkMan.e_LangType == XmlDal.DalLangType.e_LangType_English)
+            else if (xmlTMNLinkMan.e_LangType == XmlDal.DalLangType.english)
             {
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo("en");
             }
@@ -335,7 +334,7 @@ namespace MiteDor.UserControls
             // Same 250 limit as the stored list; past it nothing is added.
             if (dgv_TMLinkMan.Rows.Count >= 250)
             {
-                if (xmlTMNLinkMan.e_LangType == XmlDal.DalLangType.e_LangType_English)
+                if (xmlTMNLinkMan.e_LangType == XmlDal.DalLangType.english)
                 {
                     MessageBox.Show("Contact added has been reached (250)!");
                 }
@@ -366,7 +365,7 @@ namespace MiteDor.UserControls
             ClearAllRowsHightLight();
 
             DialogResult res;
-            if (xmlTMNLinkMan.e_LangType == XmlDal.DalLangType.e_LangType_English)
+            if (xmlTMNLinkMan.e_LangType == XmlDal.DalLangType.english)
             {
                 res = MessageBox.Show("Are you sure to delete all contacts? \n (Will automatically add a default contact)", "Client management software", MessageBoxButtons.YesNo);
             }
@@ -501,7 +500,7 @@ namespace MiteDor.UserControls
 
             if (dgv_TMLinkMan.Rows.Count >= 250)
             {
-                if (xmlTMNLinkMan.e_LangType == XmlDal.DalLangType.e_LangType_English)
+                if (xmlTMNLinkMan.e_LangType == XmlDal.DalLangType.english)
                 {
                     MessageBox.Show("Contact added has been reached (250)!");
                 }
@@ -554,7 +553,7 @@ namespace MiteDor.UserControls
             ClearAllRowsHightLight();
 
             DialogResult res;
-            if (xmlTMNLinkMan.e_LangType == XmlDal.DalLangType.e_LangType_English)
+            if (xmlTMNLinkMan.e_LangType == XmlDal.DalLangType.english)
             {
                 res = MessageBox.Show("Are you sure to delete all contacts? \n (Will automatically add a default contact)", "Client management software", MessageBoxButtons.YesNo);
             }
@@ -613,7 +612,7 @@ namespace MiteDor.UserControls
                             {
                                 if((a > 99997999)||(a < 100))
                                 {
-                                    if (xmlTMNLinkMan.e_LangType == XmlDal.DalLangType.e_LangType_English)
+                                    if (xmlTMNLinkMan.e_LangType == XmlDal.DalLangType.english)
                                     {
                                         MessageBox.Show("Call ID is out of range!");
                                     }
@@ -634,7 +633,7 @@ namespace MiteDor.UserControls
                             {
                                 if((a > 65519) || (a <= 0))
                                 {
-                                    if (xmlTMNLinkMan.e_LangType == XmlDal.DalLangType.e_LangType_English)
+                                    if (xmlTMNLinkMan.e_LangType == XmlDal.DalLangType.english)
                                     {
                                         MessageBox.Show("Call ID is out of range!");
                                     }
@@ -654,7 +653,7 @@ namespace MiteDor.UserControls
                     case 2://7603-联系人姓名
                         if (dgv_TMLinkMan.Rows[e.RowIndex].Cells[e.ColumnIndex].EditedFormattedValue == null)
                         {
-                            if (xmlTMNLinkMan.e_LangType == XmlDal.DalLangType.e_LangType_English)
+                            if (xmlTMNLinkMan.e_LangType == XmlDal.DalLangType.english)
                             {
                                 dgv_TMLinkMan.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = string.Format("Group{0}", (e.RowIndex + 1));
                             }
@@ -671,7 +670,7 @@ namespace MiteDor.UserControls
                             myByte = System.Text.Encoding.Default.GetBytes(name);
                             if (myByte.Length > XmlDal.TM_NXDN_IDNAME_LEN)
                             {
-                                if (xmlTMNLinkMan.e_LangType == XmlDal.DalLangType.e_LangType_English)
+                                if (xmlTMNLinkMan.e_LangType == XmlDal.DalLangType.english)
                                 {
                                     MessageBox.Show("Call Alias cannot exceed 10 bytes in length!");
                                 }
@@ -684,7 +683,7 @@ namespace MiteDor.UserControls
                             }
                             else if (myByte.Length <= 0)
                             {
-                                if (xmlTMNLinkMan.e_LangType == XmlDal.DalLangType.e_LangType_English)
+                                if (xmlTMNLinkMan.e_LangType == XmlDal.DalLangType.english)
                                 {
                                     MessageBox.Show("Call Alias cannot be emptied!");
                                     dgv_TMLinkMan.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = string.Format("Group{0}", (e.RowIndex + 1));

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using MidaVel;
-using iHamDataLib.QTUser.Loging;
 using System.Globalization;
 using System.Threading;
 
@@ -167,7 +166,7 @@ namespace MiteDor.UserControls
             int itmpRows = dgv_TMPreMess.Rows.Count - 1;
 
             dgv_TMPreMess.Rows[itmpRows].Cells[iCol++].Value = String.Format("{0}", itmpRows + 1);
-            if (xmlTMNPreMess.e_LangType == XmlDal.DalLangType.English)
+            if (xmlTMNPreMess.e_LangType == XmlDal.DalLangType.english)
             {
                 dgv_TMPreMess.Rows[itmpRows].Cells[iCol++].Value = String.Format("Quick Text{0}", dgv_TMPreMess.Rows.Count);
             }
@@ -300,12 +299,12 @@ namespace MiteDor.UserControls
         {
             // Any language other than English falls back to Chinese. This sets the UI culture of
             // the whole calling thread, not just this control.
-            if (xmlTMNPreMess.e_LangType == XmlDal.DalLangType.Chinese)
+            if (xmlTMNPreMess.e_LangType == XmlDal.DalLangType.chinese)
             {
                 //设置语言页面
                 System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("zh-CHS");
             }
-            else if (xmlTMNPreMess.e_LangType == XmlDal.DalLangType.English)
+            else if (xmlTMNPreMess.e_LangType == XmlDal.DalLangType.english)
             {
                 //设置语言页面
                 System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("en");
@@ -362,7 +361,7 @@ namespace MiteDor.UserControls
             // Same 60-entry limit as storage; the button handler checks it separately.
             if (this.dgv_TMPreMess.Rows.Count >= 60)
             {
-                if (xmlTMNPreMess.e_LangType == XmlDal.DalLangType.English)
+                if (xmlTMNPreMess.e_LangType == XmlDal.DalLangType.english)
                 {
                     MessageBox.Show("Quick text has been added to the upper limit (60)!");
                     return;
@@ -517,7 +516,7 @@ namespace MiteDor.UserControls
         {
             if (this.dgv_TMPreMess.Rows.Count >= 60)
             {
-                if (xmlTMNPreMess.e_LangType == XmlDal.DalLangType.English)
+                if (xmlTMNPreMess.e_LangType == XmlDal.DalLangType.english)
                 {
                     MessageBox.Show("Quick text has been added to the upper limit (60)!");
                     return;
@@ -578,7 +577,7 @@ namespace MiteDor.UserControls
             DialogResult result;
 
             ClearAllRowsHightLight();
-            if (xmlTMNPreMess.e_LangType == XmlDal.DalLangType.English)
+            if (xmlTMNPreMess.e_LangType == XmlDal.DalLangType.english)
             {
                 result = MessageBox.Show("Are you sure to delete all the quick text?", "Client management software", MessageBoxButtons.YesNo);
             }
@@ -624,7 +623,7 @@ namespace MiteDor.UserControls
                     // A null edited value gets the default name, numbered by 1-based row position.
                     if (dgv_TMPreMess.Rows[e.RowIndex].Cells[e.ColumnIndex].EditedFormattedValue == null)
                     {
-                        if (xmlTMNPreMess.e_LangType == XmlDal.DalLangType.English)
+                        if (xmlTMNPreMess.e_LangType == XmlDal.DalLangType.english)
                         {
                             this.dgv_TMPreMess.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = String.Format("Quick Text{0}", e.RowIndex + 1);
                         }
@@ -644,7 +643,7 @@ namespace MiteDor.UserControls
                         // can get past it.
                         if (A_tmp.Length > 60)
                         {
-                            if (xmlTMNPreMess.e_LangType == XmlDal.DalLangType.English)
+                            if (xmlTMNPreMess.e_LangType == XmlDal.DalLangType.english)
                             {
                                 MessageBox.Show("Fast text length cannot exceed 60 bytes!");
                             }
@@ -658,7 +657,7 @@ namespace MiteDor.UserControls
                         }
                         else if (A_tmp.Length <= 0)
                         {
-                            if (xmlTMNPreMess.e_LangType == XmlDal.DalLangType.English)
+                            if (xmlTMNPreMess.e_LangType == XmlDal.DalLangType.english)
                             {
                                 MessageBox.Show("Fast text cannot be emptied!");
                                 this.dgv_TMPreMess.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = String.Format("Quick Text{0}", e.RowIndex + 1);

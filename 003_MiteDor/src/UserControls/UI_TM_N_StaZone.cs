@@ -199,7 +199,7 @@ namespace MiteDor.UserControls
             lvw_ZoneStaList.Clear();
             tbx_StaZoneName.Text = xmlTMNStaZone.D_TM_NXDN_StaZoneGroup_Structs.D_TM_NXDN_StaZone_Structs[staZoneIndex].StaZoneName;
             lvw_ValidStaList.Columns.Add("ID", 40, HorizontalAlignment.Center);
-            if (xmlTMNStaZone.e_LangType == MidaVel.XmlDal.DalLangType.eEnglish)
+            if (xmlTMNStaZone.e_LangType == MidaVel.XmlDal.DalLangType.english)
                 lvw_ValidStaList.Columns.Add("Station list", 136, HorizontalAlignment.Left);
             else
                 lvw_ValidStaList.Columns.Add("      站点列表", 136, HorizontalAlignment.Left);
@@ -229,7 +229,7 @@ namespace MiteDor.UserControls
                 btn_StaZoneAdd.Enabled = false;
             }
 
-            if (xmlTMNStaZone.e_LangType == MidaVel.XmlDal.DalLangType.eEnglish)
+            if (xmlTMNStaZone.e_LangType == MidaVel.XmlDal.DalLangType.english)
             {
                 lvw_ZoneStaList.Columns.Add("No.", 45, HorizontalAlignment.Center);
                 lvw_ZoneStaList.Columns.Add("Station zone list", 131, HorizontalAlignment.Left);
@@ -299,11 +299,11 @@ namespace MiteDor.UserControls
         /// </summary>
         private void InterLanguageSet()
         {
-            if (xmlTMNStaZone.e_LangType == MidaVel.XmlDal.DalLangType.eChinese)//中文
+            if (xmlTMNStaZone.e_LangType == MidaVel.XmlDal.DalLangType.chinese)//中文
             {
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo("zh-CHS");
             }
-            else if (xmlTMNStaZone.e_LangType == MidaVel.XmlDal.DalLangType.eEnglish)
+            else if (xmlTMNStaZone.e_LangType == MidaVel.XmlDal.DalLangType.english)
             {
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo("en");
             }
@@ -390,7 +390,7 @@ namespace MiteDor.UserControls
                 xmlTMNStaZone.D_TM_NXDN_StaZoneGroup_Structs.D_TM_NXDN_StaZone_Structs[LocalStaZoneIndex].StaZoneInfo.Insert(pos - 2, a);
                 xmlTMNStaZone.D_TM_NXDN_StaZoneGroup_Structs.D_TM_NXDN_StaZone_Structs[LocalStaZoneIndex].StaZoneInfo.RemoveAt(pos);
                 lvw_ZoneStaList.Clear();
-                if (xmlTMNStaZone.e_LangType == MidaVel.XmlDal.DalLangType.eEnglish)
+                if (xmlTMNStaZone.e_LangType == MidaVel.XmlDal.DalLangType.english)
                 {
                     lvw_ZoneStaList.Columns.Add("No.", 30, HorizontalAlignment.Center);
                     lvw_ZoneStaList.Columns.Add("Station zone list", 136, HorizontalAlignment.Left);
@@ -422,7 +422,7 @@ namespace MiteDor.UserControls
                 xmlTMNStaZone.D_TM_NXDN_StaZoneGroup_Structs.D_TM_NXDN_StaZone_Structs[LocalStaZoneIndex].StaZoneInfo.Insert(pos + 1, a);
                 xmlTMNStaZone.D_TM_NXDN_StaZoneGroup_Structs.D_TM_NXDN_StaZone_Structs[LocalStaZoneIndex].StaZoneInfo.RemoveAt(pos - 1);
                 lvw_ZoneStaList.Clear();
-                if (xmlTMNStaZone.e_LangType == MidaVel.XmlDal.DalLangType.eEnglish)
+                if (xmlTMNStaZone.e_LangType == MidaVel.XmlDal.DalLangType.english)
                 {
                     lvw_ZoneStaList.Columns.Add("No.", 30, HorizontalAlignment.Center);
                     lvw_ZoneStaList.Columns.Add("Station zone list", 136, HorizontalAlignment.Left);

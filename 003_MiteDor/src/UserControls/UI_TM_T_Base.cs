@@ -252,11 +252,11 @@ namespace MiteDor.UserControls
         /// </summary>
         private void InterLanguageSet()
         {
-            if (xmlTMTBase.e_LangType == XmlDal.DalLangType.Chinese)
+            if (xmlTMTBase.e_LangType == XmlDal.DalLangType.chinese)
             {
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo("zh-CHS");
             }
-            else if (xmlTMTBase.e_LangType == XmlDal.DalLangType.English)
+            else if (xmlTMTBase.e_LangType == XmlDal.DalLangType.english)
             {
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo("en");
             }
@@ -370,7 +370,7 @@ namespace MiteDor.UserControls
                 int isOK = DailingRule_PDT_Str_Hex_Dll(Num_Char, Num_Type, Num_IG);
                 if (isOK == 0)
                 {
-                    if (xmlTMTBase.e_LangType == XmlDal.DalLangType.English)
+                    if (xmlTMTBase.e_LangType == XmlDal.DalLangType.english)
                     {
                         MessageBox.Show("The local ID is out of range, please re-enter!");
                     }
@@ -388,7 +388,7 @@ namespace MiteDor.UserControls
                     // the handset's own number.
                     if (Num_IG[0] == 3)
                     {
-                        if (xmlTMTBase.e_LangType == XmlDal.DalLangType.English)
+                        if (xmlTMTBase.e_LangType == XmlDal.DalLangType.english)
                         {
                             MessageBox.Show("The local ID can not be group id, please re-enter!");
                         }

@@ -38,7 +38,7 @@ namespace MiteDor.UserControls
             // In English mode the designer's type column, which holds Chinese items, is replaced
             // by a new combo column with English items. It has to come after InitTMLinkManPara and
             // InterLanguageSet, because those fill and label the original column 3 first.
-            if (xmlTMTLinkMan.e_LangType == MidaVel.XmlDal.DalLangType.e_Eng)
+            if (xmlTMTLinkMan.e_LangType == MidaVel.XmlDal.DalLangType.english)
             {
                 DataGridViewComboBoxColumn comboxCell1 = new DataGridViewComboBoxColumn();
                 comboxCell1.Items.Add("Private Call");
@@ -82,7 +82,7 @@ namespace MiteDor.UserControls
             d_tm_pdt_id_struct.IDNumber = DailingRule_PDT_Str_Hex_Dll(cTemp, by_type, sType);
             d_tm_pdt_id_struct.IDName = Convert.ToString(dgv_TMLinkMan.Rows[pos].Cells[colIndex++].EditedFormattedValue);
 
-            if (xmlTMTLinkMan.e_LangType == MidaVel.XmlDal.DalLangType.e_Eng)
+            if (xmlTMTLinkMan.e_LangType == MidaVel.XmlDal.DalLangType.english)
             {
                 // Only the text "Private Call" maps to type 2. Group Call and anything else, All
                 // Call included, are saved as type 3.
@@ -145,7 +145,7 @@ namespace MiteDor.UserControls
                 // column 2 (name) and column 3 (type), which is why the name is filled with the
                 // call-type text.
                 dgv_TMLinkMan.Rows[tmpNum].Cells[i++].Value = 61534900;
-                if (xmlTMTLinkMan.e_LangType == MidaVel.XmlDal.DalLangType.e_Eng)
+                if (xmlTMTLinkMan.e_LangType == MidaVel.XmlDal.DalLangType.english)
                 {
                     dgv_TMLinkMan.Rows[tmpNum].Cells[i++].Value = "Group Call";
                     dgv_TMLinkMan.Rows[tmpNum].Cells[i++].Value = "Group Call";
@@ -159,7 +159,7 @@ namespace MiteDor.UserControls
             else
             {
                 string strOut_Number;
-                if (xmlTMTLinkMan.e_LangType == MidaVel.XmlDal.DalLangType.e_Eng)
+                if (xmlTMTLinkMan.e_LangType == MidaVel.XmlDal.DalLangType.english)
                 {
                     // Return codes 9 through 13 take the All Call branch. The number string is
                     // shown as it comes back, without conversion to int, and the type column is
@@ -235,7 +235,7 @@ namespace MiteDor.UserControls
             if (number == 16777215)
             {
                 dgv_TMLinkMan.Rows[k].Cells[i++].Value = "*1987";
-                if (xmlTMTLinkMan.e_LangType == MidaVel.XmlDal.DalLangType.e_Eng)
+                if (xmlTMTLinkMan.e_LangType == MidaVel.XmlDal.DalLangType.english)
                 {
                     // The k + 1 argument has no placeholder in the format string, so the name is
                     // always the plain All Call text.
@@ -255,7 +255,7 @@ namespace MiteDor.UserControls
                 // gives 61534900, for k = 99 it gives 61534999, and for k = 100 it gives 61536000.
                 int temp = 61534900 + k + 900 * (k / 100);
                 dgv_TMLinkMan.Rows[k].Cells[i++].Value = Convert.ToString(temp);
-                if (xmlTMTLinkMan.e_LangType == MidaVel.XmlDal.DalLangType.e_Eng)
+                if (xmlTMTLinkMan.e_LangType == MidaVel.XmlDal.DalLangType.english)
                 {
                     // Default names use the row count, which equals k + 1 here, so a new row is
                     // named after its 1-based position.
@@ -375,12 +375,12 @@ namespace MiteDor.UserControls
 
         private void InterLanguageSet()
         {
-            if (xmlTMTLinkMan.e_LangType == MidaVel.XmlDal.DalLangType.e_Chn)
+            if (xmlTMTLinkMan.e_LangType == MidaVel.XmlDal.DalLangType.chinese)
             {
                 // Any language other than English falls back to simplified Chinese resources.
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo("zh-CHS");
             }
-            else if (xmlTMTLinkMan.e_LangType == MidaVel.XmlDal.DalLangType.e_Eng)
+            else if (xmlTMTLinkMan.e_LangType == MidaVel.XmlDal.DalLangType.english)
             {
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo("en");
             }
@@ -501,7 +501,7 @@ namespace MiteDor.UserControls
             // The 250 limit matches the cap used when writing to the shared data.
             if (dgv_TMLinkMan.Rows.Count >= 250)
             {
-                if (xmlTMTLinkMan.e_LangType == MidaVel.XmlDal.DalLangType.e_Eng)
+                if (xmlTMTLinkMan.e_LangType == MidaVel.XmlDal.DalLangType.english)
                 {
                     MessageBox.Show("Contact added has been reached (250)!");
                 }
@@ -552,7 +552,7 @@ namespace MiteDor.UserControls
         {
             ClearAllRowsHightLight();
             DialogResult result;
-            if (xmlTMTLinkMan.e_LangType == MidaVel.XmlDal.DalLangType.e_Eng)
+            if (xmlTMTLinkMan.e_LangType == MidaVel.XmlDal.DalLangType.english)
             {
                 result = MessageBox.Show("Are you sure to delete all contacts? \n (Will automatically add a default contact)", "Client management software",
                                     System.Windows.Forms.MessageBoxButtons.YesNo);
@@ -621,7 +621,7 @@ namespace MiteDor.UserControls
                             if (ret == "*1987")
                             {
                                 dgv_TMLinkMan.Rows[e.RowIndex].Cells[1].Value = "*1987";
-                                if (xmlTMTLinkMan.e_LangType == MidaVel.XmlDal.DalLangType.e_Eng)
+                                if (xmlTMTLinkMan.e_LangType == MidaVel.XmlDal.DalLangType.english)
                                 {
                                     dgv_TMLinkMan.Rows[e.RowIndex].Cells[3].Value = "All Call";
                                 }
@@ -638,7 +638,7 @@ namespace MiteDor.UserControls
                                 // relies on grid rows and stored entries being aligned one-to-one.
                                 if (DailingRule_PDT_Str_Hex_Dll(cTemp, by_type, sType) == 0)
                                 {
-                                    if (xmlTMTLinkMan.e_LangType == MidaVel.XmlDal.DalLangType.e_Eng)
+                                    if (xmlTMTLinkMan.e_LangType == MidaVel.XmlDal.DalLangType.english)
                                     {
                                         MessageBox.Show("Call ID is out of range!");
                                     }
@@ -661,7 +661,7 @@ namespace MiteDor.UserControls
                                     if (DailingRule_PDT_Str_Hex_Dll(cTemp, by_type, sType) == 16777215)
                                     {
                                         dgv_TMLinkMan.Rows[e.RowIndex].Cells[1].Value = "*1987";
-                                        if (xmlTMTLinkMan.e_LangType == MidaVel.XmlDal.DalLangType.e_Eng)
+                                        if (xmlTMTLinkMan.e_LangType == MidaVel.XmlDal.DalLangType.english)
                                         {
                                             dgv_TMLinkMan.Rows[e.RowIndex].Cells[3].Value = "All Call";
                                         }
@@ -672,7 +672,7 @@ namespace MiteDor.UserControls
                                     }
                                     else
                                     {
-                                        if (xmlTMTLinkMan.e_LangType == MidaVel.XmlDal.DalLangType.e_Eng)
+                                        if (xmlTMTLinkMan.e_LangType == MidaVel.XmlDal.DalLangType.english)
                                         {
                                             // The type filled in by the library decides the call
                                             // type: 2 gives Private Call, and any other value
@@ -706,7 +706,7 @@ namespace MiteDor.UserControls
                     case 2:
                         if (dgv_TMLinkMan.Rows[e.RowIndex].Cells[e.ColumnIndex].EditedFormattedValue == null)
                         {
-                            if (xmlTMTLinkMan.e_LangType == MidaVel.XmlDal.DalLangType.e_Eng)
+                            if (xmlTMTLinkMan.e_LangType == MidaVel.XmlDal.DalLangType.english)
                             {
                                 dgv_TMLinkMan.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = string.Format("Group{0}", e.RowIndex + 1);
                             }
@@ -724,7 +724,7 @@ namespace MiteDor.UserControls
                             // its first 10 bytes, which can split a double-byte character.
                             if (temp.Length > MidaVel.XmlDal.TM_PDT_IDNAME_LEN)
                             {
-                                if (xmlTMTLinkMan.e_LangType == MidaVel.XmlDal.DalLangType.e_Eng)
+                                if (xmlTMTLinkMan.e_LangType == MidaVel.XmlDal.DalLangType.english)
                                 {
                                     MessageBox.Show("Call Alias cannot exceed 10 bytes in length!");
                                 }
@@ -739,7 +739,7 @@ namespace MiteDor.UserControls
                             }
                             else if (temp.Length <= 0)
                             {
-                                if (xmlTMTLinkMan.e_LangType == MidaVel.XmlDal.DalLangType.e_Eng)
+                                if (xmlTMTLinkMan.e_LangType == MidaVel.XmlDal.DalLangType.english)
                                 {
                                     MessageBox.Show("Call Alias cannot be emptied!");
                                     dgv_TMLinkMan.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = string.Format("Group{0}", e.RowIndex + 1);

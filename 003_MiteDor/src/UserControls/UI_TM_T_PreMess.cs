@@ -142,7 +142,7 @@ namespace MiteDor.UserControls
             dgv_TMPreMess.Rows.Add();
             int tmpNum = dgv_TMPreMess.Rows.Count - 1;
             dgv_TMPreMess.Rows[tmpNum].Cells[tmpIndex++].Value = string.Format("{0}", tmpNum + 1);//序号
-            if (xmlTMTPreMess.e_LangType == XmlDal.DalLangType.English)
+            if (xmlTMTPreMess.e_LangType == XmlDal.DalLangType.english)
             {
                 // The default name uses the new row count, so it matches the number shown in
                 // column 0.
@@ -244,13 +244,13 @@ namespace MiteDor.UserControls
         #region 实现中英文切换
         private void InterLanguageSet()
         {
-            if (xmlTMTPreMess.e_LangType == XmlDal.DalLangType.Chinese)
+            if (xmlTMTPreMess.e_LangType == XmlDal.DalLangType.chinese)
             {
                 // Any language other than English falls back to Chinese resources. The thread UI
                 // culture is set before UpDataFormUILanguage reads the resources.
                 System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("zh-CHS");
             }
-            else if (xmlTMTPreMess.e_LangType == XmlDal.DalLangType.English)
+            else if (xmlTMTPreMess.e_LangType == XmlDal.DalLangType.english)
             {
                 System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("en");
             }
@@ -362,7 +362,7 @@ namespace MiteDor.UserControls
         {
             if (dgv_TMPreMess.Rows.Count >= 60)
             {
-                if (xmlTMTPreMess.e_LangType == XmlDal.DalLangType.English)
+                if (xmlTMTPreMess.e_LangType == XmlDal.DalLangType.english)
                 {
                     MessageBox.Show("Quick text has been added to the upper limit (60)!");
                 }
@@ -413,7 +413,7 @@ namespace MiteDor.UserControls
         {
             ClearAllRowsHightLight();
             DialogResult result;
-            if (xmlTMTPreMess.e_LangType == XmlDal.DalLangType.English)
+            if (xmlTMTPreMess.e_LangType == XmlDal.DalLangType.english)
             {
                 result = MessageBox.Show("Are you sure to delete all the quick text?", "Client management software", MessageBoxButtons.YesNo);
             }
@@ -453,7 +453,7 @@ namespace MiteDor.UserControls
                     
                         if (dgv_TMPreMess.Rows[e.RowIndex].Cells[e.ColumnIndex].EditedFormattedValue == null)
                         {
-                            if (xmlTMTPreMess.e_LangType == XmlDal.DalLangType.English)
+                            if (xmlTMTPreMess.e_LangType == XmlDal.DalLangType.english)
                             {
                                 dgv_TMPreMess.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = string.Format("Quick Text{0}", e.RowIndex + 1);
                             }
@@ -472,7 +472,7 @@ namespace MiteDor.UserControls
                             // pass that check but take 60 bytes here, and 31 would be caught.
                             if (tmpData.Length > 60)
                             {
-                                if (xmlTMTPreMess.e_LangType == XmlDal.DalLangType.English)
+                                if (xmlTMTPreMess.e_LangType == XmlDal.DalLangType.english)
                                 {
                                     MessageBox.Show("Fast text length cannot exceed 60 bytes!");
                                 }
@@ -488,7 +488,7 @@ namespace MiteDor.UserControls
                             }
                             else if (tmpData.Length <= 0)
                             {
-                                if (xmlTMTPreMess.e_LangType == XmlDal.DalLangType.English)
+                                if (xmlTMTPreMess.e_LangType == XmlDal.DalLangType.english)
                                 {
                                     MessageBox.Show("Fast text cannot be emptied!");
                                     dgv_TMPreMess.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = string.Format("Quick Text{0}", e.RowIndex + 1);

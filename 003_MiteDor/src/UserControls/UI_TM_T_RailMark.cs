@@ -347,13 +347,13 @@ namespace MiteDor.UserControls
         #region InterLanguageSet
         void InterLanguageSet()
         {
-            if (xmlTMTRailMark.e_LangType == XmlDal.DalLangType.DAL_LANG_ZHCN)
+            if (xmlTMTRailMark.e_LangType == XmlDal.DalLangType.chinese)
             {
                 // The thread's UI culture decides which resource set ResourceManager reads. Any
                 // language other than English falls back to Chinese.
                 System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("zh-CHS");
             }
-            else if (xmlTMTRailMark.e_LangType == XmlDal.DalLangType.DAL_LANG_ENUS)
+            else if (xmlTMTRailMark.e_LangType == XmlDal.DalLangType.english)
             {
                 System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("en");
             }
@@ -523,7 +523,7 @@ namespace MiteDor.UserControls
             // 32 is the same cap that loading and UpdateToxmlTMTRailMark apply.
             if (this.dgv_TMRailMark.Rows.Count >= 32)
             {
-                if (xmlTMTRailMark.e_LangType == XmlDal.DalLangType.DAL_LANG_ENUS)
+                if (xmlTMTRailMark.e_LangType == XmlDal.DalLangType.english)
                 {
                     MessageBox.Show("Lines added has been reached (32)!");
                 }
@@ -622,7 +622,7 @@ namespace MiteDor.UserControls
                         // 1-based number.
                         if (iDIndex > 32 || iDIndex < 0)
                         {
-                            if (xmlTMTRailMark.e_LangType == XmlDal.DalLangType.DAL_LANG_ENUS)
+                            if (xmlTMTRailMark.e_LangType == XmlDal.DalLangType.english)
                             {
                                 MessageBox.Show("Line ID is out of range!(id<32)!");
                             }
@@ -636,7 +636,7 @@ namespace MiteDor.UserControls
                     case 2://线路名称
                         if (this.dgv_TMRailMark.Rows[e.RowIndex].Cells[e.ColumnIndex].EditedFormattedValue == null)
                         {
-                            if (xmlTMTRailMark.e_LangType == XmlDal.DalLangType.DAL_LANG_ENUS)
+                            if (xmlTMTRailMark.e_LangType == XmlDal.DalLangType.english)
                             {
                                 this.dgv_TMRailMark.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = string.Format("线路 {0}", (e.RowIndex + 1)); ;
                             }
@@ -657,7 +657,7 @@ namespace MiteDor.UserControls
                             if (byteName.Length > XmlDal.TM_PDT_CDB_LINE_NAME_LEN)
                             {
 
-                                if (xmlTMTRailMark.e_LangType == XmlDal.DalLangType.DAL_LANG_ENUS)
+                                if (xmlTMTRailMark.e_LangType == XmlDal.DalLangType.english)
                                 {
                                     MessageBox.Show("Line Alias cannot exceed 10 bytes in length!");
                                 }
@@ -671,7 +671,7 @@ namespace MiteDor.UserControls
                             }
                             else if (byteName.Length <= 0)
                             {
-                                if (xmlTMTRailMark.e_LangType == XmlDal.DalLangType.DAL_LANG_ENUS)
+                                if (xmlTMTRailMark.e_LangType == XmlDal.DalLangType.english)
                                 {
                                     MessageBox.Show("Call Alias cannot be emptied!");
                                     this.dgv_TMRailMark.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = string.Format("Line {0}", (e.RowIndex + 1));
@@ -692,7 +692,7 @@ namespace MiteDor.UserControls
                         // limit (a sign plus five digits). Any other value becomes 0.
                         if (iKM > 99999 || iKM < -99999)
                         {
-                            if (xmlTMTRailMark.e_LangType == XmlDal.DalLangType.DAL_LANG_ENUS)
+                            if (xmlTMTRailMark.e_LangType == XmlDal.DalLangType.english)
                             {
                                 MessageBox.Show("KM_Mark is out of range(-99999 - 99999)!");
                             }

@@ -48,7 +48,7 @@ namespace MiteDor.UserControls
 
             InterLanguageSet();
 
-            if (xmlTMTRcvGID.e_LangType == XmlDal.DalLangType.DAL_LANG_TYPE_EN_USA)
+            if (xmlTMTRcvGID.e_LangType == XmlDal.DalLangType.english)
             {
                 DataGridViewComboBoxColumn cmbColumn = new DataGridViewComboBoxColumn();
 
@@ -100,7 +100,7 @@ namespace MiteDor.UserControls
             d_tm_pdt_rcvgid_struct.ID = DailingRule_PDT_Str_Hex_Dll(tmpChar, tmpType, tmpIG);
             d_tm_pdt_rcvgid_struct.Name = Convert.ToString(dgv_TMTRcvGID.Rows[pos].Cells[tmp_cellno++].EditedFormattedValue);
 
-            if (xmlTMTRcvGID.e_LangType == XmlDal.DalLangType.DAL_LANG_TYPE_EN_USA)
+            if (xmlTMTRcvGID.e_LangType == XmlDal.DalLangType.english)
             {
                 if (Convert.ToString(dgv_TMTRcvGID.Rows[pos].Cells[tmp_cellno].EditedFormattedValue) == "Participant")
                 {
@@ -195,7 +195,7 @@ namespace MiteDor.UserControls
             // Value 3 is shown as participant. Example: IDBitCtrl 0x85 gives (0x85 >> 6) & 3 = 2,
             // background.
             Int32 tmpAttribute = (d_tm_pdt_rcvgid_struct.IDBitCtrl >> 6) & 3;
-            if (xmlTMTRcvGID.e_LangType == XmlDal.DalLangType.DAL_LANG_TYPE_EN_USA)
+            if (xmlTMTRcvGID.e_LangType == XmlDal.DalLangType.english)
             {
                 if (tmpAttribute == 0)
                     dgv_TMTRcvGID.Rows[tmpNum].Cells[i++].Value = "Participant";
@@ -233,7 +233,7 @@ namespace MiteDor.UserControls
 
             dgv_TMTRcvGID.Rows[tmpNum].Cells[i++].Value = Convert.ToString(targetID);
 
-            if (xmlTMTRcvGID.e_LangType == XmlDal.DalLangType.DAL_LANG_TYPE_EN_USA)
+            if (xmlTMTRcvGID.e_LangType == XmlDal.DalLangType.english)
             {
                 // The alias number uses the row count after the add, which equals tmpNum + 1.
                 dgv_TMTRcvGID.Rows[tmpNum].Cells[i++].Value = String.Format("Group{0}", dgv_TMTRcvGID.Rows.Count);
@@ -243,7 +243,7 @@ namespace MiteDor.UserControls
                 dgv_TMTRcvGID.Rows[tmpNum].Cells[i++].Value = String.Format("组{0}", dgv_TMTRcvGID.Rows.Count);
             }
 
-            if (xmlTMTRcvGID.e_LangType == XmlDal.DalLangType.DAL_LANG_TYPE_EN_USA)
+            if (xmlTMTRcvGID.e_LangType == XmlDal.DalLangType.english)
                 dgv_TMTRcvGID.Rows[tmpNum].Cells[i++].Value = "Participant";
             else
                 dgv_TMTRcvGID.Rows[tmpNum].Cells[i++].Value = "参与组";
@@ -351,7 +351,7 @@ namespace MiteDor.UserControls
 
             if (tmpIDCnt == 1 && curNum == tmpNum)
             {
-                if (xmlTMTRcvGID.e_LangType == XmlDal.DalLangType.DAL_LANG_TYPE_EN_USA)
+                if (xmlTMTRcvGID.e_LangType == XmlDal.DalLangType.english)
                 {
                     MessageBox.Show("Prohibit deletion，requires at least one participating or responding group!");
                 }
@@ -505,11 +505,11 @@ namespace MiteDor.UserControls
 
         private void InterLanguageSet()
         {
-            if (xmlTMTRcvGID.e_LangType == XmlDal.DalLangType.DAL_LANG_TYPE_ZH_CN)
+            if (xmlTMTRcvGID.e_LangType == XmlDal.DalLangType.chinese)
             {
                 System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("zh-CHS");
             }
-            else if (xmlTMTRcvGID.e_LangType == XmlDal.DalLangType.DAL_LANG_TYPE_EN_USA)
+            else if (xmlTMTRcvGID.e_LangType == XmlDal.DalLangType.english)
             {
                 System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("en");
             }
@@ -646,7 +646,7 @@ namespace MiteDor.UserControls
         {
             if (dgv_TMTRcvGID.Rows.Count >= 540)
             {
-                if (xmlTMTRcvGID.e_LangType == XmlDal.DalLangType.DAL_LANG_TYPE_EN_USA)
+                if (xmlTMTRcvGID.e_LangType == XmlDal.DalLangType.english)
                 {
                     MessageBox.Show("Group added has been reached (540)!");
                 }
@@ -702,7 +702,7 @@ namespace MiteDor.UserControls
             ClearAllRowsHightLight();
 
             DialogResult dr;
-            if (xmlTMTRcvGID.e_LangType == XmlDal.DalLangType.DAL_LANG_TYPE_EN_USA)
+            if (xmlTMTRcvGID.e_LangType == XmlDal.DalLangType.english)
             {
                 dr = MessageBox.Show("Are you sure to delete all groups? \n (Will automatically add a default group)", "Client management software", MessageBoxButtons.YesNo);
             }
@@ -762,7 +762,7 @@ namespace MiteDor.UserControls
                             // other than 3. The cell then resets to the base ID 61534900.
                             if (DailingRule_PDT_Str_Hex_Dll(tmpChar, tmpType, tmpIG) == 0 || tmpIG[0] != 3)
                             {
-                                if (xmlTMTRcvGID.e_LangType == XmlDal.DalLangType.DAL_LANG_TYPE_EN_USA)
+                                if (xmlTMTRcvGID.e_LangType == XmlDal.DalLangType.english)
                                 {
                                     MessageBox.Show("group ID is out of range!");
                                 }
@@ -777,7 +777,7 @@ namespace MiteDor.UserControls
                     case 2:
                         if (dgv_TMTRcvGID.Rows[e.RowIndex].Cells[e.ColumnIndex].EditedFormattedValue == null)
                         {
-                            if (xmlTMTRcvGID.e_LangType == XmlDal.DalLangType.DAL_LANG_TYPE_EN_USA)
+                            if (xmlTMTRcvGID.e_LangType == XmlDal.DalLangType.english)
                             {
                                 dgv_TMTRcvGID.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = String.Format("Group{0}", e.RowIndex + 1);
                             }
@@ -807,7 +807,7 @@ namespace MiteDor.UserControls
                             {
                                 if (asciiByte.Length > 16)
                                 {
-                                    if (xmlTMTRcvGID.e_LangType == XmlDal.DalLangType.DAL_LANG_TYPE_EN_USA)
+                                    if (xmlTMTRcvGID.e_LangType == XmlDal.DalLangType.english)
                                     {
                                         MessageBox.Show("Group Alias cannot exceed 16 bytes in length!");
                                     }
@@ -822,7 +822,7 @@ namespace MiteDor.UserControls
                                 }
                                 else if (asciiByte.Length <= 0)
                                 {
-                                    if (xmlTMTRcvGID.e_LangType == XmlDal.DalLangType.DAL_LANG_TYPE_EN_USA)
+                                    if (xmlTMTRcvGID.e_LangType == XmlDal.DalLangType.english)
                                     {
                                         MessageBox.Show("Group Alias cannot be emptied!");
                                         dgv_TMTRcvGID.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = String.Format("Group{0}", e.RowIndex + 1);
@@ -838,7 +838,7 @@ namespace MiteDor.UserControls
                             {
                                 if (asciiByte.Length > 10)
                                 {
-                                    if (xmlTMTRcvGID.e_LangType == XmlDal.DalLangType.DAL_LANG_TYPE_EN_USA)
+                                    if (xmlTMTRcvGID.e_LangType == XmlDal.DalLangType.english)
                                     {
                                         MessageBox.Show("Group Alias cannot exceed 10 bytes in length!");
                                     }
@@ -850,7 +850,7 @@ namespace MiteDor.UserControls
                                 }
                                 else if (asciiByte.Length <= 0)
                                 {
-                                    if (xmlTMTRcvGID.e_LangType == XmlDal.DalLangType.DAL_LANG_TYPE_EN_USA)
+                                    if (xmlTMTRcvGID.e_LangType == XmlDal.DalLangType.english)
                                     {
                                         MessageBox.Show("Group Alias cannot be emptied!");
                                         dgv_TMTRcvGID.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = String.Format("Group{0}", e.RowIndex + 1);
@@ -890,7 +890,7 @@ namespace MiteDor.UserControls
                         // reverted to participant. This counts stored types, not the pending edit.
                         if (tmpIDCnt == 1 && curNum == e.RowIndex)
                         {
-                            if (xmlTMTRcvGID.e_LangType == XmlDal.DalLangType.DAL_LANG_TYPE_EN_USA)
+                            if (xmlTMTRcvGID.e_LangType == XmlDal.DalLangType.english)
                             {
                                 if (dgv_TMTRcvGID.Rows[e.RowIndex].Cells[e.ColumnIndex].EditedFormattedValue.ToString() == "Background")
                                 {

@@ -79,7 +79,7 @@ namespace MiteDor.UserControls
                 if (find_name)
                 {
                     find_name = false;
-                    if (xmlTMTRcvGIDLists.e_LangType == XmlDal.DalLangType.TYPE_EN)
+                    if (xmlTMTRcvGIDLists.e_LangType == XmlDal.DalLangType.english)
                     {
                         D_TM_PDT_RcvGIDList_Struct.Name = string.Format("g_list {0}", j++);
                     }
@@ -228,7 +228,7 @@ namespace MiteDor.UserControls
             }
 
             this.tbx_GIDListName.Text = this.xmlTMTRcvGIDLists.D_TM_PDT_RcvGIDListGroup_Structs_0.D_TM_PDT_RcvGIDList_Structs[LocalGIDListIndex].Name;
-            if (this.xmlTMTRcvGIDLists.e_LangType == XmlDal.DalLangType.TYPE_EN)
+            if (this.xmlTMTRcvGIDLists.e_LangType == XmlDal.DalLangType.english)
             {
                 this.lvw_ValidGIDList.Columns.Add("Alias", 160, HorizontalAlignment.Left);
             }
@@ -260,7 +260,7 @@ namespace MiteDor.UserControls
                 this.btn_GIDAdd.Enabled = false;
             }
 
-            if (this.xmlTMTRcvGIDLists.e_LangType == XmlDal.DalLangType.TYPE_EN)
+            if (this.xmlTMTRcvGIDLists.e_LangType == XmlDal.DalLangType.english)
             {
                 this.lvw_CurrGIDList.Columns.Add("No.", 40, HorizontalAlignment.Center);
                 this.lvw_CurrGIDList.Columns.Add("Alias", 136, HorizontalAlignment.Left);
@@ -342,14 +342,14 @@ namespace MiteDor.UserControls
 
         void InterLanguageSet()
         {
-            if (this.xmlTMTRcvGIDLists.e_LangType == XmlDal.DalLangType.TYPE_CN)
+            if (this.xmlTMTRcvGIDLists.e_LangType == XmlDal.DalLangType.chinese)
             {
                 // The UI culture must be set before UpDataFormUILanguage so that ResourceManager
                 // returns strings in the matching language. Any unknown language falls back to
                 // Chinese.
                 System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("zh-CHS");
             }
-            else if (this.xmlTMTRcvGIDLists.e_LangType == XmlDal.DalLangType.TYPE_EN)
+            else if (this.xmlTMTRcvGIDLists.e_LangType == XmlDal.DalLangType.english)
             {
                 System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("en");
             }
@@ -453,7 +453,7 @@ namespace MiteDor.UserControls
                 // one when hasCanJoin is 1.
                 if (hasCanJoin == 1 && atPos == i - 1) //删除的是那个可参与组
                 {
-                    if (this.xmlTMTRcvGIDLists.e_LangType == XmlDal.DalLangType.TYPE_EN)
+                    if (this.xmlTMTRcvGIDLists.e_LangType == XmlDal.DalLangType.english)
                     {
                         MessageBox.Show("Prohibit deletion，requires at least one participating or responding group!");
                     }
@@ -492,7 +492,7 @@ namespace MiteDor.UserControls
                 // Clear on a ListView also drops its columns, so they are added again before
                 // refilling.
                 this.lvw_CurrGIDList.Clear();
-                if (xmlTMTRcvGIDLists.e_LangType == XmlDal.DalLangType.TYPE_EN)
+                if (xmlTMTRcvGIDLists.e_LangType == XmlDal.DalLangType.english)
                 {
                     this.lvw_CurrGIDList.Columns.Add("No.", 40, HorizontalAlignment.Center);
                     this.lvw_CurrGIDList.Columns.Add("Alias", 136, HorizontalAlignment.Left);
@@ -526,7 +526,7 @@ namespace MiteDor.UserControls
                 this.xmlTMTRcvGIDLists.D_TM_PDT_RcvGIDListGroup_Structs_0.D_TM_PDT_RcvGIDList_Structs[LocalGIDListIndex].Lists.RemoveAt(i - 1);
 
                 this.lvw_CurrGIDList.Clear();
-                if (xmlTMTRcvGIDLists.e_LangType == XmlDal.DalLangType.TYPE_EN)
+                if (xmlTMTRcvGIDLists.e_LangType == XmlDal.DalLangType.english)
                 {
                     this.lvw_CurrGIDList.Columns.Add("No.", 40, HorizontalAlignment.Center);
                     this.lvw_CurrGIDList.Columns.Add("Alias", 136, HorizontalAlignment.Left);
@@ -617,7 +617,7 @@ namespace MiteDor.UserControls
                 {
                     if (groupName.Length > 16)
                     {
-                        if (this.xmlTMTRcvGIDLists.e_LangType == XmlDal.DalLangType.TYPE_EN)
+                        if (this.xmlTMTRcvGIDLists.e_LangType == XmlDal.DalLangType.english)
                         {
                             MessageBox.Show("List name cannot exceed 16 bytes in length!");
                         }
@@ -632,7 +632,7 @@ namespace MiteDor.UserControls
                 {
                     if (groupName.Length > 12)
                     {
-                        if (this.xmlTMTRcvGIDLists.e_LangType == XmlDal.DalLangType.TYPE_EN)
+                        if (this.xmlTMTRcvGIDLists.e_LangType == XmlDal.DalLangType.english)
                         {
                             MessageBox.Show("List name cannot exceed 12 bytes in length!");
                         }

@@ -89,7 +89,7 @@ namespace MiteDor.UserControls
                 if (flag1 == true)
                 {
                     flag1 = false;
-                    if (this.xmlTMTRcvGIDZone.e_LangType == XmlDal.DalLangType.EN)
+                    if (this.xmlTMTRcvGIDZone.e_LangType == XmlDal.DalLangType.english)
                     {
                         tm_pdt_gidzone_struct.Name = string.Format("group zone {0}", no++);
                     }
@@ -203,7 +203,7 @@ namespace MiteDor.UserControls
 
             #region 初始化可用组群成员列表
 
-            if (this.xmlTMTRcvGIDZone.e_LangType == XmlDal.DalLangType.EN)
+            if (this.xmlTMTRcvGIDZone.e_LangType == XmlDal.DalLangType.english)
             {
                 this.lvw_ValidGIDZone.Columns.Add("Alias", 160, HorizontalAlignment.Left);
             }
@@ -243,7 +243,7 @@ namespace MiteDor.UserControls
 
             #region 初始化组群内成员列表
 
-            if (this.xmlTMTRcvGIDZone.e_LangType == XmlDal.DalLangType.EN)
+            if (this.xmlTMTRcvGIDZone.e_LangType == XmlDal.DalLangType.english)
             {
                 this.lvw_CurrGIDZone.Columns.Add("No.", 40, HorizontalAlignment.Center);
                 this.lvw_CurrGIDZone.Columns.Add("Alias", 136, HorizontalAlignment.Left);
@@ -344,11 +344,11 @@ namespace MiteDor.UserControls
         {
             // The UI culture must be set before the ResourceManager lookups, since GetString reads
             // the current UI culture. Any language other than English falls back to Chinese.
-            if (this.xmlTMTRcvGIDZone.e_LangType == XmlDal.DalLangType.ZH_CN)
+            if (this.xmlTMTRcvGIDZone.e_LangType == XmlDal.DalLangType.chinese)
             {
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo("zh-CHS");
             }
-            else if (this.xmlTMTRcvGIDZone.e_LangType == XmlDal.DalLangType.EN)
+            else if (this.xmlTMTRcvGIDZone.e_LangType == XmlDal.DalLangType.english)
             {
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo("en");
             }
@@ -489,7 +489,7 @@ namespace MiteDor.UserControls
 
                 this.lvw_CurrGIDZone.Clear();
 
-                if (this.xmlTMTRcvGIDZone.e_LangType == XmlDal.DalLangType.EN)
+                if (this.xmlTMTRcvGIDZone.e_LangType == XmlDal.DalLangType.english)
                 {
                     this.lvw_CurrGIDZone.Columns.Add("No.", 40, HorizontalAlignment.Center);
                     this.lvw_CurrGIDZone.Columns.Add("Alias", 136, HorizontalAlignment.Left);
@@ -535,7 +535,7 @@ namespace MiteDor.UserControls
 
                 this.lvw_CurrGIDZone.Clear();
 
-                if (this.xmlTMTRcvGIDZone.e_LangType == XmlDal.DalLangType.EN)
+                if (this.xmlTMTRcvGIDZone.e_LangType == XmlDal.DalLangType.english)
                 {
                     this.lvw_CurrGIDZone.Columns.Add("No.", 40, HorizontalAlignment.Center);
                     this.lvw_CurrGIDZone.Columns.Add("Alias", 136, HorizontalAlignment.Left);

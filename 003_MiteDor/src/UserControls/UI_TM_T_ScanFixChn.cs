@@ -474,7 +474,7 @@ namespace MiteDor.UserControls
             cbx_ScanMode.Items.Clear();
             // Entries 0 and 1 are the two built-in modes, and entries from index 2 onward are the
             // scan team names. ScanMode is the index into this combined list.
-            if (xmlTMTScanFixChn.e_LangType == XmlDal.DalLangType.E_ENGLISH)
+            if (xmlTMTScanFixChn.e_LangType == XmlDal.DalLangType.english)
             {
                 cbx_ScanMode.Items.Add("Comprehensive Hunt");
                 cbx_ScanMode.Items.Add("Fix-channel Hunt");
@@ -619,14 +619,14 @@ namespace MiteDor.UserControls
         {
             switch (xmlTMTScanFixChn.e_LangType)
             {
-                case XmlDal.DalLangType.E_CHINESE:
+                case XmlDal.DalLangType.chinese:
                     {
                         // The UI culture chosen here selects the resource set used by
                         // UpDataFormUILanguage below.
                         System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("zh-CHS");
                         break;
                     }
-                case XmlDal.DalLangType.E_ENGLISH:
+                case XmlDal.DalLangType.english:
                     {
                         System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("en");
                         break;
@@ -815,7 +815,7 @@ namespace MiteDor.UserControls
 
                 if (cmn_DailingRule.isFreqValid(Freq, xmlTMTScanFixChn.D_Dev_MEI_Structs.s_Freq_Range, xmlTMTScanFixChn.D_Dev_MEI_Structs.BaseType) != 0)
                 {
-                    if (xmlTMTScanFixChn.e_LangType == XmlDal.DalLangType.E_ENGLISH)
+                    if (xmlTMTScanFixChn.e_LangType == XmlDal.DalLangType.english)
                     {
                         MessageBox.Show("The receiving frequency is out of range, please re-enter!");
                     }
@@ -828,7 +828,7 @@ namespace MiteDor.UserControls
                 }
                 else if (!cmn_DailingRule.isFreqIntervalValid(Freq, "6.25"))
                 {
-                    if (xmlTMTScanFixChn.e_LangType == XmlDal.DalLangType.E_ENGLISH)
+                    if (xmlTMTScanFixChn.e_LangType == XmlDal.DalLangType.english)
                     {
                         MessageBox.Show("The frequency should be 6.25KHz interval, please re-enter!");
                     }
@@ -892,7 +892,7 @@ namespace MiteDor.UserControls
 
                 if (cmn_DailingRule.isFreqValid(Freq, xmlTMTScanFixChn.D_Dev_MEI_Structs.s_Freq_Range, xmlTMTScanFixChn.D_Dev_MEI_Structs.BaseType) != 0)
                 {
-                    if (xmlTMTScanFixChn.e_LangType == XmlDal.DalLangType.E_ENGLISH)
+                    if (xmlTMTScanFixChn.e_LangType == XmlDal.DalLangType.english)
                     {
                         MessageBox.Show("The transmitting frequency is out of range, please re-enter!");
                     }
@@ -905,7 +905,7 @@ namespace MiteDor.UserControls
                 }
                 else if (!cmn_DailingRule.isFreqIntervalValid(Freq, "6.25"))
                 {
-                    if (xmlTMTScanFixChn.e_LangType == XmlDal.DalLangType.E_ENGLISH)
+                    if (xmlTMTScanFixChn.e_LangType == XmlDal.DalLangType.english)
                     {
                         MessageBox.Show("The frequency should be 6.25KHz interval, please re-enter!");
                     }
@@ -990,7 +990,7 @@ namespace MiteDor.UserControls
             }
             if (dgv_ScanList.Rows.Count >= maxCnt)
             {
-                if (xmlTMTScanFixChn.e_LangType == XmlDal.DalLangType.E_ENGLISH)
+                if (xmlTMTScanFixChn.e_LangType == XmlDal.DalLangType.english)
                 {
                     MessageBox.Show(string.Format("Scan channel list added has reached the upper limit ({0})！", maxCnt));
                 }
@@ -1010,7 +1010,7 @@ namespace MiteDor.UserControls
         {
             if (dgv_ScanList.Rows.Count >= XmlDal.TM_PDT_SCAN_FIXCHN_LEN)
             {
-                if (xmlTMTScanFixChn.e_LangType == XmlDal.DalLangType.E_ENGLISH)
+                if (xmlTMTScanFixChn.e_LangType == XmlDal.DalLangType.english)
                 {
                     MessageBox.Show(string.Format("Scan channel list added has reached the upper limit ({0})！", XmlDal.TM_PDT_SCAN_FIXCHN_LEN));
                 }

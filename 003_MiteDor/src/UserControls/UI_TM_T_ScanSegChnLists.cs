@@ -56,7 +56,7 @@ namespace MiteDor.UserControls
                 if (m == 1)
                 {
                     m = 0;
-                    if (xmlTMTScanSegChnLists.e_LangType == XmlDal.DalLangType.English)
+                    if (xmlTMTScanSegChnLists.e_LangType == XmlDal.DalLangType.english)
                         pScanTeamListStruct.Name = string.Format("Team{0}", i++);
                     else
                         pScanTeamListStruct.Name = string.Format("段{0}", i++);
@@ -165,7 +165,7 @@ namespace MiteDor.UserControls
             lvw_SegChnList.Clear();
             tbx_SegChnListName.Text = xmlTMTScanSegChnLists.D_TM_PDT_ScanTeam_Structs.D_TM_PDT_ScanTeam_List_Structs[LocalSegChnListIndex].Name;
             //添加可用信道列表列头
-            if (xmlTMTScanSegChnLists.e_LangType == XmlDal.DalLangType.English)
+            if (xmlTMTScanSegChnLists.e_LangType == XmlDal.DalLangType.english)
             {
                 lvw_ValidChnList.Columns.Add("Num.", 160, HorizontalAlignment.Left);
             }
@@ -200,7 +200,7 @@ namespace MiteDor.UserControls
             }
 
             //添加扫描列表的列头
-            if (xmlTMTScanSegChnLists.e_LangType == XmlDal.DalLangType.English)
+            if (xmlTMTScanSegChnLists.e_LangType == XmlDal.DalLangType.english)
             {
                 lvw_SegChnList.Columns.Add("No.", 40, HorizontalAlignment.Center);
                 lvw_SegChnList.Columns.Add("Channel Num.", 136, HorizontalAlignment.Left);
@@ -284,13 +284,13 @@ namespace MiteDor.UserControls
         /// </summary>
         private void InterLanguageSet()
         {
-            if (xmlTMTScanSegChnLists.e_LangType == XmlDal.DalLangType.Chinese)
+            if (xmlTMTScanSegChnLists.e_LangType == XmlDal.DalLangType.chinese)
             {
                 // The UI culture must be set before UpDataFormUILanguage, because ResourceManager
                 // picks the localized strings from the current thread's UI culture.
                 System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("zh-CHS");
             }
-            else if (xmlTMTScanSegChnLists.e_LangType == XmlDal.DalLangType.English)
+            else if (xmlTMTScanSegChnLists.e_LangType == XmlDal.DalLangType.english)
             {
                 System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("en");
             }
@@ -388,7 +388,7 @@ namespace MiteDor.UserControls
             lvw_SegChnList.Clear();
 
             //添加扫描列表的列头
-            if (xmlTMTScanSegChnLists.e_LangType == XmlDal.DalLangType.English)
+            if (xmlTMTScanSegChnLists.e_LangType == XmlDal.DalLangType.english)
             {
                 lvw_SegChnList.Columns.Add("No.", 40, HorizontalAlignment.Center);
                 lvw_SegChnList.Columns.Add("Channel Num.", 136, HorizontalAlignment.Left);
@@ -426,7 +426,7 @@ namespace MiteDor.UserControls
             lvw_SegChnList.Clear();
 
             //添加扫描列表的列头
-            if (xmlTMTScanSegChnLists.e_LangType == XmlDal.DalLangType.English)
+            if (xmlTMTScanSegChnLists.e_LangType == XmlDal.DalLangType.english)
             {
                 lvw_SegChnList.Columns.Add("No.", 40, HorizontalAlignment.Center);
                 lvw_SegChnList.Columns.Add("Channel Num.", 136, HorizontalAlignment.Left);
@@ -516,7 +516,7 @@ namespace MiteDor.UserControls
                 bName = Encoding.Default.GetBytes(tbx_SegChnListName.Text);
                 if (bName.Length > 16)
                 {
-                    if (xmlTMTScanSegChnLists.e_LangType == XmlDal.DalLangType.English)
+                    if (xmlTMTScanSegChnLists.e_LangType == XmlDal.DalLangType.english)
                     {
                         MessageBox.Show("List name cannot exceed 16 bytes in length!");
                     }

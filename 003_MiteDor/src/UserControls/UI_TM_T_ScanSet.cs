@@ -55,7 +55,7 @@ namespace MiteDor.UserControls
         private void AddHomeScanChn_1_List()
         {
             cbx_HSChn_1.Items.Clear();
-            if (this.xmlTMTScanSet.e_LangType == XmlDal.DalLangType.DalLangTypeEnglish)
+            if (this.xmlTMTScanSet.e_LangType == XmlDal.DalLangType.english)
             {
                 cbx_HSChn_1.Items.Add("None");
             }
@@ -106,7 +106,7 @@ namespace MiteDor.UserControls
                 // second channel without a first.
                 cbx_HSChn_1.SelectedIndex = 0;
                 cbx_HSChn_2.Items.Clear();
-                if (this.xmlTMTScanSet.e_LangType == XmlDal.DalLangType.DalLangTypeEnglish)
+                if (this.xmlTMTScanSet.e_LangType == XmlDal.DalLangType.english)
                 {
                     cbx_HSChn_2.Items.Add("None");
                 }
@@ -128,7 +128,7 @@ namespace MiteDor.UserControls
         private void AddHomeScanChn_2_List()
         {
             cbx_HSChn_2.Items.Clear();
-            if (this.xmlTMTScanSet.e_LangType == XmlDal.DalLangType.DalLangTypeEnglish)
+            if (this.xmlTMTScanSet.e_LangType == XmlDal.DalLangType.english)
             {
                 cbx_HSChn_2.Items.Add("None");
             }
@@ -417,11 +417,11 @@ namespace MiteDor.UserControls
         {
             // Any language type other than English falls back to Simplified Chinese. This changes
             // the UI culture of the whole calling thread, not just this control.
-            if (xmlTMTScanSet.e_LangType == XmlDal.DalLangType.DalLangTypeChineseSimpilified)
+            if (xmlTMTScanSet.e_LangType == XmlDal.DalLangType.chinese)
             {
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo("zh-CHS");
             }
-            else if (xmlTMTScanSet.e_LangType == XmlDal.DalLangType.DalLangTypeEnglish)
+            else if (xmlTMTScanSet.e_LangType == XmlDal.DalLangType.english)
             {
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo("en");
             }

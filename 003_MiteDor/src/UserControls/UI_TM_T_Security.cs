@@ -41,7 +41,7 @@ namespace MiteDor.UserControls
             // directly to stored values.
             cbx_Encrypt.Items.Clear();
             cbx_AlarmNumCallType.Items.Clear();
-            if (xmlTMTSecurity.e_LangType == MidaVel.XmlDal.DalLangType.langEnglish)
+            if (xmlTMTSecurity.e_LangType == MidaVel.XmlDal.DalLangType.english)
             {
                 cbx_Encrypt.Items.Add("None");
                 cbx_Encrypt.Items.Add("Inside Encrypt");
@@ -75,7 +75,7 @@ namespace MiteDor.UserControls
 
             cbx_Encrypt.Items.Clear();
             cbx_AlarmNumCallType.Items.Clear();
-            if (xmlTMTSecurity.e_LangType == MidaVel.XmlDal.DalLangType.langEnglish)
+            if (xmlTMTSecurity.e_LangType == MidaVel.XmlDal.DalLangType.english)
             {
                 cbx_Encrypt.Items.Add("None");
                 cbx_Encrypt.Items.Add("Inside Encrypt");
@@ -204,7 +204,7 @@ namespace MiteDor.UserControls
             cbx_EncryptType.Items.Clear();
             if (xmlTMTSecurity.D_TM_BaseGroupBuf_Structs.D_TM_BasePara.EncryptType == 1)//内加密
             {
-                if (xmlTMTSecurity.e_LangType == MidaVel.XmlDal.DalLangType.langEnglish)
+                if (xmlTMTSecurity.e_LangType == MidaVel.XmlDal.DalLangType.english)
                 {
                     cbx_EncryptType.Items.Add("Close");
                     cbx_EncryptType.Items.Add("Only Voice");
@@ -228,7 +228,7 @@ namespace MiteDor.UserControls
             }
             else if (xmlTMTSecurity.D_TM_BaseGroupBuf_Structs.D_TM_BasePara.EncryptType == 2)//硬件加密
             {
-                if (xmlTMTSecurity.e_LangType == MidaVel.XmlDal.DalLangType.langEnglish)
+                if (xmlTMTSecurity.e_LangType == MidaVel.XmlDal.DalLangType.english)
                 {
                     cbx_EncryptType.Items.Add("Close");
                     cbx_EncryptType.Items.Add("Only Voice");
@@ -255,7 +255,7 @@ namespace MiteDor.UserControls
             }
             else
             {
-                if (xmlTMTSecurity.e_LangType == MidaVel.XmlDal.DalLangType.langEnglish)
+                if (xmlTMTSecurity.e_LangType == MidaVel.XmlDal.DalLangType.english)
                 {
                     cbx_EncryptType.Items.Add("Close");
                 }
@@ -273,7 +273,7 @@ namespace MiteDor.UserControls
             // key.
             if (xmlTMTSecurity.D_Dev_Expand_Structs.D_Dev_EP_EncryptGroup.ListNum == 0)
             {
-                if (xmlTMTSecurity.e_LangType == MidaVel.XmlDal.DalLangType.langEnglish)
+                if (xmlTMTSecurity.e_LangType == MidaVel.XmlDal.DalLangType.english)
                 {
                     cbx_EncryptKey.Items.Add("None");
                 }
@@ -327,11 +327,11 @@ namespace MiteDor.UserControls
         /// </summary>
         private void InterLanguageSet()
         {
-            if (xmlTMTSecurity.e_LangType == MidaVel.XmlDal.DalLangType.langChinese)
+            if (xmlTMTSecurity.e_LangType == MidaVel.XmlDal.DalLangType.chinese)
             {
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo("zh-CHS"); // ("en")、 ("zh')
             }
-            else if (xmlTMTSecurity.e_LangType == MidaVel.XmlDal.DalLangType.langEnglish)
+            else if (xmlTMTSecurity.e_LangType == MidaVel.XmlDal.DalLangType.english)
             {
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo("en"); // ("en")、 ("zh')
             }
@@ -472,7 +472,7 @@ namespace MiteDor.UserControls
                 if (ulNum == 0)
                 {
                     //提示重新输入
-                    if (xmlTMTSecurity.e_LangType == MidaVel.XmlDal.DalLangType.langEnglish)
+                    if (xmlTMTSecurity.e_LangType == MidaVel.XmlDal.DalLangType.english)
                     {
                         MessageBox.Show("The Alarm ID is out of range, please re-enter!");
                     }
@@ -618,7 +618,7 @@ namespace MiteDor.UserControls
                 cbx_EncryptType.Items.Clear();
                 if (xmlTMTSecurity.D_TM_BaseGroupBuf_Structs.D_TM_BasePara.EncryptType == 1)
                 {
-                    if (xmlTMTSecurity.e_LangType == MidaVel.XmlDal.DalLangType.langEnglish)
+                    if (xmlTMTSecurity.e_LangType == MidaVel.XmlDal.DalLangType.english)
                     {
                         cbx_EncryptType.Items.Add("Close");
                         cbx_EncryptType.Items.Add("Only Voice");
@@ -642,7 +642,7 @@ namespace MiteDor.UserControls
                 }
                 else if (xmlTMTSecurity.D_TM_BaseGroupBuf_Structs.D_TM_BasePara.EncryptType == 2)
                 {
-                    if (xmlTMTSecurity.e_LangType == MidaVel.XmlDal.DalLangType.langEnglish)
+                    if (xmlTMTSecurity.e_LangType == MidaVel.XmlDal.DalLangType.english)
                     {
                         cbx_EncryptType.Items.Add("Close");
                         cbx_EncryptType.Items.Add("Only Voice");
@@ -668,7 +668,7 @@ namespace MiteDor.UserControls
                 }
                 else
                 {
-                    if (xmlTMTSecurity.e_LangType == MidaVel.XmlDal.DalLangType.langEnglish)
+                    if (xmlTMTSecurity.e_LangType == MidaVel.XmlDal.DalLangType.english)
                     {
                         cbx_EncryptType.Items.Add("Close");
                     }

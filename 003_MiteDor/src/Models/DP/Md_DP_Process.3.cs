@@ -2,7 +2,6 @@ using System.Windows.Forms;
 
 using MiteDor.Common;
 using MidaVel;
-using QTUserViewModels.InternalStructs;
 
 namespace MiteDor.Models.DP
 {
@@ -23,22 +22,22 @@ namespace MiteDor.Models.DP
 
             // Steps are compared as bytes, so the list blocks and index blocks must sit in
             // ascending enum order ending at TM_PDT_RcvGIDGroup_3, or some are never reached.
-            for (byte i = index; i <= (byte)MidaVel.XmlDal.DalCfgType.TM_PDT_RcvGIDGroup_3; i++)
+            for (byte i = index; i <= (byte)MidaVel.XmlDal.DalCfgType.Flash_TM_PDT_GID_3; i++)
             {
                 if (false == Flag)
                 {
                     // Progress advances once per step visited, including skipped empty blocks, so
                     // a call from list block 1 with all lists empty advances progress three times
                     // before writing index block 1.
-                    q(PROGRESS_STEP);
+                    H_SetProgressStep(PROGRESS_STEP);
                     switch (i)
                     {
-                        case (byte)XmlDal.DalCfgType.TM_PDT_RcvGIDListGroup_1:
+                        case (byte)XmlDal.DalCfgType.Flash_TM_PDT_GIDList_1:
                             if (0 != xmlMdDPProcess.D_TM_PDT_RcvGIDListGroup_Structs_1.GIDListNum)
                             {
                                 Flag = true;
                                 MdDPWriteData.Flash_TM_PDT_RcvGIDListGroup_1_Init();
-                                w(XmlDal.DalCfgType.TM_PDT_RcvGIDListGroup_1);
+                                H_WriteMessageProcess(XmlDal.DalCfgType.Flash_TM_PDT_GIDList_1);
                             }
                             else
                             {
@@ -46,14 +45,14 @@ namespace MiteDor.Models.DP
                             }
                             break;
 
-                        case (byte)XmlDal.DalCfgType.TM_PDT_RcvGIDListGroup_2:
+                        case (byte)XmlDal.DalCfgType.Flash_TM_PDT_GIDList_2:
                             // A full first block (GIDListNum equal to TM_PDT_RCVGID_LIST_LEN)
                             // forces this block to be written even when it holds no entries.
                             if ((0 != xmlMdDPProcess.D_TM_PDT_RcvGIDListGroup_Structs_2.GIDListNum) || (xmlMdDPProcess.D_TM_PDT_RcvGIDListGroup_Structs_1.GIDListNum == XmlDal.TM_PDT_RCVGID_LIST_LEN))
                             {
                                 Flag = true;
                                 MdDPWriteData.Flash_TM_PDT_RcvGIDListGroup_2_Init();
-                                w(XmlDal.DalCfgType.TM_PDT_RcvGIDListGroup_2);
+                                H_WriteMessageProcess(XmlDal.DalCfgType.Flash_TM_PDT_GIDList_2);
                             }
                             else
                             {
@@ -61,14 +60,14 @@ namespace MiteDor.Models.DP
                             }
                             break;
 
-                        case (byte)XmlDal.DalCfgType.TM_PDT_RcvGIDListGroup_3:
+                        case (byte)XmlDal.DalCfgType.Flash_TM_PDT_GIDList_3:
                             // Same rule as block 2: written when it has entries or when block 2 is
                             // full.
                             if ((0 != xmlMdDPProcess.D_TM_PDT_RcvGIDListGroup_Structs_3.GIDListNum) || (xmlMdDPProcess.D_TM_PDT_RcvGIDListGroup_Structs_2.GIDListNum == XmlDal.TM_PDT_RCVGID_LIST_LEN))
                             {
                                 Flag = true;
                                 MdDPWriteData.Flash_TM_PDT_RcvGIDListGroup_3_Init();
-                                w(XmlDal.DalCfgType.TM_PDT_RcvGIDListGroup_3);
+                                H_WriteMessageProcess(XmlDal.DalCfgType.Flash_TM_PDT_GIDList_3);
                             }
                             else
                             {
@@ -80,22 +79,22 @@ namespace MiteDor.Models.DP
 
                         // Index blocks have no emptiness check and are always written when
                         // reached.
-                        case (byte)XmlDal.DalCfgType.TM_PDT_RcvGIDGroup_1:
+                        case (byte)XmlDal.DalCfgType.Flash_TM_PDT_GID_1:
                             Flag = true;
                             MdDPWriteData.Flash_TM_PDT_RcvGIDGroup_1_Init();
-                            w(XmlDal.DalCfgType.TM_PDT_RcvGIDGroup_1);
+                            H_WriteMessageProcess(XmlDal.DalCfgType.Flash_TM_PDT_GID_1);
                             break;
 
-                        case (byte)XmlDal.DalCfgType.TM_PDT_RcvGIDGroup_2:
+                        case (byte)XmlDal.DalCfgType.Flash_TM_PDT_GID_2:
                             Flag = true;
                             MdDPWriteData.Flash_TM_PDT_RcvGIDGroup_2_Init();
-                            w(XmlDal.DalCfgType.TM_PDT_RcvGIDGroup_2);
+                            H_WriteMessageProcess(XmlDal.DalCfgType.Flash_TM_PDT_GID_2);
                             break;
 
-                        case (byte)XmlDal.DalCfgType.TM_PDT_RcvGIDGroup_3:
+                        case (byte)XmlDal.DalCfgType.Flash_TM_PDT_GID_3:
                             Flag = true;
                             MdDPWriteData.Flash_TM_PDT_RcvGIDGroup_3_Init();
-                            w(XmlDal.DalCfgType.TM_PDT_RcvGIDGroup_3);
+                            H_WriteMessageProcess(XmlDal.DalCfgType.Flash_TM_PDT_GID_3);
                             break;
 
                         #endregion

@@ -26,7 +26,7 @@ namespace MiteDor.Models.DP
             // removing a case breaks the chain at that point.
             switch ((XmlDal.DalCfgType)dalCfgType)
             {
-                case XmlDal.DalCfgType.DAL_BaseDevType_Para:
+                case XmlDal.DalCfgType.Flash_DevPara:
                     {
                         // Only 1 counts as success. Any other value is logged as unsupported and
                         // the sequence still goes on, so a rejected block never stops the write
@@ -41,7 +41,7 @@ namespace MiteDor.Models.DP
                         }
                         
                         //进度条前进
-                        this.OnProgressPerformStepDelegate_Write(PROGRESS_STEP);
+                        this.H_SetProgressStep(PROGRESS_STEP);
                         //写入常规模式基本参数
                         if (xmlMdDPProcess.isCloneProcess == true)
                         {
@@ -54,14 +54,14 @@ namespace MiteDor.Models.DP
                         {
                             MdDPWriteData.Flash_DM_BaseGroupBuf_Init();
                         }
-                        // The next acknowledgement comes back with DAL_BaseGroupBuf_DMode, which
+                        // The next acknowledgement comes back with Flash_DM_Base, which
                         // is handled by the case below.
-                        WriteDataDelegate(XmlDal.DalCfgType.DAL_BaseGroupBuf_DMode);
+                        H_WriteMessageProcess(XmlDal.DalCfgType.Flash_DM_Base);
 
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_BaseGroupBuf_DMode:
+                case XmlDal.DalCfgType.Flash_DM_Base:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -72,15 +72,15 @@ namespace MiteDor.Models.DP
                             cmn_Common.DebugOutput("不支持写入常规模式基本参数,写下一块参数!");
                         }
                         //进度条前进
-                        this.OnProgressPerformStepDelegate_Write(PROGRESS_STEP);
+                        this.H_SetProgressStep(PROGRESS_STEP);
 
                         //写入常规模式区域1参数
                         MdDPWriteData.Flash_DM_ZoneGroup_1_Init();
-                        WriteDataDelegate(XmlDal.DalCfgType.DAL_ZoneGroup_DMode_1);
+                        H_WriteMessageProcess(XmlDal.DalCfgType.Flash_DM_Zone);
 
                     }break;
 
-                case XmlDal.DalCfgType.DAL_ZoneGroup_DMode_1:
+                case XmlDal.DalCfgType.Flash_DM_Zone:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -92,14 +92,14 @@ namespace MiteDor.Models.DP
                         }
                         
                         //进度条前进
-                        this.OnProgressPerformStepDelegate_Write(PROGRESS_STEP);
+                        this.H_SetProgressStep(PROGRESS_STEP);
                         //写入常规模式区域2参数
                         MdDPWriteData.Flash_DM_ZoneGroup_2_Init();
-                        WriteDataDelegate(XmlDal.DalCfgType.DAL_Chn_ZoneGroup_DMode_2);
+                        H_WriteMessageProcess(XmlDal.DalCfgType.Flash_DM_Zone_2);
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_Chn_ZoneGroup_DMode_2:
+                case XmlDal.DalCfgType.Flash_DM_Zone_2:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -111,15 +111,15 @@ namespace MiteDor.Models.DP
                         }
 
                         // From here through channel group 40, the next block is started by
-                        // ChnGroupWriteProcess instead of an Init and WriteDataDelegate pair.
+                        // ChnGroupWriteProcess instead of an Init and H_WriteMessageProcess pair.
                         // These cases do not step the progress bar themselves.
-                        ChnGroupWriteProcess((UInt32)XmlDal.DalCfgType.DAL_Chn_DMode_1);
+                        ChnGroupWriteProcess((byte)XmlDal.DalCfgType.Flash_DM_Chn_1);
                       
                     }
                     break;
 
                 //*********************开始写40个信道组信息******************************/
-                case XmlDal.DalCfgType.DAL_Chn_DMode_1:
+                case XmlDal.DalCfgType.Flash_DM_Chn_1:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -131,11 +131,11 @@ namespace MiteDor.Models.DP
                         }
                         // Each channel-group case passes on the id of the following group, so
                         // group N acknowledges and requests group N+1, up to group 40.
-                        ChnGroupWriteProcess((UInt32)XmlDal.DalCfgType.DAL_Chn_DMode_2);
+                        ChnGroupWriteProcess((byte)XmlDal.DalCfgType.Flash_DM_Chn_2);
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_Chn_DMode_2:
+                case XmlDal.DalCfgType.Flash_DM_Chn_2:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -145,13 +145,13 @@ namespace MiteDor.Models.DP
                         {
                             cmn_Common.DebugOutput("不支持写入常规模式信道组2参数,写下一块参数!");
                         }
-                        ChnGroupWriteProcess((UInt32)XmlDal.DalCfgType.DAL_Chn_DMode_3);
+                        ChnGroupWriteProcess((byte)XmlDal.DalCfgType.Flash_DM_Chn_3);
 
                     }
 
                     break;
 
-                case XmlDal.DalCfgType.DAL_Chn_DMode_3:
+                case XmlDal.DalCfgType.Flash_DM_Chn_3:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -161,12 +161,12 @@ namespace MiteDor.Models.DP
                         {
                             cmn_Common.DebugOutput("不支持写入常规模式信道组3参数,写下一块参数!");
                         }
-                        ChnGroupWriteProcess((UInt32)XmlDal.DalCfgType.DAL_Chn_DMode_4);
+                        ChnGroupWriteProcess((byte)XmlDal.DalCfgType.Flash_DM_Chn_4);
 
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_Chn_DMode_4:
+                case XmlDal.DalCfgType.Flash_DM_Chn_4:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -176,12 +176,12 @@ namespace MiteDor.Models.DP
                         {
                             cmn_Common.DebugOutput("不支持写入常规模式信道组4参数,写下一块参数!");
                         }
-                        ChnGroupWriteProcess((UInt32)XmlDal.DalCfgType.DAL_Chn_DMode_5);
+                        ChnGroupWriteProcess((byte)XmlDal.DalCfgType.Flash_DM_Chn_5);
 
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_Chn_DMode_5:
+                case XmlDal.DalCfgType.Flash_DM_Chn_5:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -191,11 +191,11 @@ namespace MiteDor.Models.DP
                         {
                             cmn_Common.DebugOutput("不支持写入常规模式信道组5参数,写下一块参数!");
                         }
-                        ChnGroupWriteProcess((UInt32)XmlDal.DalCfgType.DAL_Chn_DMode_6);
+                        ChnGroupWriteProcess((byte)XmlDal.DalCfgType.Flash_DM_Chn_6);
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_Chn_DMode_6:
+                case XmlDal.DalCfgType.Flash_DM_Chn_6:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -205,12 +205,12 @@ namespace MiteDor.Models.DP
                         {
                             cmn_Common.DebugOutput("不支持写入常规模式信道组6参数,写下一块参数!");
                         }
-                        ChnGroupWriteProcess((UInt32)XmlDal.DalCfgType.DAL_Chn_DMode_7);
+                        ChnGroupWriteProcess((byte)XmlDal.DalCfgType.Flash_DM_Chn_7);
 
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_Chn_DMode_7:
+                case XmlDal.DalCfgType.Flash_DM_Chn_7:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -220,12 +220,12 @@ namespace MiteDor.Models.DP
                         {
                             cmn_Common.DebugOutput("不支持写入常规模式信道组7参数,写下一块参数!");
                         }
-                        ChnGroupWriteProcess((UInt32)XmlDal.DalCfgType.DAL_Chn_DMode_8);
+                        ChnGroupWriteProcess((byte)XmlDal.DalCfgType.Flash_DM_Chn_8);
 
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_Chn_DMode_8:
+                case XmlDal.DalCfgType.Flash_DM_Chn_8:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -235,12 +235,12 @@ namespace MiteDor.Models.DP
                         {
                             cmn_Common.DebugOutput("不支持写入常规模式信道组8参数,写下一块参数!");
                         }
-                        ChnGroupWriteProcess((UInt32)XmlDal.DalCfgType.DAL_Chn_DMode_9);
+                        ChnGroupWriteProcess((byte)XmlDal.DalCfgType.Flash_DM_Chn_9);
 
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_Chn_DMode_9:
+                case XmlDal.DalCfgType.Flash_DM_Chn_9:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -250,12 +250,12 @@ namespace MiteDor.Models.DP
                         {
                             cmn_Common.DebugOutput("不支持写入常规模式信道组9参数,写下一块参数!");
                         }
-                        ChnGroupWriteProcess((UInt32)XmlDal.DalCfgType.DAL_Chn_DMode_10);
+                        ChnGroupWriteProcess((byte)XmlDal.DalCfgType.Flash_DM_Chn_10);
 
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_Chn_DMode_10:
+                case XmlDal.DalCfgType.Flash_DM_Chn_10:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -265,12 +265,12 @@ namespace MiteDor.Models.DP
                         {
                             cmn_Common.DebugOutput("不支持写入常规模式信道组10参数,写下一块参数!");
                         }
-                        ChnGroupWriteProcess((UInt32)XmlDal.DalCfgType.DAL_Chn_DMode_11);
+                        ChnGroupWriteProcess((byte)XmlDal.DalCfgType.Flash_DM_Chn_11);
 
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_Chn_DMode_11:
+                case XmlDal.DalCfgType.Flash_DM_Chn_11:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -281,12 +281,12 @@ namespace MiteDor.Models.DP
                             cmn_Common.DebugOutput("不支持写入常规模式信道组11参数,写下一块参数!");
                         }
                         
-                        ChnGroupWriteProcess((UInt32)XmlDal.DalCfgType.DAL_Chn_DMode_12);
+                        ChnGroupWriteProcess((byte)XmlDal.DalCfgType.Flash_DM_Chn_12);
 
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_Chn_DMode_12:
+                case XmlDal.DalCfgType.Flash_DM_Chn_12:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -296,12 +296,12 @@ namespace MiteDor.Models.DP
                         {
                             cmn_Common.DebugOutput("不支持写入常规模式信道组12参数,写下一块参数!");
                         }
-                        ChnGroupWriteProcess((UInt32)XmlDal.DalCfgType.DAL_Chn_DMode_13);
+                        ChnGroupWriteProcess((byte)XmlDal.DalCfgType.Flash_DM_Chn_13);
 
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_Chn_DMode_13:
+                case XmlDal.DalCfgType.Flash_DM_Chn_13:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -311,12 +311,12 @@ namespace MiteDor.Models.DP
                         {
                             cmn_Common.DebugOutput("不支持写入常规模式信道组13参数,写下一块参数!");
                         }
-                        ChnGroupWriteProcess((UInt32)XmlDal.DalCfgType.DAL_Chn_DMode_14);
+                        ChnGroupWriteProcess((byte)XmlDal.DalCfgType.Flash_DM_Chn_14);
 
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_Chn_DMode_14:
+                case XmlDal.DalCfgType.Flash_DM_Chn_14:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -326,12 +326,12 @@ namespace MiteDor.Models.DP
                         {
                             cmn_Common.DebugOutput("不支持写入常规模式信道组14参数,写下一块参数!");
                         }
-                        ChnGroupWriteProcess((UInt32)XmlDal.DalCfgType.DAL_Chn_DMode_15);
+                        ChnGroupWriteProcess((byte)XmlDal.DalCfgType.Flash_DM_Chn_15);
 
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_Chn_DMode_15:
+                case XmlDal.DalCfgType.Flash_DM_Chn_15:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -341,12 +341,12 @@ namespace MiteDor.Models.DP
                         {
                             cmn_Common.DebugOutput("不支持写入常规模式信道组15参数,写下一块参数!");
                         }
-                        ChnGroupWriteProcess((UInt32)XmlDal.DalCfgType.DAL_Chn_DMode_16);
+                        ChnGroupWriteProcess((byte)XmlDal.DalCfgType.Flash_DM_Chn_16);
 
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_Chn_DMode_16:
+                case XmlDal.DalCfgType.Flash_DM_Chn_16:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -356,12 +356,12 @@ namespace MiteDor.Models.DP
                         {
                             cmn_Common.DebugOutput("不支持写入常规模式信道组16参数,写下一块参数!");
                         }
-                        ChnGroupWriteProcess((UInt32)XmlDal.DalCfgType.DAL_Chn_DMode_17);
+                        ChnGroupWriteProcess((byte)XmlDal.DalCfgType.Flash_DM_Chn_17);
 
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_Chn_DMode_17:
+                case XmlDal.DalCfgType.Flash_DM_Chn_17:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -371,12 +371,12 @@ namespace MiteDor.Models.DP
                         {
                             cmn_Common.DebugOutput("不支持写入常规模式信道组17参数,写下一块参数!");
                         }
-                        ChnGroupWriteProcess((UInt32)XmlDal.DalCfgType.DAL_Chn_DMode_18);
+                        ChnGroupWriteProcess((byte)XmlDal.DalCfgType.Flash_DM_Chn_18);
 
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_Chn_DMode_18:
+                case XmlDal.DalCfgType.Flash_DM_Chn_18:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -386,12 +386,12 @@ namespace MiteDor.Models.DP
                         {
                             cmn_Common.DebugOutput("不支持写入常规模式信道组18参数,写下一块参数!");
                         }
-                        ChnGroupWriteProcess((UInt32)XmlDal.DalCfgType.DAL_Chn_DMode_19);
+                        ChnGroupWriteProcess((byte)XmlDal.DalCfgType.Flash_DM_Chn_19);
 
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_Chn_DMode_19:
+                case XmlDal.DalCfgType.Flash_DM_Chn_19:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -401,12 +401,12 @@ namespace MiteDor.Models.DP
                         {
                             cmn_Common.DebugOutput("不支持写入常规模式信道组19参数,写下一块参数!");
                         }
-                        ChnGroupWriteProcess((UInt32)XmlDal.DalCfgType.DAL_Chn_DMode_20);
+                        ChnGroupWriteProcess((byte)XmlDal.DalCfgType.Flash_DM_Chn_20);
 
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_Chn_DMode_20:
+                case XmlDal.DalCfgType.Flash_DM_Chn_20:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -416,12 +416,12 @@ namespace MiteDor.Models.DP
                         {
                             cmn_Common.DebugOutput("不支持写入常规模式信道组20参数,写下一块参数!");
                         }
-                        ChnGroupWriteProcess((UInt32)XmlDal.DalCfgType.DAL_Chn_DMode_21);
+                        ChnGroupWriteProcess((byte)XmlDal.DalCfgType.Flash_DM_Chn_21);
 
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_Chn_DMode_21:
+                case XmlDal.DalCfgType.Flash_DM_Chn_21:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -431,12 +431,12 @@ namespace MiteDor.Models.DP
                         {
                             cmn_Common.DebugOutput("不支持写入常规模式信道组21参数,写下一块参数!");
                         }
-                        ChnGroupWriteProcess((UInt32)XmlDal.DalCfgType.DAL_Chn_DMode_22);
+                        ChnGroupWriteProcess((byte)XmlDal.DalCfgType.Flash_DM_Chn_22);
 
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_Chn_DMode_22:
+                case XmlDal.DalCfgType.Flash_DM_Chn_22:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -446,12 +446,12 @@ namespace MiteDor.Models.DP
                         {
                             cmn_Common.DebugOutput("不支持写入常规模式信道组22参数,写下一块参数!");
                         }
-                        ChnGroupWriteProcess((UInt32)XmlDal.DalCfgType.DAL_Chn_DMode_23);
+                        ChnGroupWriteProcess((byte)XmlDal.DalCfgType.Flash_DM_Chn_23);
 
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_Chn_DMode_23:
+                case XmlDal.DalCfgType.Flash_DM_Chn_23:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -461,12 +461,12 @@ namespace MiteDor.Models.DP
                         {
                             cmn_Common.DebugOutput("不支持写入常规模式信道组23参数,写下一块参数!");
                         }
-                        ChnGroupWriteProcess((UInt32)XmlDal.DalCfgType.DAL_Chn_DMode_24);
+                        ChnGroupWriteProcess((byte)XmlDal.DalCfgType.Flash_DM_Chn_24);
 
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_Chn_DMode_24:
+                case XmlDal.DalCfgType.Flash_DM_Chn_24:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -476,12 +476,12 @@ namespace MiteDor.Models.DP
                         {
                             cmn_Common.DebugOutput("不支持写入常规模式信道组24参数,写下一块参数!");
                         }
-                        ChnGroupWriteProcess((UInt32)XmlDal.DalCfgType.DAL_Chn_DMode_25);
+                        ChnGroupWriteProcess((byte)XmlDal.DalCfgType.Flash_DM_Chn_25);
 
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_Chn_DMode_25:
+                case XmlDal.DalCfgType.Flash_DM_Chn_25:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -491,12 +491,12 @@ namespace MiteDor.Models.DP
                         {
                             cmn_Common.DebugOutput("不支持写入常规模式信道组25参数,写下一块参数!");
                         }
-                        ChnGroupWriteProcess((UInt32)XmlDal.DalCfgType.DAL_Chn_DMode_26);
+                        ChnGroupWriteProcess((byte)XmlDal.DalCfgType.Flash_DM_Chn_26);
 
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_Chn_DMode_26:
+                case XmlDal.DalCfgType.Flash_DM_Chn_26:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -506,12 +506,12 @@ namespace MiteDor.Models.DP
                         {
                             cmn_Common.DebugOutput("不支持写入常规模式信道组26参数,写下一块参数!");
                         }
-                        ChnGroupWriteProcess((UInt32)XmlDal.DalCfgType.DAL_Chn_DMode_27);
+                        ChnGroupWriteProcess((byte)XmlDal.DalCfgType.Flash_DM_Chn_27);
 
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_Chn_DMode_27:
+                case XmlDal.DalCfgType.Flash_DM_Chn_27:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -521,12 +521,12 @@ namespace MiteDor.Models.DP
                         {
                             cmn_Common.DebugOutput("不支持写入常规模式信道组27参数,写下一块参数!");
                         }
-                        ChnGroupWriteProcess((UInt32)XmlDal.DalCfgType.DAL_Chn_DMode_28);
+                        ChnGroupWriteProcess((byte)XmlDal.DalCfgType.Flash_DM_Chn_28);
 
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_Chn_DMode_28:
+                case XmlDal.DalCfgType.Flash_DM_Chn_28:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -536,12 +536,12 @@ namespace MiteDor.Models.DP
                         {
                             cmn_Common.DebugOutput("不支持写入常规模式信道组28参数,写下一块参数!");
                         }
-                        ChnGroupWriteProcess((UInt32)XmlDal.DalCfgType.DAL_Chn_DMode_29);
+                        ChnGroupWriteProcess((byte)XmlDal.DalCfgType.Flash_DM_Chn_29);
 
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_Chn_DMode_29:
+                case XmlDal.DalCfgType.Flash_DM_Chn_29:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -551,12 +551,12 @@ namespace MiteDor.Models.DP
                         {
                             cmn_Common.DebugOutput("不支持写入常规模式信道组29参数,写下一块参数!");
                         }
-                        ChnGroupWriteProcess((UInt32)XmlDal.DalCfgType.DAL_Chn_DMode_30);
+                        ChnGroupWriteProcess((byte)XmlDal.DalCfgType.Flash_DM_Chn_30);
 
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_Chn_DMode_30:
+                case XmlDal.DalCfgType.Flash_DM_Chn_30:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -566,12 +566,12 @@ namespace MiteDor.Models.DP
                         {
                             cmn_Common.DebugOutput("不支持写入常规模式信道组30参数,写下一块参数!");
                         }
-                        ChnGroupWriteProcess((UInt32)XmlDal.DalCfgType.DAL_Chn_DMode_31);
+                        ChnGroupWriteProcess((byte)XmlDal.DalCfgType.Flash_DM_Chn_31);
 
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_Chn_DMode_31:
+                case XmlDal.DalCfgType.Flash_DM_Chn_31:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -581,12 +581,12 @@ namespace MiteDor.Models.DP
                         {
                             cmn_Common.DebugOutput("不支持写入常规模式信道组31参数,写下一块参数!");
                         }
-                        ChnGroupWriteProcess((UInt32)XmlDal.DalCfgType.DAL_Chn_DMode_32);
+                        ChnGroupWriteProcess((byte)XmlDal.DalCfgType.Flash_DM_Chn_32);
 
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_Chn_DMode_32:
+                case XmlDal.DalCfgType.Flash_DM_Chn_32:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -596,12 +596,12 @@ namespace MiteDor.Models.DP
                         {
                             cmn_Common.DebugOutput("不支持写入常规模式信道组32参数,写下一块参数!");
                         }
-                        ChnGroupWriteProcess((UInt32)XmlDal.DalCfgType.DAL_Chn_DMode_33);
+                        ChnGroupWriteProcess((byte)XmlDal.DalCfgType.Flash_DM_Chn_33);
 
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_Chn_DMode_33:
+                case XmlDal.DalCfgType.Flash_DM_Chn_33:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -611,12 +611,12 @@ namespace MiteDor.Models.DP
                         {
                             cmn_Common.DebugOutput("不支持写入常规模式信道组33参数,写下一块参数!");
                         }
-                        ChnGroupWriteProcess((UInt32)XmlDal.DalCfgType.DAL_Chn_DMode_34);
+                        ChnGroupWriteProcess((byte)XmlDal.DalCfgType.Flash_DM_Chn_34);
 
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_Chn_DMode_34:
+                case XmlDal.DalCfgType.Flash_DM_Chn_34:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -626,12 +626,12 @@ namespace MiteDor.Models.DP
                         {
                             cmn_Common.DebugOutput("不支持写入常规模式信道组34参数,写下一块参数!");
                         }
-                        ChnGroupWriteProcess((UInt32)XmlDal.DalCfgType.DAL_Chn_DMode_35);
+                        ChnGroupWriteProcess((byte)XmlDal.DalCfgType.Flash_DM_Chn_35);
 
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_Chn_DMode_35:
+                case XmlDal.DalCfgType.Flash_DM_Chn_35:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -641,12 +641,12 @@ namespace MiteDor.Models.DP
                         {
                             cmn_Common.DebugOutput("不支持写入常规模式信道组35参数,写下一块参数!");
                         }
-                        ChnGroupWriteProcess((UInt32)XmlDal.DalCfgType.DAL_Chn_DMode_36);
+                        ChnGroupWriteProcess((byte)XmlDal.DalCfgType.Flash_DM_Chn_36);
 
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_Chn_DMode_36:
+                case XmlDal.DalCfgType.Flash_DM_Chn_36:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -656,12 +656,12 @@ namespace MiteDor.Models.DP
                         {
                             cmn_Common.DebugOutput("不支持写入常规模式信道组36参数,写下一块参数!");
                         }
-                        ChnGroupWriteProcess((UInt32)XmlDal.DalCfgType.DAL_Chn_DMode_37);
+                        ChnGroupWriteProcess((byte)XmlDal.DalCfgType.Flash_DM_Chn_37);
 
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_Chn_DMode_37:
+                case XmlDal.DalCfgType.Flash_DM_Chn_37:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -671,12 +671,12 @@ namespace MiteDor.Models.DP
                         {
                             cmn_Common.DebugOutput("不支持写入常规模式信道组37参数,写下一块参数!");
                         }
-                        ChnGroupWriteProcess((UInt32)XmlDal.DalCfgType.DAL_Chn_DMode_38);
+                        ChnGroupWriteProcess((byte)XmlDal.DalCfgType.Flash_DM_Chn_38);
 
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_Chn_DMode_38:
+                case XmlDal.DalCfgType.Flash_DM_Chn_38:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -686,12 +686,12 @@ namespace MiteDor.Models.DP
                         {
                             cmn_Common.DebugOutput("不支持写入常规模式信道组38参数,写下一块参数!");
                         }
-                        ChnGroupWriteProcess((UInt32)XmlDal.DalCfgType.DAL_Chn_DMode_39);
+                        ChnGroupWriteProcess((byte)XmlDal.DalCfgType.Flash_DM_Chn_39);
 
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_Chn_DMode_39:
+                case XmlDal.DalCfgType.Flash_DM_Chn_39:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -702,14 +702,14 @@ namespace MiteDor.Models.DP
                             cmn_Common.DebugOutput("不支持写入常规模式信道组39参数,写下一块参数!");
                         }
                         // The last group handled by ChnGroupWriteProcess is 40. Its
-                        // acknowledgement goes back to the usual Init and WriteDataDelegate
+                        // acknowledgement goes back to the usual Init and H_WriteMessageProcess
                         // pattern.
-                        ChnGroupWriteProcess((UInt32)XmlDal.DalCfgType.DAL_Chn_DMode_40);
+                        ChnGroupWriteProcess((byte)XmlDal.DalCfgType.Flash_DM_Chn_40);
 
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_Chn_DMode_40:
+                case XmlDal.DalCfgType.Flash_DM_Chn_40:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -720,17 +720,17 @@ namespace MiteDor.Models.DP
                             cmn_Common.DebugOutput("不支持写入常规模式信道组40参数,写下一块参数!");
                         }
                         //进度条前进
-                        this.OnProgressPerformStepDelegate_Write(PROGRESS_STEP);
+                        this.H_SetProgressStep(PROGRESS_STEP);
                         //写入常规模式扫描列表参数
                         MdDPWriteData.Flash_DM_ScanListGroup_Init();
                         // The progress bar steps here again after the run of channel-group cases
                         // that did not step it here.
-                        WriteDataDelegate(XmlDal.DalCfgType.DAL_ScanListGroup_DMode);
+                        H_WriteMessageProcess(XmlDal.DalCfgType.Flash_DM_ScanList);
                     }
                     break;
                     //*********************结束写40个信道组信息******************************/
 
-                case XmlDal.DalCfgType.DAL_ScanListGroup_DMode:
+                case XmlDal.DalCfgType.Flash_DM_ScanList:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -741,15 +741,15 @@ namespace MiteDor.Models.DP
                             cmn_Common.DebugOutput("不支持写入常规模式扫描列表参数,写下一块参数!");
                         }
                         //进度条前进
-                        this.OnProgressPerformStepDelegate_Write(PROGRESS_STEP);
+                        this.H_SetProgressStep(PROGRESS_STEP);
                        
                         //写入常规模式漫游列表参数
                         MdDPWriteData.Flash_DM_RoamListGroup_Init();
-                        WriteDataDelegate(XmlDal.DalCfgType.DAL_RoamListGroup_DMode);
+                        H_WriteMessageProcess(XmlDal.DalCfgType.Flash_DM_RoamList);
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_RoamListGroup_DMode:
+                case XmlDal.DalCfgType.Flash_DM_RoamList:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -760,14 +760,14 @@ namespace MiteDor.Models.DP
                             cmn_Common.DebugOutput("不支持写入常规模式漫游列表参数,写下一块参数!");
                         }
                         //进度条前进
-                        this.OnProgressPerformStepDelegate_Write(PROGRESS_STEP);
+                        this.H_SetProgressStep(PROGRESS_STEP);
                         //写入常规模式报警参数
                         MdDPWriteData.Flash_DM_AlarmGroup_Init();
-                        WriteDataDelegate(XmlDal.DalCfgType.DAL_AlarmGroup_DMode);
+                        H_WriteMessageProcess(XmlDal.DalCfgType.Flash_DM_Alarm);
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_AlarmGroup_DMode:
+                case XmlDal.DalCfgType.Flash_DM_Alarm:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -778,14 +778,14 @@ namespace MiteDor.Models.DP
                             cmn_Common.DebugOutput("不支持写入常规模式报警参数,写下一块参数!");
                         }
                         //进度条前进
-                        this.OnProgressPerformStepDelegate_Write(PROGRESS_STEP);
+                        this.H_SetProgressStep(PROGRESS_STEP);
                         //写入常规模式电话参数
                         MdDPWriteData.Flash_DM_PhoneCallGroup_Init();
-                        WriteDataDelegate(XmlDal.DalCfgType.DAL_PhoneCallGroup_DMode);
+                        H_WriteMessageProcess(XmlDal.DalCfgType.Flash_DM_PhoneCall);
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_PhoneCallGroup_DMode:
+                case XmlDal.DalCfgType.Flash_DM_PhoneCall:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -796,14 +796,14 @@ namespace MiteDor.Models.DP
                             cmn_Common.DebugOutput("不支持写入常规模式电话参数,写下一块参数!");
                         }
                         //进度条前进
-                        this.OnProgressPerformStepDelegate_Write(PROGRESS_STEP);
+                        this.H_SetProgressStep(PROGRESS_STEP);
                         //写入常规模式HDC1200参数
                         MdDPWriteData.Flash_DM_HDC1200Group_Init();
-                        WriteDataDelegate(XmlDal.DalCfgType.DAL_HDC1200Group_DMode);
+                        H_WriteMessageProcess(XmlDal.DalCfgType.Flash_DM_HDC1200);
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_HDC1200Group_DMode:
+                case XmlDal.DalCfgType.Flash_DM_HDC1200:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -814,14 +814,14 @@ namespace MiteDor.Models.DP
                             cmn_Common.DebugOutput("不支持写入常规模式HDC1200参数,写下一块参数!");
                         }
                         //进度条前进
-                        this.OnProgressPerformStepDelegate_Write(PROGRESS_STEP);
+                        this.H_SetProgressStep(PROGRESS_STEP);
                         //写入常规模式数字服务基本配置参数
                         MdDPWriteData.Flash_DM_DMR_Base_Init();
-                        WriteDataDelegate(XmlDal.DalCfgType.DAL_DMR_Base_DMode);
+                        H_WriteMessageProcess(XmlDal.DalCfgType.Flash_DM_DMR_Base);
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_DMR_Base_DMode:
+                case XmlDal.DalCfgType.Flash_DM_DMR_Base:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -832,14 +832,14 @@ namespace MiteDor.Models.DP
                             cmn_Common.DebugOutput("不支持写入常规模式DMR服务基本设置参数,写下一块参数!");
                         }
                         //进度条前进
-                        this.OnProgressPerformStepDelegate_Write(PROGRESS_STEP);
+                        this.H_SetProgressStep(PROGRESS_STEP);
                         //写入常规模式数字服务加密参数
                         MdDPWriteData.Flash_DM_DMR_EncryptGroup_Init();
-                        WriteDataDelegate(XmlDal.DalCfgType.DAL_DMR_EncryptGroup_DMode);
+                        H_WriteMessageProcess(XmlDal.DalCfgType.Flash_DM_DMR_Encrypt);
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_DMR_EncryptGroup_DMode:
+                case XmlDal.DalCfgType.Flash_DM_DMR_Encrypt:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -850,14 +850,14 @@ namespace MiteDor.Models.DP
                             cmn_Common.DebugOutput("不支持写入常规模式DMR服务加密参数,写下一块参数!");
                         }
                         //进度条前进
-                        this.OnProgressPerformStepDelegate_Write(PROGRESS_STEP);
+                        this.H_SetProgressStep(PROGRESS_STEP);
                         //写入常规模式数字服务接收群列表参数
                         MdDPWriteData.Flash_DM_DMR_RcvGIDListGroup_Init();
-                        WriteDataDelegate(XmlDal.DalCfgType.DAL_DMR_RcvGIDListGroup_DMode);
+                        H_WriteMessageProcess(XmlDal.DalCfgType.Flash_DM_DMR_RcvGIDList);
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_DMR_RcvGIDListGroup_DMode:
+                case XmlDal.DalCfgType.Flash_DM_DMR_RcvGIDList:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -868,14 +868,14 @@ namespace MiteDor.Models.DP
                             cmn_Common.DebugOutput("不支持写入常规模式DMR服务组群列表参数,写下一块参数!");
                         }
                         //进度条前进
-                        this.OnProgressPerformStepDelegate_Write(PROGRESS_STEP);
+                        this.H_SetProgressStep(PROGRESS_STEP);
                         //写入常规模式数字服务通讯录参数
                         MdDPWriteData.Flash_DM_DMR_IDGroup_Init();
-                        WriteDataDelegate(XmlDal.DalCfgType.DAL_DMR_IDGroup_DMode);
+                        H_WriteMessageProcess(XmlDal.DalCfgType.Flash_DM_DMR_ID);
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_DMR_IDGroup_DMode:
+                case XmlDal.DalCfgType.Flash_DM_DMR_ID:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -886,14 +886,14 @@ namespace MiteDor.Models.DP
                             cmn_Common.DebugOutput("不支持写入常规模式DMR服务通讯录参数,写下一块参数!");
                         }
                         //进度条前进
-                        this.OnProgressPerformStepDelegate_Write(PROGRESS_STEP);
+                        this.H_SetProgressStep(PROGRESS_STEP);
                         //写入常规模式数字服务状态短消息参数
                         MdDPWriteData.Flash_DM_DMR_StateSmGroup_Init();
-                        WriteDataDelegate(XmlDal.DalCfgType.DAL_DMR_StateSmGroup_DMode);
+                        H_WriteMessageProcess(XmlDal.DalCfgType.Flash_DM_DMR_StateSm);
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_DMR_StateSmGroup_DMode:
+                case XmlDal.DalCfgType.Flash_DM_DMR_StateSm:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -904,14 +904,14 @@ namespace MiteDor.Models.DP
                             cmn_Common.DebugOutput("不支持写入常规模式DMR服务状态短消息参数,写下一块参数!");
                         }
                         //进度条前进
-                        this.OnProgressPerformStepDelegate_Write(PROGRESS_STEP);
+                        this.H_SetProgressStep(PROGRESS_STEP);
                         //写入常规模式数字服务预置短消息参数
                         MdDPWriteData.Flash_DM_DMR_PreSmGroup_Init();
-                        WriteDataDelegate(XmlDal.DalCfgType.DAL_DMR_PreSmGroup_DMode);
+                        H_WriteMessageProcess(XmlDal.DalCfgType.Flash_DM_DMR_PreSm);
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_DMR_PreSmGroup_DMode:
+                case XmlDal.DalCfgType.Flash_DM_DMR_PreSm:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -922,14 +922,14 @@ namespace MiteDor.Models.DP
                             cmn_Common.DebugOutput("不支持写入常规模式DMR服务预置短消息参数,写下一块参数!");
                         }
                         //进度条前进
-                        this.OnProgressPerformStepDelegate_Write(PROGRESS_STEP);
+                        this.H_SetProgressStep(PROGRESS_STEP);
                         //写入常规模式数字(NXDN)服务基本设置参数
                         MdDPWriteData.Flash_DM_NXDN_Base_Init();
-                        WriteDataDelegate(XmlDal.DalCfgType.DAL_NXDN_Base_DMode);
+                        H_WriteMessageProcess(XmlDal.DalCfgType.Flash_DM_NXDN_Base);
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_NXDN_Base_DMode:
+                case XmlDal.DalCfgType.Flash_DM_NXDN_Base:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -940,14 +940,14 @@ namespace MiteDor.Models.DP
                             cmn_Common.DebugOutput("不支持写入常规模式NXDN服务基本设置参数,写下一块参数!");
                         }
                         //进度条前进
-                        this.OnProgressPerformStepDelegate_Write(PROGRESS_STEP);
+                        this.H_SetProgressStep(PROGRESS_STEP);
                         //写入常规模式数字(NXDN)服务通讯录参数
                         MdDPWriteData.Flash_DM_NXDN_IDGroup_Init();
-                        WriteDataDelegate(XmlDal.DalCfgType.DAL_NXDN_IDGroup_DMode);
+                        H_WriteMessageProcess(XmlDal.DalCfgType.Flash_DM_NXDN_ID);
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_NXDN_IDGroup_DMode:
+                case XmlDal.DalCfgType.Flash_DM_NXDN_ID:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -958,14 +958,14 @@ namespace MiteDor.Models.DP
                             cmn_Common.DebugOutput("不支持写入常规模式NXDN服务通讯录参数,写下一块参数!");
                         }
                         //进度条前进
-                        this.OnProgressPerformStepDelegate_Write(PROGRESS_STEP);
+                        this.H_SetProgressStep(PROGRESS_STEP);
                         //写入常规模式数字服务状态短消息参数
                         MdDPWriteData.Flash_DM_NXDN_StateSmGroup_Init();
-                        WriteDataDelegate(XmlDal.DalCfgType.DAL_NXDN_StateSmGroup_DMode);
+                        H_WriteMessageProcess(XmlDal.DalCfgType.Flash_DM_NXDN_StateSm);
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_NXDN_StateSmGroup_DMode:
+                case XmlDal.DalCfgType.Flash_DM_NXDN_StateSm:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -976,14 +976,14 @@ namespace MiteDor.Models.DP
                             cmn_Common.DebugOutput("不支持写入常规模式NXDN服务状态短消息参数,写下一块参数!");
                         }
                         //进度条前进
-                        this.OnProgressPerformStepDelegate_Write(PROGRESS_STEP);
+                        this.H_SetProgressStep(PROGRESS_STEP);
                         //写入常规模式数字服务预置短消息参数
                         MdDPWriteData.Flash_DM_NXDN_PreSmGroup_Init();
-                        WriteDataDelegate(XmlDal.DalCfgType.DAL_NXDN_PreSmGroup_DMode);
+                        H_WriteMessageProcess(XmlDal.DalCfgType.Flash_DM_NXDN_PreSm);
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_NXDN_PreSmGroup_DMode:
+                case XmlDal.DalCfgType.Flash_DM_NXDN_PreSm:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -994,7 +994,7 @@ namespace MiteDor.Models.DP
                             cmn_Common.DebugOutput("不支持写入常规模式NXDN服务预置短消息参数,写下一块参数!");
                         }
                         //进度条前进
-                        this.OnProgressPerformStepDelegate_Write(PROGRESS_STEP);
+                        this.H_SetProgressStep(PROGRESS_STEP);
                         //开始写集群模式区
 
                         //集群模式NXDN服务基本配置参数及扫描参数
@@ -1010,11 +1010,11 @@ namespace MiteDor.Models.DP
                         {
                             MdDPWriteData.Flash_TM_NXDN_Base_Init();
                         }
-                        WriteDataDelegate(XmlDal.DalCfgType.DAL_NXDN_Base_TMode);
+                        H_WriteMessageProcess(XmlDal.DalCfgType.Flash_TM_NXDN_Base);
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_NXDN_Base_TMode:
+                case XmlDal.DalCfgType.Flash_TM_NXDN_Base:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -1025,15 +1025,15 @@ namespace MiteDor.Models.DP
                             cmn_Common.DebugOutput("不支持写入常规模式NXDN服务基本配置参数及扫描参数,写下一块参数!");
                         }
                         //进度条前进
-                        this.OnProgressPerformStepDelegate_Write(PROGRESS_STEP);
+                        this.H_SetProgressStep(PROGRESS_STEP);
                         //集群模式NXDN服务部门参数表参数-第一区
                         MdDPWriteData.Flash_TM_NXDN_DepID_One_Init();
-                        WriteDataDelegate(XmlDal.DalCfgType.DAL_NXDN_DepID_One_TMode);
+                        H_WriteMessageProcess(XmlDal.DalCfgType.Flash_TM_NXDN_DepID_1);
 
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_NXDN_DepID_One_TMode:
+                case XmlDal.DalCfgType.Flash_TM_NXDN_DepID_1:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -1044,15 +1044,15 @@ namespace MiteDor.Models.DP
                             cmn_Common.DebugOutput("不支持写入集群模式NXDN服务部门参数表参数-第一区,写下一块参数!");
                         }
                         //进度条前进
-                        this.OnProgressPerformStepDelegate_Write(PROGRESS_STEP);
+                        this.H_SetProgressStep(PROGRESS_STEP);
                         //集群模式NXDN服务部门参数表参数-第二区
                         MdDPWriteData.Flash_TM_NXDN_DepID_Two_Init();
-                        WriteDataDelegate(XmlDal.DalCfgType.DAL_NXDN_DepID_Two_TMode);
+                        H_WriteMessageProcess(XmlDal.DalCfgType.Flash_TM_NXDN_DepID_2);
 
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_NXDN_DepID_Two_TMode:
+                case XmlDal.DalCfgType.Flash_TM_NXDN_DepID_2:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -1063,14 +1063,14 @@ namespace MiteDor.Models.DP
                             cmn_Common.DebugOutput("不支持写入集群模式NXDN服务部门参数表参数-第二区,写下一块参数!");
                         }
                         //进度条前进
-                        this.OnProgressPerformStepDelegate_Write(PROGRESS_STEP);
+                        this.H_SetProgressStep(PROGRESS_STEP);
                         //集群模式NXDN服务信道参数
                         MdDPWriteData.Flash_TM_NXDN_ChnGroup_Init();
-                        WriteDataDelegate(XmlDal.DalCfgType.DAL_NXDN_ChnGroup_TMode);
+                        H_WriteMessageProcess(XmlDal.DalCfgType.Flash_TM_NXDN_Chn);
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_NXDN_ChnGroup_TMode:
+                case XmlDal.DalCfgType.Flash_TM_NXDN_Chn:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -1081,14 +1081,14 @@ namespace MiteDor.Models.DP
                             cmn_Common.DebugOutput("不支持写入集群模式NXDN服务信道参数,写下一块参数!");
                         }
                         //进度条前进
-                        this.OnProgressPerformStepDelegate_Write(PROGRESS_STEP);
+                        this.H_SetProgressStep(PROGRESS_STEP);
                         //集群模式NXDN服务站点参数
                         MdDPWriteData.Flash_TM_NXDN_StationOne_Init();
-                        WriteDataDelegate(XmlDal.DalCfgType.DAL_NXDN_StationOne_TMode);
+                        H_WriteMessageProcess(XmlDal.DalCfgType.Flash_TM_NXDN_Station_1);
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_NXDN_StationOne_TMode:
+                case XmlDal.DalCfgType.Flash_TM_NXDN_Station_1:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -1099,14 +1099,14 @@ namespace MiteDor.Models.DP
                             cmn_Common.DebugOutput("不支持写入集群模式NXDN服务站点参数-第一区,写下一块参数!");
                         }
                         //进度条前进
-                        this.OnProgressPerformStepDelegate_Write(PROGRESS_STEP);
+                        this.H_SetProgressStep(PROGRESS_STEP);
                         //集群模式NXDN服务站点参数
                         MdDPWriteData.Flash_TM_NXDN_StationTwo_Init();
-                        WriteDataDelegate(XmlDal.DalCfgType.DAL_NXDN_StationTwo_TMode);
+                        H_WriteMessageProcess(XmlDal.DalCfgType.Flash_TM_NXDN_Station_2);
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_NXDN_StationTwo_TMode:
+                case XmlDal.DalCfgType.Flash_TM_NXDN_Station_2:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -1117,15 +1117,15 @@ namespace MiteDor.Models.DP
                             cmn_Common.DebugOutput("不支持写入集群模式NXDN服务站点参数-第二区,写下一块参数!");
                         }
                         //进度条前进
-                        this.OnProgressPerformStepDelegate_Write(PROGRESS_STEP);
+                        this.H_SetProgressStep(PROGRESS_STEP);
                         //集群模式NXDN服务站点区域参数
                         MdDPWriteData.Flash_TM_NXDN_StaZone_Init();
-                        WriteDataDelegate(XmlDal.DalCfgType.DAL_NXDN_StaZone_TMode);
+                        H_WriteMessageProcess(XmlDal.DalCfgType.Flash_TM_NXDN_StaZone);
 
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_NXDN_StaZone_TMode:
+                case XmlDal.DalCfgType.Flash_TM_NXDN_StaZone:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -1136,14 +1136,14 @@ namespace MiteDor.Models.DP
                             cmn_Common.DebugOutput("不支持写入集群模式NXDN服务站点区域参数,写下一块参数!");
                         }
                         //进度条前进
-                        this.OnProgressPerformStepDelegate_Write(PROGRESS_STEP);
+                        this.H_SetProgressStep(PROGRESS_STEP);
                         //集群模式NXDN服务通讯录参数
                         MdDPWriteData.Flash_TM_NXDN_IDGroup_Init();
-                        WriteDataDelegate(XmlDal.DalCfgType.DAL_NXDN_IDGroup_TMode);
+                        H_WriteMessageProcess(XmlDal.DalCfgType.Flash_TM_NXDN_ID);
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_NXDN_IDGroup_TMode:
+                case XmlDal.DalCfgType.Flash_TM_NXDN_ID:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -1154,15 +1154,15 @@ namespace MiteDor.Models.DP
                             cmn_Common.DebugOutput("不支持写入集群模式NXDN服务通讯录参数,写下一块参数!");
                         }
                         //进度条前进
-                        this.OnProgressPerformStepDelegate_Write(PROGRESS_STEP);
+                        this.H_SetProgressStep(PROGRESS_STEP);
                         //集群模式NXDN服务状态短消息参数
                         MdDPWriteData.Flash_TM_NXDN_StateSmGroup_Init();
-                        WriteDataDelegate(XmlDal.DalCfgType.DAL_NXDN_StateSmGroup_TMode);
+                        H_WriteMessageProcess(XmlDal.DalCfgType.Flash_TM_NXDN_StateSm);
 
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_NXDN_StateSmGroup_TMode:
+                case XmlDal.DalCfgType.Flash_TM_NXDN_StateSm:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -1173,14 +1173,14 @@ namespace MiteDor.Models.DP
                             cmn_Common.DebugOutput("不支持写入集群模式NXDN服务状态短消息参数,写下一块参数!");
                         }
                         //进度条前进
-                        this.OnProgressPerformStepDelegate_Write(PROGRESS_STEP);
+                        this.H_SetProgressStep(PROGRESS_STEP);
                         //集群模式NXDN服务预置短消息参数
                         MdDPWriteData.Flash_TM_NXDN_PreSmGroup_Init();
-                        WriteDataDelegate(XmlDal.DalCfgType.DAL_NXDN_PreSmGroup_TMode);
+                        H_WriteMessageProcess(XmlDal.DalCfgType.Flash_TM_NXDN_PreSm);
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_NXDN_PreSmGroup_TMode:
+                case XmlDal.DalCfgType.Flash_TM_NXDN_PreSm:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -1191,16 +1191,16 @@ namespace MiteDor.Models.DP
                             cmn_Common.DebugOutput("不支持写入集群模式NXDN服务预置短消息参数,写下一块参数!");
                         }
                         //进度条前进
-                        this.OnProgressPerformStepDelegate_Write(PROGRESS_STEP);
+                        this.H_SetProgressStep(PROGRESS_STEP);
                         //写设备LOGO参数
                         MdDPWriteData.Flash_Para_Type_Dev_LOGO_Init();
                         // The device logo block sits between the NXDN and DMR trunked-mode blocks
                         // in the sequence.
-                        WriteDataDelegate(XmlDal.DalCfgType.DAL_DevLOGO_TMode);
+                        H_WriteMessageProcess(XmlDal.DalCfgType.Flash_Para_Type_Dev_LOGO);
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_DevLOGO_TMode:
+                case XmlDal.DalCfgType.Flash_Para_Type_Dev_LOGO:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -1211,7 +1211,7 @@ namespace MiteDor.Models.DP
                             cmn_Common.DebugOutput("不支持写入设备LOGO参数!");
                         }
                         //进度条前进
-                        this.OnProgressPerformStepDelegate_Write(PROGRESS_STEP);
+                        this.H_SetProgressStep(PROGRESS_STEP);
                         //开始写集群模式区
 
                         //集群模式数字服务基本设置参数
@@ -1226,11 +1226,11 @@ namespace MiteDor.Models.DP
                         {
                             MdDPWriteData.Flash_TM_DMR_Base_Init();
                         }
-                        WriteDataDelegate(XmlDal.DalCfgType.DAL_DMR_Base_TMode);
+                        H_WriteMessageProcess(XmlDal.DalCfgType.Flash_TM_DMR_Base);
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_DMR_Base_TMode:
+                case XmlDal.DalCfgType.Flash_TM_DMR_Base:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -1242,15 +1242,15 @@ namespace MiteDor.Models.DP
                         }
                           
                         //进度条前进
-                        this.OnProgressPerformStepDelegate_Write(PROGRESS_STEP);
+                        this.H_SetProgressStep(PROGRESS_STEP);
 
                         //写入集群模式数字服务通讯录参数
                         MdDPWriteData.Flash_TM_DMR_IDGroup_Init();
-                        WriteDataDelegate(XmlDal.DalCfgType.DAL_DMR_IDGroup_TMode);
+                        H_WriteMessageProcess(XmlDal.DalCfgType.Flash_TM_DMR_ID);
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_DMR_IDGroup_TMode:
+                case XmlDal.DalCfgType.Flash_TM_DMR_ID:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -1261,14 +1261,14 @@ namespace MiteDor.Models.DP
                             cmn_Common.DebugOutput("不支持写入集群模式DMR服务通讯录参数,写下一块参数!");
                         }
                         //进度条前进
-                        this.OnProgressPerformStepDelegate_Write(PROGRESS_STEP);
+                        this.H_SetProgressStep(PROGRESS_STEP);
                         //写入集群模式数字服务状态短消息参数
                         MdDPWriteData.Flash_TM_DMR_StateSmGroup_Init();
-                        WriteDataDelegate(XmlDal.DalCfgType.DAL_DMR_StateSmGroup_TMode);
+                        H_WriteMessageProcess(XmlDal.DalCfgType.Flash_TM_DMR_StateSm);
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_DMR_StateSmGroup_TMode:
+                case XmlDal.DalCfgType.Flash_TM_DMR_StateSm:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -1279,14 +1279,14 @@ namespace MiteDor.Models.DP
                             cmn_Common.DebugOutput("不支持写入集群模式DMR服务状态短消息参数,写下一块参数!");
                         }
                         //进度条前进
-                        this.OnProgressPerformStepDelegate_Write(PROGRESS_STEP);
+                        this.H_SetProgressStep(PROGRESS_STEP);
                         //写入集群模式数字服务预置短消息参数
                         MdDPWriteData.Flash_TM_DMR_PreSmGroup_Init();
-                        WriteDataDelegate(XmlDal.DalCfgType.DAL_DMR_PreSmGroup_TMode);
+                        H_WriteMessageProcess(XmlDal.DalCfgType.Flash_TM_DMR_PreSm);
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_DMR_PreSmGroup_TMode:
+                case XmlDal.DalCfgType.Flash_TM_DMR_PreSm:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -1297,16 +1297,16 @@ namespace MiteDor.Models.DP
                             cmn_Common.DebugOutput("不支持写入集群模式DMR服务预置短消息参数,写下一块参数!");
                         }
                         //进度条前进
-                        this.OnProgressPerformStepDelegate_Write(PROGRESS_STEP);
+                        this.H_SetProgressStep(PROGRESS_STEP);
                         //写入常规模式CWID语音数据-第一块参数
                         MdDPWriteData.Flash_DM_CWID_VoiceData_Init(ref xmlMdDPProcess.D_DM_CWID_VoiceData_Structs_1);
                         // The eight CWID voice blocks share one initialiser, which is given a
                         // different struct by ref each time (_1 to _8). Each struct matches the
                         // P-number of the block that is sent.
-                        WriteDataDelegate(XmlDal.DalCfgType.DAL_CWID_VoiceData_P1);
+                        H_WriteMessageProcess(XmlDal.DalCfgType.Flash_DM_CWID_Data_1);
                     }
                     break;
-                case XmlDal.DalCfgType.DAL_CWID_VoiceData_P1:
+                case XmlDal.DalCfgType.Flash_DM_CWID_Data_1:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -1317,14 +1317,14 @@ namespace MiteDor.Models.DP
                             cmn_Common.DebugOutput("不支持写入常规模式CWID语音数据-第一块参数,写下一块参数!");
                         }
                         //进度条前进
-                        this.OnProgressPerformStepDelegate_Write(PROGRESS_STEP);
+                        this.H_SetProgressStep(PROGRESS_STEP);
                         //写入常规模式CWID语音数据-第二块参数
                         MdDPWriteData.Flash_DM_CWID_VoiceData_Init(ref xmlMdDPProcess.D_DM_CWID_VoiceData_Structs_2);
-                        WriteDataDelegate(XmlDal.DalCfgType.DAL_CWID_VoiceData_P2);
+                        H_WriteMessageProcess(XmlDal.DalCfgType.Flash_DM_CWID_Data_2);
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_CWID_VoiceData_P2:
+                case XmlDal.DalCfgType.Flash_DM_CWID_Data_2:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -1335,14 +1335,14 @@ namespace MiteDor.Models.DP
                             cmn_Common.DebugOutput("不支持写入常规模式CWID语音数据-第二块参数,写下一块参数!");
                         }
                         //进度条前进
-                        this.OnProgressPerformStepDelegate_Write(PROGRESS_STEP);
+                        this.H_SetProgressStep(PROGRESS_STEP);
                         //写入常规模式CWID语音数据-第三块参数
                         MdDPWriteData.Flash_DM_CWID_VoiceData_Init(ref xmlMdDPProcess.D_DM_CWID_VoiceData_Structs_3);
-                        WriteDataDelegate(XmlDal.DalCfgType.DAL_CWID_VoiceData_P3);
+                        H_WriteMessageProcess(XmlDal.DalCfgType.Flash_DM_CWID_Data_3);
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_CWID_VoiceData_P3:
+                case XmlDal.DalCfgType.Flash_DM_CWID_Data_3:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -1353,14 +1353,14 @@ namespace MiteDor.Models.DP
                             cmn_Common.DebugOutput("不支持写入常规模式CWID语音数据-第三块参数,写下一块参数!");
                         }
                         //进度条前进
-                        this.OnProgressPerformStepDelegate_Write(PROGRESS_STEP);
+                        this.H_SetProgressStep(PROGRESS_STEP);
                         //写入常规模式CWID语音数据-第四块参数
                         MdDPWriteData.Flash_DM_CWID_VoiceData_Init(ref xmlMdDPProcess.D_DM_CWID_VoiceData_Structs_4);
-                        WriteDataDelegate(XmlDal.DalCfgType.DAL_CWID_VoiceData_P4);
+                        H_WriteMessageProcess(XmlDal.DalCfgType.Flash_DM_CWID_Data_4);
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_CWID_VoiceData_P4:
+                case XmlDal.DalCfgType.Flash_DM_CWID_Data_4:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -1371,14 +1371,14 @@ namespace MiteDor.Models.DP
                             cmn_Common.DebugOutput("不支持写入常规模式CWID语音数据-第四块参数,写下一块参数!");
                         }
                         //进度条前进
-                        this.OnProgressPerformStepDelegate_Write(PROGRESS_STEP);
+                        this.H_SetProgressStep(PROGRESS_STEP);
                         //写入常规模式CWID语音数据-第五块参数
                         MdDPWriteData.Flash_DM_CWID_VoiceData_Init(ref xmlMdDPProcess.D_DM_CWID_VoiceData_Structs_5);
-                        WriteDataDelegate(XmlDal.DalCfgType.DAL_CWID_VoiceData_P5);
+                        H_WriteMessageProcess(XmlDal.DalCfgType.Flash_DM_CWID_Data_5);
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_CWID_VoiceData_P5:
+                case XmlDal.DalCfgType.Flash_DM_CWID_Data_5:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -1389,14 +1389,14 @@ namespace MiteDor.Models.DP
                             cmn_Common.DebugOutput("不支持写入常规模式CWID语音数据-第五块参数,写下一块参数!");
                         }
                         //进度条前进
-                        this.OnProgressPerformStepDelegate_Write(PROGRESS_STEP);
+                        this.H_SetProgressStep(PROGRESS_STEP);
                         //写入常规模式CWID语音数据-第六块参数
                         MdDPWriteData.Flash_DM_CWID_VoiceData_Init(ref xmlMdDPProcess.D_DM_CWID_VoiceData_Structs_6);
-                        WriteDataDelegate(XmlDal.DalCfgType.DAL_CWID_VoiceData_P6);
+                        H_WriteMessageProcess(XmlDal.DalCfgType.Flash_DM_CWID_Data_6);
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_CWID_VoiceData_P6:
+                case XmlDal.DalCfgType.Flash_DM_CWID_Data_6:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -1407,14 +1407,14 @@ namespace MiteDor.Models.DP
                             cmn_Common.DebugOutput("不支持写入常规模式CWID语音数据-第六块参数,写下一块参数!");
                         }
                         //进度条前进
-                        this.OnProgressPerformStepDelegate_Write(PROGRESS_STEP);
+                        this.H_SetProgressStep(PROGRESS_STEP);
                         //写入常规模式CWID语音数据-第七块参数
                         MdDPWriteData.Flash_DM_CWID_VoiceData_Init(ref xmlMdDPProcess.D_DM_CWID_VoiceData_Structs_7);
-                        WriteDataDelegate(XmlDal.DalCfgType.DAL_CWID_VoiceData_P7);
+                        H_WriteMessageProcess(XmlDal.DalCfgType.Flash_DM_CWID_Data_7);
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_CWID_VoiceData_P7:
+                case XmlDal.DalCfgType.Flash_DM_CWID_Data_7:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -1425,14 +1425,14 @@ namespace MiteDor.Models.DP
                             cmn_Common.DebugOutput("不支持写入常规模式CWID语音数据-第七块参数,写下一块参数!");
                         }
                         //进度条前进
-                        this.OnProgressPerformStepDelegate_Write(PROGRESS_STEP);
+                        this.H_SetProgressStep(PROGRESS_STEP);
                         //写入常规模式CWID语音数据-第八块参数
                         MdDPWriteData.Flash_DM_CWID_VoiceData_Init(ref xmlMdDPProcess.D_DM_CWID_VoiceData_Structs_8);
-                        WriteDataDelegate(XmlDal.DalCfgType.DAL_CWID_VoiceData_P8);
+                        H_WriteMessageProcess(XmlDal.DalCfgType.Flash_DM_CWID_Data_8);
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_CWID_VoiceData_P8:
+                case XmlDal.DalCfgType.Flash_DM_CWID_Data_8:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -1443,17 +1443,17 @@ namespace MiteDor.Models.DP
                             cmn_Common.DebugOutput("不支持写入常规模式CWID语音数据-第八块参数,写下一块参数!");
                         }
                         //进度条前进
-                        this.OnProgressPerformStepDelegate_Write(PROGRESS_STEP);
+                        this.H_SetProgressStep(PROGRESS_STEP);
 
                         //写入集群模式DMR服务组群参数
                         MdDPWriteData.Flash_TM_DMR_GIDZoneGroup_Init();
                         // The acknowledgement for this block hands over to
                         // TM_DMR_RcvGID_RcvGIDList_WriteProcess, whichever result comes back.
-                        WriteDataDelegate(XmlDal.DalCfgType.DAL_DMR_GIDZoneGroup_TMode);
+                        H_WriteMessageProcess(XmlDal.DalCfgType.Flash_TM_DMR_GIDZone);
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_DMR_GIDZoneGroup_TMode:
+                case XmlDal.DalCfgType.Flash_TM_DMR_GIDZone:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -1461,19 +1461,19 @@ namespace MiteDor.Models.DP
 
                             // Both branches make the same call, so success and failure only change
                             // the log line.
-                            TM_DMR_RcvGID_RcvGIDList_WriteProcess((UInt32)XmlDal.DalCfgType.DAL_DMR_RcvGIDList_Housing);
+                            TM_DMR_RcvGID_RcvGIDList_WriteProcess((byte)XmlDal.DalCfgType.Flash_TM_DMR_GIDList_1);
 
                         }
                         else     //写失败
                         {
                             cmn_Common.DebugOutput("不支持写入集群模式DMR服务组群参数,写下一块参数!");
-                            TM_DMR_RcvGID_RcvGIDList_WriteProcess((UInt32)XmlDal.DalCfgType.DAL_DMR_RcvGIDList_Housing);
+                            TM_DMR_RcvGID_RcvGIDList_WriteProcess((byte)XmlDal.DalCfgType.Flash_TM_DMR_GIDList_1);
                            
                         }
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_DMR_RcvGIDList_Housing:
+                case XmlDal.DalCfgType.Flash_TM_DMR_GIDList_1:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -1487,11 +1487,11 @@ namespace MiteDor.Models.DP
                         // End_One, End_Two, End_Three. Each block is started through
                         // TM_DMR_RcvGID_RcvGIDList_WriteProcess, and these cases do not step the
                         // progress bar themselves.
-                        TM_DMR_RcvGID_RcvGIDList_WriteProcess((UInt32)XmlDal.DalCfgType.DAL_DMR_RcvGIDList_Start_1);
+                        TM_DMR_RcvGID_RcvGIDList_WriteProcess((byte)XmlDal.DalCfgType.Flash_TM_DMR_GIDList_2);
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_DMR_RcvGIDList_Start_1:
+                case XmlDal.DalCfgType.Flash_TM_DMR_GIDList_2:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -1501,12 +1501,12 @@ namespace MiteDor.Models.DP
                         {
                             cmn_Common.DebugOutput("不支持写入集群模式DMR服务组群列表第二块参数,写下一块参数!");
                         }
-                        TM_DMR_RcvGID_RcvGIDList_WriteProcess((UInt32)XmlDal.DalCfgType.DAL_DMR_RcvGIDList_Start_2);
+                        TM_DMR_RcvGID_RcvGIDList_WriteProcess((byte)XmlDal.DalCfgType.Flash_TM_DMR_GIDList_3);
                        
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_DMR_RcvGIDList_Start_2:
+                case XmlDal.DalCfgType.Flash_TM_DMR_GIDList_3:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -1516,12 +1516,12 @@ namespace MiteDor.Models.DP
                         {
                             cmn_Common.DebugOutput("不支持写入集群模式DMR服务组群列表第三块参数,写下一块参数!");
                         }
-                        TM_DMR_RcvGID_RcvGIDList_WriteProcess((UInt32)XmlDal.DalCfgType.DAL_DMR_RcvGID_End_One);
+                        TM_DMR_RcvGID_RcvGIDList_WriteProcess((byte)XmlDal.DalCfgType.Flash_TM_DMR_GID_1);
                        
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_DMR_RcvGID_End_One:
+                case XmlDal.DalCfgType.Flash_TM_DMR_GID_1:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -1531,12 +1531,12 @@ namespace MiteDor.Models.DP
                         {
                             cmn_Common.DebugOutput("不支持写入集群模式DMR服务组群参数第一块参数,写下一块参数!");
                         }
-                        TM_DMR_RcvGID_RcvGIDList_WriteProcess((UInt32)XmlDal.DalCfgType.DAL_DMR_RcvGID_End_Two);
+                        TM_DMR_RcvGID_RcvGIDList_WriteProcess((byte)XmlDal.DalCfgType.Flash_TM_DMR_GID_2);
                        
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_DMR_RcvGID_End_Two:
+                case XmlDal.DalCfgType.Flash_TM_DMR_GID_2:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -1546,12 +1546,12 @@ namespace MiteDor.Models.DP
                         {
                             cmn_Common.DebugOutput("不支持写入集群模式DMR服务组参数第二块参数,写下一块参数!");
                         }
-                        TM_DMR_RcvGID_RcvGIDList_WriteProcess((UInt32)XmlDal.DalCfgType.DAL_DMR_RcvGID_End_Three);
+                        TM_DMR_RcvGID_RcvGIDList_WriteProcess((byte)XmlDal.DalCfgType.Flash_TM_DMR_GID_3);
                        
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_DMR_RcvGID_End_Three:
+                case XmlDal.DalCfgType.Flash_TM_DMR_GID_3:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -1563,17 +1563,17 @@ namespace MiteDor.Models.DP
                         }
 
                         //进度条前进
-                        this.OnProgressPerformStepDelegate_Write(PROGRESS_STEP);
+                        this.H_SetProgressStep(PROGRESS_STEP);
                         //集群模式基本参数
                         MdDPWriteData.Flash_TM_BaseGroupBuf_Init();
                         // After End_Three the sequence goes back to the usual pattern, starting
                         // with the trunked-mode base group.
-                        WriteDataDelegate(XmlDal.DalCfgType.DAL_BaseGroupBuf_TMode);
+                        H_WriteMessageProcess(XmlDal.DalCfgType.Flash_TM_Base);
 
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_BaseGroupBuf_TMode:
+                case XmlDal.DalCfgType.Flash_TM_Base:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -1584,15 +1584,15 @@ namespace MiteDor.Models.DP
                             cmn_Common.DebugOutput("不支持写入集群模式基本参数,写下一块参数!");
                         }
                         //进度条前进
-                        this.OnProgressPerformStepDelegate_Write(PROGRESS_STEP);
+                        this.H_SetProgressStep(PROGRESS_STEP);
                         //开始设备扩展参数
                         MdDPWriteData.Flash_Dev_ExpandPara_Init();
-                        WriteDataDelegate(XmlDal.DalCfgType.DAL_Dev_ExpandPara);
+                        H_WriteMessageProcess(XmlDal.DalCfgType.Flash_Dev_Expand);
 
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_Dev_ExpandPara:
+                case XmlDal.DalCfgType.Flash_Dev_Expand:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -1604,16 +1604,16 @@ namespace MiteDor.Models.DP
                             cmn_Common.DebugOutput("不支持写入设备扩展参数!");
                         }
                         //进度条前进
-                        this.OnProgressPerformStepDelegate_Write(PROGRESS_STEP);
+                        this.H_SetProgressStep(PROGRESS_STEP);
 
                         //写入集群模式PDT服务基本配置参数
                         MdDPWriteData.Flash_TM_PDT_Base_Init();
-                        WriteDataDelegate(XmlDal.DalCfgType.DAL_PDT_Base_TMode);
+                        H_WriteMessageProcess(XmlDal.DalCfgType.Flash_TM_PDT_Base);
 
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_PDT_Base_TMode:
+                case XmlDal.DalCfgType.Flash_TM_PDT_Base:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -1624,15 +1624,15 @@ namespace MiteDor.Models.DP
                             cmn_Common.DebugOutput("不支持写入集群模式PDT服务基本配置参数!");
                         }
                         //进度条前进
-                        this.OnProgressPerformStepDelegate_Write(PROGRESS_STEP);
+                        this.H_SetProgressStep(PROGRESS_STEP);
                         //写入集群模式PDT服务“固定信道”扫描参数
                         MdDPWriteData.Flash_TM_PDT_ScanFixChn_Init();
-                        WriteDataDelegate(XmlDal.DalCfgType.DAL_PDT_ScanFixChn_TMode);
+                        H_WriteMessageProcess(XmlDal.DalCfgType.Flash_TM_PDT_Scan_FixChn);
 
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_PDT_ScanFixChn_TMode:
+                case XmlDal.DalCfgType.Flash_TM_PDT_Scan_FixChn:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -1643,14 +1643,14 @@ namespace MiteDor.Models.DP
                             cmn_Common.DebugOutput("不支持写入集群模式PDT服务固定信道参数!");
                         }
                         //进度条前进
-                        this.OnProgressPerformStepDelegate_Write(PROGRESS_STEP);
+                        this.H_SetProgressStep(PROGRESS_STEP);
                         //写入集群模式PDT服务“灵活信道”扫描参数
                         MdDPWriteData.Flash_TM_PDT_ScanFlexChn_Init();
-                        WriteDataDelegate(XmlDal.DalCfgType.DAL_PDT_ScanFlexChn_TMode);
+                        H_WriteMessageProcess(XmlDal.DalCfgType.Flash_TM_PDT_Scan_FlexChn);
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_PDT_ScanFlexChn_TMode:
+                case XmlDal.DalCfgType.Flash_TM_PDT_Scan_FlexChn:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -1661,14 +1661,14 @@ namespace MiteDor.Models.DP
                             cmn_Common.DebugOutput("不支持写入集群模式PDT服务灵活信道参数!");
                         }
                         //进度条前进
-                        this.OnProgressPerformStepDelegate_Write(PROGRESS_STEP);
+                        this.H_SetProgressStep(PROGRESS_STEP);
                         //写入集群模式PDT服务“段组信道列表”扫描参数
                         MdDPWriteData.Flash_TM_PDT_ScanTeam_Init();
-                        WriteDataDelegate(XmlDal.DalCfgType.DAL_PDT_ScanTeam_TMode);
+                        H_WriteMessageProcess(XmlDal.DalCfgType.Flash_TM_PDT_Scan_Team);
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_PDT_ScanTeam_TMode:
+                case XmlDal.DalCfgType.Flash_TM_PDT_Scan_Team:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -1679,15 +1679,15 @@ namespace MiteDor.Models.DP
                             cmn_Common.DebugOutput("不支持写入集群模式PDT服务段信道参数!");
                         }
                         //进度条前进
-                        this.OnProgressPerformStepDelegate_Write(PROGRESS_STEP);
+                        this.H_SetProgressStep(PROGRESS_STEP);
                         //写入集群模式PDT服务通讯录参数
                         MdDPWriteData.Flash_TM_PDT_IDGroup_Init();
-                        WriteDataDelegate(XmlDal.DalCfgType.DAL_PDT_IDGroup_TMode);
+                        H_WriteMessageProcess(XmlDal.DalCfgType.Flash_TM_PDT_ID);
 
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_PDT_IDGroup_TMode:
+                case XmlDal.DalCfgType.Flash_TM_PDT_ID:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -1698,15 +1698,15 @@ namespace MiteDor.Models.DP
                             cmn_Common.DebugOutput("不支持写入集群模式PDT服务通讯录参数!");
                         }
                         //进度条前进
-                        this.OnProgressPerformStepDelegate_Write(PROGRESS_STEP);
+                        this.H_SetProgressStep(PROGRESS_STEP);
                         //写入集群模式PDT服务状态短消息参数
                         MdDPWriteData.Flash_TM_PDT_StateSmGroup_Init();
-                        WriteDataDelegate(XmlDal.DalCfgType.DAL_PDT_StateSmGroup_TMode);
+                        H_WriteMessageProcess(XmlDal.DalCfgType.Flash_TM_PDT_StateSm);
 
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_PDT_StateSmGroup_TMode:
+                case XmlDal.DalCfgType.Flash_TM_PDT_StateSm:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -1717,15 +1717,15 @@ namespace MiteDor.Models.DP
                             cmn_Common.DebugOutput("不支持写入集群模式PDT服务状态短消息参数!");
                         }
                         //进度条前进
-                        this.OnProgressPerformStepDelegate_Write(PROGRESS_STEP);
+                        this.H_SetProgressStep(PROGRESS_STEP);
                         //写入集群模式PDT服务预置短消息参数
                         MdDPWriteData.Flash_TM_PDT_PreSmGroup_Init();
-                        WriteDataDelegate(XmlDal.DalCfgType.DAL_PDT_PreSmGroup_TMode);
+                        H_WriteMessageProcess(XmlDal.DalCfgType.Flash_TM_PDT_PreSm);
 
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_PDT_PreSmGroup_TMode:
+                case XmlDal.DalCfgType.Flash_TM_PDT_PreSm:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -1736,17 +1736,17 @@ namespace MiteDor.Models.DP
                             cmn_Common.DebugOutput("不支持写入集群模式PDT服务预置短消息参数!");
                         }
                         //进度条前进
-                        this.OnProgressPerformStepDelegate_Write(PROGRESS_STEP);
+                        this.H_SetProgressStep(PROGRESS_STEP);
                         //集群模式PDT服务组群参数写
                         MdDPWriteData.Flash_TM_PDT_GIDZoneGroup_Init();
                         // The PDT group blocks follow the same six-step chain as the DMR ones
                         // above, run through TM_PDT_RcvGID_RcvGIDList_WriteProcess.
-                        WriteDataDelegate(XmlDal.DalCfgType.DAL_PDT_GIDZoneGroup_TMode);
+                        H_WriteMessageProcess(XmlDal.DalCfgType.Flash_TM_PDT_GIDZone);
 
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_PDT_GIDZoneGroup_TMode:
+                case XmlDal.DalCfgType.Flash_TM_PDT_GIDZone:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -1754,20 +1754,20 @@ namespace MiteDor.Models.DP
 
                             // Both branches make the same call, so the PDT receive-group chain
                             // starts whether or not this block is supported.
-                            TM_PDT_RcvGID_RcvGIDList_WriteProcess((UInt32)XmlDal.DalCfgType.DAL_PDT_RcvGIDList_Housing);
+                            TM_PDT_RcvGID_RcvGIDList_WriteProcess((byte)XmlDal.DalCfgType.Flash_TM_PDT_GIDList_1);
 
                         }
                         else     //写失败
                         {
                             cmn_Common.DebugOutput("不支持写入集群模式PDT服务组群参数,写下一块参数!");
 
-                            TM_PDT_RcvGID_RcvGIDList_WriteProcess((UInt32)XmlDal.DalCfgType.DAL_PDT_RcvGIDList_Housing);
+                            TM_PDT_RcvGID_RcvGIDList_WriteProcess((byte)XmlDal.DalCfgType.Flash_TM_PDT_GIDList_1);
                            
                         }
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_PDT_RcvGIDList_Housing:
+                case XmlDal.DalCfgType.Flash_TM_PDT_GIDList_1:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -1777,12 +1777,12 @@ namespace MiteDor.Models.DP
                         {
                             cmn_Common.DebugOutput("不支持写入集群模式PDT服务组群列表第一块参数,写下一块参数!");
                         }
-                        TM_PDT_RcvGID_RcvGIDList_WriteProcess((UInt32)XmlDal.DalCfgType.DAL_PDT_RcvGIDList_Start_1);
+                        TM_PDT_RcvGID_RcvGIDList_WriteProcess((byte)XmlDal.DalCfgType.Flash_TM_PDT_GIDList_2);
                        
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_PDT_RcvGIDList_Start_1:
+                case XmlDal.DalCfgType.Flash_TM_PDT_GIDList_2:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -1792,12 +1792,12 @@ namespace MiteDor.Models.DP
                         {
                             cmn_Common.DebugOutput("不支持写入集群模式PDT服务组群列表第二块参数,写下一块参数!");
                         }
-                        TM_PDT_RcvGID_RcvGIDList_WriteProcess((UInt32)XmlDal.DalCfgType.DAL_PDT_RcvGIDList_Start_2);
+                        TM_PDT_RcvGID_RcvGIDList_WriteProcess((byte)XmlDal.DalCfgType.Flash_TM_PDT_GIDList_3);
                        
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_PDT_RcvGIDList_Start_2:
+                case XmlDal.DalCfgType.Flash_TM_PDT_GIDList_3:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -1807,12 +1807,12 @@ namespace MiteDor.Models.DP
                         {
                             cmn_Common.DebugOutput("不支持写入集群模式PDT服务组群列表第三块参数,写下一块参数!");
                         }
-                        TM_PDT_RcvGID_RcvGIDList_WriteProcess((UInt32)XmlDal.DalCfgType.DAL_PDT_RcvGID_End_One);
+                        TM_PDT_RcvGID_RcvGIDList_WriteProcess((byte)XmlDal.DalCfgType.Flash_TM_PDT_GID_1);
                        
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_PDT_RcvGID_End_One:
+                case XmlDal.DalCfgType.Flash_TM_PDT_GID_1:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -1822,12 +1822,12 @@ namespace MiteDor.Models.DP
                         {
                             cmn_Common.DebugOutput("不支持写入集群模式PDT服务组群参数第一块参数,写下一块参数!");
                         }
-                        TM_PDT_RcvGID_RcvGIDList_WriteProcess((UInt32)XmlDal.DalCfgType.DAL_PDT_RcvGID_End_Two);
+                        TM_PDT_RcvGID_RcvGIDList_WriteProcess((byte)XmlDal.DalCfgType.Flash_TM_PDT_GID_2);
                        
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_PDT_RcvGID_End_Two:
+                case XmlDal.DalCfgType.Flash_TM_PDT_GID_2:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -1837,11 +1837,11 @@ namespace MiteDor.Models.DP
                         {
                             cmn_Common.DebugOutput("不支持写入集群模式PDT服务组群参数第二块参数,写下一块参数!");
                         }
-                        TM_PDT_RcvGID_RcvGIDList_WriteProcess((UInt32)XmlDal.DalCfgType.DAL_PDT_RcvGID_End_Three);
+                        TM_PDT_RcvGID_RcvGIDList_WriteProcess((byte)XmlDal.DalCfgType.Flash_TM_PDT_GID_3);
                        
                     }
                     break;
-                case XmlDal.DalCfgType.DAL_PDT_RcvGID_End_Three:
+                case XmlDal.DalCfgType.Flash_TM_PDT_GID_3:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -1853,17 +1853,17 @@ namespace MiteDor.Models.DP
                         }
 
                         //进度条前进
-                        this.OnProgressPerformStepDelegate_Write(PROGRESS_STEP);
+                        this.H_SetProgressStep(PROGRESS_STEP);
                         //写入集群模式PDT服务铁路公里标参数
                         MdDPWriteData.Flash_TM_PDT_RailMark_Init();
                         // The rail mark block is the last one written. Its acknowledgement
                         // finishes the whole sequence.
-                        WriteDataDelegate(XmlDal.DalCfgType.DAL_PDT_RailMark_TMode);
+                        H_WriteMessageProcess(XmlDal.DalCfgType.Flash_TM_PDT_RailMark);
 
                     }
                     break;
 
-                case XmlDal.DalCfgType.DAL_PDT_RailMark_TMode:
+                case XmlDal.DalCfgType.Flash_TM_PDT_RailMark:
                     {
                         if (stringType == 1)     //写成功
                         {
@@ -1874,38 +1874,38 @@ namespace MiteDor.Models.DP
                             cmn_Common.DebugOutput("不支持写入集群模式PDT服务铁路公里标参数!");
                         }
                         //进度条前进
-                        this.OnProgressPerformStepDelegate_Write(PROGRESS_STEP_MAX);
+                        this.H_SetProgressStep(PROGRESS_STEP_MAX);
                         // PROGRESS_STEP_MAX is used here instead of PROGRESS_STEP, which makes
                         // this the final progress update. The custom-data event is raised before
                         // the radio is reset.
-                        Delegate_GetCustomDataEvent();
+                        H_EndMessageProcess();
                         // Sleep blocks the calling thread for a full second before the reset and
                         // read-back are sent.
                         System.Threading.Thread.Sleep(1000);
                         string AT_Cmd = "";
 
                         //不是USB口才复位单板
-                        if (xmlMdDPProcess.e_PortType != XmlDal.DalPortType.PortType_USB)
+                        if (xmlMdDPProcess.e_PortType != XmlDal.DalPortType.USB)
                         {
                             // The reset command is sent only when the port is not USB. Over USB
                             // the read-back is queued without a reset.
                             AT_Cmd = "AT+SM_RESET";
-                            Delegate_SendATCommand(AT_Cmd);
+                            H_CommonSendData(AT_Cmd);
                         }
                         
 
                         //完成后发送查询
-                        Delegate_Send_RefreshParaData("", true);
+                        H_WriteParaToXml("", true);
                         if (xmlMdDPProcess.isCloneProcess == true)
                         {
                             // A clone reads everything back through the DP command path. A normal
                             // write uses the CPS read-all command.
-                            Delegate_SendCommand_DP(QuerySetstate.DP_ReadData_ALL, true, true);
+                            H_OperationProc_C(0, true, true);
 
                         }
                         else
                         {
-                            Delegate_SendCommand(QuerySetstate.CPS_ReadData_ALL, true, true);
+                            H_OperationProc_W(0, true, true);
                         }
                     }
                     break;

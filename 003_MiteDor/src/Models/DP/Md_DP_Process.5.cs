@@ -25,12 +25,12 @@ namespace MiteDor.Models.DP
             }
             else if (data.StartsWith("+SW_WNDP_H:"))//回复写起始包
             {
-                // The clone flag decides whether o or m receives the status update; every write
+                // The clone flag decides whether H_OperationProc_C or H_OperationProc_W receives the status update; every write
                 // branch keeps this same pairing.
                 if (xmlMdDPProcess.isCloneProcess)
-                { o(0, false, false); }
+                { H_OperationProc_C(0, false, false); }
                 else
-                { m(0, false, false); }
+                { H_OperationProc_W(0, false, false); }
                 
                 // The checksum is verified before the reply is split, so a corrupted start reply
                 // is never acted on and a resend is requested instead.
@@ -53,7 +53,7 @@ namespace MiteDor.Models.DP
                         {
                             // Data packets are numbered from 1, so the first packet follows the
                             // start reply.
-                            v(1);
+                            H_ConfigFunction(1);
                             cmn_Common.DebugOutput(string.Format("包数据正在写入-(第{0}包)!", (UInt16)1));
                         }
                     }
@@ -64,9 +64,9 @@ namespace MiteDor.Models.DP
                     else//没有请求发送数据
                     {
                         if (xmlMdDPProcess.isCloneProcess)
-                        { o(0, false, true); }
+                        { H_OperationProc_C(0, false, true); }
                         else
-                        { m(0, false, true); }
+                        { H_OperationProc_W(0, false, true); }
                         cmn_Common.DebugOutput(string.Format("参数进入失败-(第{0}块)!", Convert.ToUInt32("0" + args[2])));
                     }
                 }
@@ -78,9 +78,9 @@ namespace MiteDor.Models.DP
             else if (data.StartsWith("+SW_WNDP_D:"))//回复写数据包
             {
                 if (xmlMdDPProcess.isCloneProcess)
-                { o(0, false, false); }
+                { H_OperationProc_C(0, false, false); }
                 else
-                { m(0, false, false); }
+                { H_OperationProc_W(0, false, false); }
                 // The data-packet reply is split without a checksum check, unlike the start
                 // replies.
                 args = data.Split(new char[] { ':', ',', '*', '\r' });
@@ -89,24 +89,24 @@ namespace MiteDor.Models.DP
                     Int32 temp = Convert.ToInt32("0" + args[2]);
                     // The reply echoes the packet just written; for example, an echo of 5 sends
                     // packet 6. The UInt16 cast wraps values above 65535.
-                    v((UInt16)(temp + 1));
+                    H_ConfigFunction((UInt16)(temp + 1));
                     cmn_Common.DebugOutput(string.Format("包数据正在写入-(第{0}包)!", temp + 1));
                 }
                 else//没有请求发送数据
                 {
                     if (xmlMdDPProcess.isCloneProcess)
-                    { o(0, false, true); }
+                    { H_OperationProc_C(0, false, true); }
                     else
-                    { m(0, false, true); }
+                    { H_OperationProc_W(0, false, true); }
                     cmn_Common.DebugOutput(string.Format("包数据写入失败-(第{0}包)!", Convert.ToUInt32("0" + args[2])));
                 }
             }
             else if (data.StartsWith("+SW_WNDP_F:"))//回复写结束包
             {
                 if (xmlMdDPProcess.isCloneProcess)
-                { o(0, false, false); }
+                { H_OperationProc_C(0, false, false); }
                 else
-                { m(0, false, false); }
+                { H_OperationProc_W(0, false, false); }
                 args = data.Split(new char[] { ':', ',', '*', '\r' });
                 if (Convert.ToUInt32("0" + args[1]) == 1)
                 {
@@ -117,15 +117,15 @@ namespace MiteDor.Models.DP
                 else//没有请求发送数据
                 {
                     if (xmlMdDPProcess.isCloneProcess)
-                    { o(0, false, true); }
+                    { H_OperationProc_C(0, false, true); }
                     else
-                    { m(0, false, true); }
+                    { H_OperationProc_W(0, false, true); }
                     cmn_Common.DebugOutput(string.Format("参数写入失败-(第{0}块)!", Convert.ToUInt32("0" + args[2])));
                 }
             }
             else if (data.StartsWith("+SW_QNDP_H:"))//回复读起始包
             {
-                n(0, false);
+                H_OperationProc_R(0, false);
                 args = data.Split(new char[] { ':', ',', '*', '\r' });
                 if (checkSum.ReCheckSumData(data, xmlMdDPProcess.isChk))//消息完整
                 {
@@ -133,21 +133,21 @@ namespace MiteDor.Models.DP
                     {
                         cmn_Common.DebugOutput(string.Format("参数读取失败-(第{0}块)!", xmlMdDPProcess.e_CfgType));
                         if (xmlMdDPProcess.isCloneProcess)
-                        { o(0, false, true); }
+                        { H_OperationProc_C(0, false, true); }
                         else
-                        { n(0, false); }
+                        { H_OperationProc_R(0, false); }
                     }
                     else if (Convert.ToUInt32("0" + args[1]) == 2)//判断是否请求发送数据
                     {
-                        ReadData_ACK_Process(xmlMdDPProcess.e_CfgType, XmlDal.DalReadDataType.SendFrameData);//发送数据请求处理
+                        ReadData_ACK_Process(xmlMdDPProcess.e_CfgType, XmlDal.DalReadDataType.NONE);//发送数据请求处理
                     }
                     else
                     {
                         // This config type bypasses the packet-count setup and goes straight to
                         // the frame-data request.
-                        if (xmlMdDPProcess.e_CfgType == XmlDal.DalCfgType.PACKAGE_INFO_CFG_446B)
+                        if (xmlMdDPProcess.e_CfgType == XmlDal.DalCfgType.Flash_Para_Type_Dev_LOGO)
                         {
-                            ReadData_ACK_Process(xmlMdDPProcess.e_CfgType, XmlDal.DalReadDataType.SendFrameData);//发送数据请求处理
+                            ReadData_ACK_Process(xmlMdDPProcess.e_CfgType, XmlDal.DalReadDataType.NONE);//发送数据请求处理
                         }
                         else
                         {
@@ -161,7 +161,7 @@ namespace MiteDor.Models.DP
                             xmlMdDPProcess.RepeatCnt = 0;
 
                             string s = "AT+AD_QNDP_D?";
-                            r(s);
+                            H_CommonSendData(s);
                         }
                     }
                 }

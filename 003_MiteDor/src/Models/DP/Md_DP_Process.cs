@@ -20,29 +20,18 @@ namespace MiteDor.Models.DP
 
         #region Events
         public event OperationProc_W_Handler H_OperationProc_W;
-        public delegate void OperationProc_W_Handler(int returncode, bool endflag, bool isClearProcess);
         public event OperationProc_R_Handler H_OperationProc_R;
-        public delegate void OperationProc_R_Handler(int returncode, bool endflag, bool isClearProcess);
         public event OperationProc_C_Handler H_OperationProc_C;
-        public delegate void OperationProc_C_Handler(int returncode, bool clearcode, bool endflag);
 
         public event SetProgressStepHandler H_SetProgressStep;
-        public delegate void SetProgressStepHandler();
         public event CommonSendDataHandler H_CommonSendData;
-        public delegate void CommonSendDataHandler(int sendingDataLen);
         public event CommonWritePortHandler H_CommonWritePort;
-        public delegate void CommonWritePortHandler(byte[] portWriteData, int portWriteDataLen);
         public event WriteParaToXmlHandler H_WriteParaToXml;
-        public delegate void WriteParaToXmlHandler();
         public event ConfigFunctionHandler H_ConfigFunction;
-        public delegate void ConfigFunctionHandler(int returncode, bool isPClone, bool clearcode, bool endflag);
 
         public event WriteMessageProcessHandler H_WriteMessageProcess;
-        public delegate void WriteMessageProcessHandler(int returncode, bool endflag);
         public event ReadMessageProcessHandler H_ReadMessageProcess;
-        public delegate void ReadMessageProcessHandler(int returncode, bool endflag);
         public event EndMessageProcessHandler H_EndMessageProcess;
-        public delegate void EndMessageProcessHandler(int returncode, bool endflag);
         #endregion
 
         #region Constructor

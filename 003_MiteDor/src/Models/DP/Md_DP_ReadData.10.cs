@@ -4,7 +4,6 @@ using MidaVel;
 using System.Windows.Forms;
 
 
-using MiteDor.Views.P1;
 using MiteDor.Common;
 
 

@@ -4,7 +4,6 @@ namespace MiteDor.Models.DP
 
     public partial class Md_DP_ReadData
     {
-        private MidaVel.XmlDal xmlMdReadData;
 
         /// <summary>
         /// Loads the contact list. The layout is one count byte, then for each entry a 4-byte

@@ -56,7 +56,7 @@ namespace MiteDor.Models.DP
                 tmpZoneStruct.ZoneName = GetStringFromBytes(bytes, readIndex, 16);
                 if (tmpZoneStruct.ZoneName == "")
                 {
-                    if (xmlMdReadData.e_LangType == MidaVel.XmlDal.DalLangType.ENGLISH)
+                    if (xmlMdReadData.e_LangType == MidaVel.XmlDal.DalLangType.english)
                         tmpZoneStruct.ZoneName = String.Format("Zone {0}", xmlMdReadData.D_DM_ZoneGroup_Structs_1.ZoneNum + 1);
                     else
                         tmpZoneStruct.ZoneName = String.Format("区域 {0}", xmlMdReadData.D_DM_ZoneGroup_Structs_1.ZoneNum + 1);
@@ -145,7 +145,7 @@ namespace MiteDor.Models.DP
                     tmpZoneStruct.ZoneName));
                 if (tmpZoneStruct.ZoneName == "")
                 {
-                    if (xmlMdReadData.e_LangType == MidaVel.XmlDal.DalLangType.ENGLISH)
+                    if (xmlMdReadData.e_LangType == MidaVel.XmlDal.DalLangType.english)
                         tmpZoneStruct.ZoneName = String.Format("Zone {0}", xmlMdReadData.D_DM_ZoneGroup_Structs_1.ZoneNum + 1);
                     else
                         tmpZoneStruct.ZoneName = String.Format("区域 {0}", xmlMdReadData.D_DM_ZoneGroup_Structs_1.ZoneNum + 1);

@@ -1,5 +1,4 @@
 using MidaVel;
-using MiteDor.Domains;
 using System;
 using System.Windows.Forms;
 

@@ -7,7 +7,6 @@ namespace MiteDor.Models.DP
 {
     public partial class Md_DP_WriteData
     {
-        private MidaVel.XmlDal xmlMdWriteData;
         /// <summary>
         /// Rebuilds DalFlashOutBuff for channel group 17. The layout is one count byte, then ChnNum
         /// entries of 80 bytes each, with entry j starting at 1 + 80 * j (entry 2 starts at byte

@@ -6,7 +6,6 @@ namespace MiteDor.Models.DP
 {
     public partial class Md_DP_WriteData
     {
-        private XmlDal xmlMdWriteData;
 #region "W DM_ChnGroup_21"
 
         /// <summary>

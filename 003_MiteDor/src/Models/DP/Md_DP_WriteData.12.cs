@@ -4,7 +4,6 @@ namespace MiteDor.Models.DP
 {
 public partial class Md_DP_WriteData
     {
-        private XmlDal xmlMdWriteData; 
                 #region 
                 /// <summary>
                 /// Packs channel group 25 into a new DalFlashOutBuff. Byte 0 is the channel count,

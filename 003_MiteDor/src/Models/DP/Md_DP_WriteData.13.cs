@@ -10,11 +10,6 @@ namespace MiteDor.Models.DP
     /// </summary>
     public partial class Md_DP_WriteData
     {
-        /// <summary>
-        /// Data-access object whose DalFlashOutBuff receives the encoded bytes for each channel
-        /// group; the four Init methods below all overwrite that same buffer.
-        /// </summary>
-        private XmlDal xmlMdWriteData = new XmlDal();//创建新的XML操作层对象
 
         #region 各个资料
         /// <summary>

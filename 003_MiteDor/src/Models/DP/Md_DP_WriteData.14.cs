@@ -3,7 +3,6 @@ using System.Text;
 using System.Windows.Forms;
 using MidaVel;
 using MiteDor.Models.DP;
-using iHamDataLib.Utils;
 
 namespace MiteDor.Models.DP
 {
@@ -12,7 +11,6 @@ namespace MiteDor.Models.DP
     /// </summary>
     public partial class Md_DP_WriteData
     {
-        private XmlDal xmlMdWriteData;
 
         /// <summary>
         /// 写频道groupID为33

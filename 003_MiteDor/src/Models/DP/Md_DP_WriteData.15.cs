@@ -6,7 +6,6 @@ namespace MiteDor.Models.DP
 {
     public partial class Md_DP_WriteData
     {
-        private XmlDal xmlMdWriteData;
         /// <summary>
         /// Builds the flash image for channel bank 37 in a fresh buffer. Layout: one count byte,
         /// then one 80-byte record per channel, so channel i starts at offset 1 + 80 * i (channel 2

@@ -6,7 +6,6 @@ namespace MiteDor.Models.DP
 {
     public partial class Md_DP_WriteData
     {
-        private XmlDal xmlMdWriteData = new XmlDal();
 
         #region DP写FLASH函数
         /// <summary>

@@ -9,7 +9,6 @@ namespace MiteDor.Models.DP
 	/// </summary>
 	public partial class Md_DP_WriteData
 	{
-		XmlDal xmlMdWriteData; //model-data-plane WriteData(xml) object
 
 		/// <summary>
 		/// Flash数据结构 - DM基本信息

@@ -8,12 +8,6 @@ namespace MiteDor.Models.DP
     public partial class Md_DP_WriteData
     {
         /// <summary>
-        /// Holds the shared output buffer. Every Flash_TM_NXDN_*_Init method replaces
-        /// DalFlashOutBuff with a new array, so the caller must take the previous image before
-        /// calling the next one.
-        /// </summary>
-        private XmlDal xmlMdWriteData;
-        /// <summary>
         /// Packs the base trunked settings. The header is 46 bytes, then 94 zero bytes, so the scan
         /// list always starts at offset 140. Next come TM_NXDN_SCAN_LEN three-byte scan entries,
         /// then the group IDs at four bytes each.

@@ -16,7 +16,6 @@ namespace MiteDor.Models.DP
 {
     public partial class Md_DP_WriteData
     {
-        private XmlDal xmlMdWriteData;
 
         /// <summary>
         /// 写Flash_TM_DMR_Base_Init_Clone类型函数

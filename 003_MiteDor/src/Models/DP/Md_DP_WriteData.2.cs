@@ -9,11 +9,6 @@ namespace MiteDor.Models.DP
     {
         #region //字段属性
 
-        /// <summary>
-        /// This one data-access object is both the source of the settings and the owner of
-        /// DalFlashOutBuff. Its state is shared by every call made on this instance.
-        /// </summary>
-        XmlDal xmlMdWriteData = new XmlDal();
         #endregion
 
         /// <summary>

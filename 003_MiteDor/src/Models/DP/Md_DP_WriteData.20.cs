@@ -1,11 +1,8 @@
 using System;
 using System.Text;
-using QT5208_PC_Software.Structs;
 using MiteDor.Common;
 using MidaVel;
 using System.Windows.Forms;
-using MiteDor.ViewModels;
-using MiteDor.Models.DMR_Wein;
 
 namespace MiteDor.Models.DP
 {
@@ -14,8 +11,6 @@ namespace MiteDor.Models.DP
     /// </summary>
     public partial class Md_DP_WriteData
     {
-        Cmn_Common cmn_Common = new Cmn_Common();
-        XmlDal xmlMdWriteData = new XmlDal();
 
         /// <summary>
         /// T_DMRStateSmGroup内容写入： 参数处理

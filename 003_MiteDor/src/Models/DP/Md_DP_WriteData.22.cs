@@ -3,19 +3,14 @@ using System.Collections.Generic;
 using System.Text;
 using System.Windows.Forms;
 using System.IO.Ports;
-using Tools;
-using MiteDor.Controllers.DP;
 using MiteDor.Common;
 using MidaVel;
-using DataLocation;
 
 
 namespace MiteDor.Models.DP
 {
     public partial class Md_DP_WriteData
     {
-        private Cmn_Common cmn_Common;
-        private XmlDal xmlMdWriteData;
 
         //Flash_TM_PDT_ScanFixChn_Init
         public void Flash_TM_PDT_ScanFixChn_Init()

@@ -10,8 +10,6 @@ namespace MiteDor.Models.DP
 {
     public partial class Md_DP_WriteData
     {
-        Cmn_Common cmn_Common;//公共方法变量
-        XmlDal xmlMdWriteData;
 
         //将数据控件中的内容初始化到XML对象中待写入的对象
         public void Flash_DevPara_Init()

@@ -2,9 +2,6 @@ using System;
 using System.Text;
 
 using MidaVel;
-using QTUserSystem.QTStruct;
-using iHamDataLib.Global;
-using iHamDataLib.HamData;
 
 
 namespace MiteDor.Models.DP

@@ -1,19 +1,14 @@
 using System;
 using System.Text;
 using MidaVel;
-using MiteDor.HWControl;
 using MiteDor.Common;
-using iHamDataLib;
 using System.Windows.Forms;
-using MiteDor.Views;
 using NAudio.Wave;
 
 namespace MiteDor.Models.DP
 {
     public partial class Md_DP_WriteData
     {
-        private Cmn_Common cmn_Common;
-        private XmlDal xmlMdWriteData;
 
         /// <summary>
         /// Builds one zone-group image in DalFlashOutBuff. It holds a count byte, a current-zone

@@ -7,7 +7,6 @@ namespace MiteDor.Models.DP
     public partial class Md_DP_WriteData
     {
         #region --- Public ---
-        private XmlDal xmlMdWriteData = new XmlDal();
         #region === DM Configure  ===
 
         /// <summary>

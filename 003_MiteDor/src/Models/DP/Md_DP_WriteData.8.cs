@@ -7,7 +7,6 @@ namespace MiteDor.Models.DP
 {
     public partial class Md_DP_WriteData
     {
-        XmlDal xmlMdWriteData = new XmlDal();
         /// <summary>
         /// 写本地Flash的 扇区9已经初始化
         /// </summary>

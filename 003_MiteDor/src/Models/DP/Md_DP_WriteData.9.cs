@@ -4,12 +4,6 @@ namespace MiteDor.Models.DP
 {
     public partial class Md_DP_WriteData
     {
-        /// <summary>
-        /// Shared data layer that holds the channel groups, the model details and the output
-        /// buffer. Every Flash_DM_ChnGroup_*_Init method below replaces its DalFlashOutBuff, so the
-        /// caller must take the buffer away before the next of these methods runs.
-        /// </summary>
-        MidaVel.XmlDal xmlMdWriteData;
         //写FLASH的通道组合
         /// <summary>
         /// 写FLASH的通道组合 - MOTO第1级

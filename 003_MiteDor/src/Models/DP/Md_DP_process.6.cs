@@ -35,11 +35,11 @@ namespace MiteDor.Models.DP
 
 
         /// <summary>
-        /// Calls n(0, false) before the ACK handling, so that runs first on every read request.
+        /// Calls H_OperationProc_R(0, false) before the ACK handling, so that runs first on every read request.
         /// </summary>
         public void DP_ReadData_Process(XmlDal.DalReadDataType ReadDataType)
         {
-            this.n(0, false);
+            this.H_OperationProc_R(0, false);
             ReadData_ACK_Process(xmlMdDPProcess.e_CfgType, ReadDataType);
         }
     }

@@ -1,6 +1,4 @@
 using System;
-using MiteDor.Helper;
-using MiteDor.Helper.CRC;
 
 namespace MiteDor.Models.DP
 {
