@@ -50,6 +50,7 @@ namespace MiteDor.UserControls
         public UI_DM_D_LinkMan(XmlDal xmlDal)
         {
             InitializeComponent();
+            GridEdit.Track(dgv_DMLinkMan);
             xmlDMDLinkMan = xmlDal;   // 加载参数
 
             // Overrides the designer's left alignment for all cells.
@@ -941,7 +942,7 @@ namespace MiteDor.UserControls
             // Only edits count; plain navigation between cells leaves the grid and the stored list
             // alone. IdType is read from the stored list before the edited text is copied into the
             // cell, so the Call Type case can still see what the row was before this edit.
-            if (dgv_DMLinkMan.IsCurrentCellInEditMode)
+            if (GridEdit.WasEditing(dgv_DMLinkMan))
             {
                 int number;
                 string newname;

@@ -27,6 +27,7 @@ namespace MiteDor.UserControls
         public UI_DM_D_PreMess(MidaVel.XmlDal xmlDal)
         {
             InitializeComponent();
+            GridEdit.Track(dgv_DMPreMess);
 
             this.xmlDMDPreMess                               = xmlDal;
 
@@ -485,7 +486,7 @@ namespace MiteDor.UserControls
 
         private void dgv_DMPreMess_CellLeave(object sender, DataGridViewCellEventArgs e)
         {
-            if (this.dgv_DMPreMess.IsCurrentCellInEditMode)
+            if (GridEdit.WasEditing(this.dgv_DMPreMess))
             {
                 String sSrcData;
                 Byte[] bSrcData = new Byte[100];

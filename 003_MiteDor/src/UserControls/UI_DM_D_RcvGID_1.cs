@@ -71,6 +71,7 @@ namespace MiteDor.UserControls
         public UI_DM_D_RcvGID_1(XmlDal xmlDal)
         {
             InitializeComponent();
+            GridEdit.Track(dgv_DM_D_RcvGID);
 
             xmlDMDRcvGID_1 = xmlDal;
 
@@ -700,7 +701,7 @@ namespace MiteDor.UserControls
         {
             // The cell is checked and written back only when it was really edited. Ordinary moves
             // between cells skip all validation.
-            Boolean isUpdateData = dgv_DM_D_RcvGID.IsCurrentCellInEditMode;
+            Boolean isUpdateData = GridEdit.WasEditing(dgv_DM_D_RcvGID);
 
             if (isUpdateData)
             {

@@ -41,6 +41,7 @@ namespace MiteDor.UserControls
         public UI_DM_N_LinkMan(XmlDal xmlDal)
         {
             InitializeComponent();
+            GridEdit.Track(dgv_DMLinkMan);
             this.xmlDMNLinkMan = xmlDal;
 
             // The header height and row header width are fixed, which keeps every row 23 pixels
@@ -703,7 +704,7 @@ namespace MiteDor.UserControls
 
         private void dgv_DMLinkMan_CellLeave(object sender, DataGridViewCellEventArgs e)
         {
-            bool isinedit = dgv_DMLinkMan.IsCurrentCellInEditMode;
+            bool isinedit = GridEdit.WasEditing(dgv_DMLinkMan);
             if (isinedit)
             {
                 int val;

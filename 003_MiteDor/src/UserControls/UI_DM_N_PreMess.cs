@@ -27,6 +27,7 @@ namespace MiteDor.UserControls
         public UI_DM_N_PreMess(XmlDal xmlDal)
         {
             InitializeComponent();
+            GridEdit.Track(dgv_DMPreMess);
             xmlDMNPreMess = xmlDal;
             /* 设置表头格式 */
             this.dgv_DMPreMess.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
@@ -481,7 +482,7 @@ namespace MiteDor.UserControls
         /* 改变快捷文本参数 */
         private void dgv_DMPreMess_CellLeave(object sender, DataGridViewCellEventArgs e)
         {
-            bool EditedFlag = dgv_DMPreMess.IsCurrentCellInEditMode;
+            bool EditedFlag = GridEdit.WasEditing(dgv_DMPreMess);
             if (EditedFlag == true)
             {
                 string str;

@@ -50,6 +50,7 @@ namespace MiteDor.UserControls
         public UI_DM_N_StateMess(MidaVel.XmlDal xmlDal)
         {
             InitializeComponent();
+            GridEdit.Track(dgv_DMStateMess);
             xmlDMNStateMess = xmlDal;
             dgv_DMStateMess.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
             dgv_DMStateMess.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
@@ -532,7 +533,7 @@ namespace MiteDor.UserControls
         {
             // Validation runs only when the cell was being edited. Leaving a cell without editing
             // it changes nothing.
-            bool valChanged = dgv_DMStateMess.IsCurrentCellInEditMode;
+            bool valChanged = GridEdit.WasEditing(dgv_DMStateMess);
             if (valChanged)
             {
                 if (dgv_DMStateMess.Rows[e.RowIndex].IsNewRow) return;

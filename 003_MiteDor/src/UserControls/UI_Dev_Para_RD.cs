@@ -512,6 +512,10 @@ namespace MiteDor.UserControls
         /// </summary>
         private void cbx_Chn_Eng_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (xmlDevPara.D_Dev_GroupBuf_Structs.D_Dev_BasePara.Language != ((ComboBox)sender).SelectedIndex)
+            {
+                xmlDevPara.D_Dev_GroupBuf_Structs.D_Dev_BasePara.Language = Convert.ToByte(((ComboBox)sender).SelectedIndex);
+            }
         }
         #endregion
 

@@ -58,6 +58,8 @@ namespace MiteDor.UserControls
         public UI_TM_D_Base(XmlDal xmlDal)
         {
             InitializeComponent();
+            GridEdit.Track(dgv_GroupID);
+            GridEdit.Track(dgv_ScanList);
 
             this.xmlTMDBase = xmlDal;
 
@@ -1594,7 +1596,7 @@ namespace MiteDor.UserControls
 
         private void dgv_GroupID_CellLeave(object sender, DataGridViewCellEventArgs e)
         {
-            bool fg = this.dgv_GroupID.IsCurrentCellInEditMode;
+            bool fg = GridEdit.WasEditing(this.dgv_GroupID);
 
             if (fg)
             {
@@ -1784,7 +1786,7 @@ namespace MiteDor.UserControls
 
         private void dgv_ScanList_CellLeave(object sender, DataGridViewCellEventArgs e)
         {
-            bool fg = this.dgv_ScanList.IsCurrentCellInEditMode;
+            bool fg = GridEdit.WasEditing(this.dgv_ScanList);
 
             if (fg)
             {

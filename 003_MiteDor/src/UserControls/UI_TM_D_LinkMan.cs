@@ -42,6 +42,7 @@ namespace MiteDor.UserControls
         public UI_TM_D_LinkMan(XmlDal xmlDal)
         {
             InitializeComponent();
+            GridEdit.Track(dgv_TMLinkMan);
 
             xmlTMDLinkMan = xmlDal;
 
@@ -666,7 +667,7 @@ namespace MiteDor.UserControls
 
         private void dgv_TMLinkMan_CellLeave(object sender, DataGridViewCellEventArgs e)
         {
-            bool isInEdit = dgv_TMLinkMan.IsCurrentCellInEditMode;
+            bool isInEdit = GridEdit.WasEditing(dgv_TMLinkMan);
 
             if (isInEdit)  //edit state
             {

@@ -47,6 +47,7 @@ namespace MiteDor.UserControls
         public UI_TM_D_PreMess(XmlDal xmlDal)
         {
             InitializeComponent();
+            GridEdit.Track(dgv_TMPreMess);
             // The shared configuration object is kept, not copied, so every grid change goes
             // straight into it.
             xmlTMDPreMess = xmlDal;
@@ -528,7 +529,7 @@ namespace MiteDor.UserControls
         /// </summary>
         private void dgv_TMPreMess_CellLeave(object sender, DataGridViewCellEventArgs e)
         {
-            bool flag = this.dgv_TMPreMess.IsCurrentCellInEditMode;
+            bool flag = GridEdit.WasEditing(this.dgv_TMPreMess);
 
             if (flag)
             {

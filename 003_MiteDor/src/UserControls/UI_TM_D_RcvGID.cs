@@ -489,6 +489,7 @@ namespace MiteDor.UserControls
         public UI_TM_D_RcvGID(XmlDal xmlDal)
         {
             InitializeComponent();
+            GridEdit.Track(dgv_TMDRcvGID);
             xmlTMDRcvGID = xmlDal;
             dgv_TMDRcvGID.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
             dgv_TMDRcvGID.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
@@ -734,7 +735,7 @@ namespace MiteDor.UserControls
         /// </summary>
         private void dgv_TMDRcvGID_CellLeave(object sender, DataGridViewCellEventArgs e)
         {
-            bool isEdit = dgv_TMDRcvGID.IsCurrentCellInEditMode;
+            bool isEdit = GridEdit.WasEditing(dgv_TMDRcvGID);
             if (isEdit == true)
             {
                 char[] tmpNum = new char[100];

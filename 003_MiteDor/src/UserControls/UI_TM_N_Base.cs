@@ -38,6 +38,8 @@ namespace MiteDor.UserControls
         public UI_TM_N_Base(XmlDal xmlDal)
         {
             InitializeComponent();
+            GridEdit.Track(dgv_GroupID);
+            GridEdit.Track(dgv_ScanList);
             this.xmlTMNBase = xmlDal;
 
             dgv_GroupID.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
@@ -1463,7 +1465,7 @@ namespace MiteDor.UserControls
         {
             // Validation runs only if the cell was being edited, so plain navigation between cells
             // does not rewrite the list.
-            bool focused = dgv_GroupID.IsCurrentCellInEditMode;
+            bool focused = GridEdit.WasEditing(dgv_GroupID);
             if (focused)
             {
                 int tmpGroupID;
@@ -1665,7 +1667,7 @@ namespace MiteDor.UserControls
 
         private void dgv_ScanList_CellLeave(object sender, DataGridViewCellEventArgs e)
         {
-            bool focused = dgv_ScanList.IsCurrentCellInEditMode;
+            bool focused = GridEdit.WasEditing(dgv_ScanList);
             if (focused)
             {
                 int tmpGroupID;

@@ -36,6 +36,7 @@ namespace MiteDor.UserControls
         public UI_TM_N_LinkMan(XmlDal xmlDal)
         {
             InitializeComponent();
+            GridEdit.Track(dgv_TMLinkMan);
             // Keep this reference: every grid change is written straight back into this object.
             xmlTMNLinkMan = xmlDal;
 
@@ -580,7 +581,7 @@ namespace MiteDor.UserControls
 
         private void dgv_TMLinkMan_CellLeave(object sender, DataGridViewCellEventArgs e)
         {
-            bool checkValid = dgv_TMLinkMan.IsCurrentCellInEditMode;     
+            bool checkValid = GridEdit.WasEditing(dgv_TMLinkMan);     
             if (checkValid)
             {
                 int a;

@@ -33,6 +33,7 @@ namespace MiteDor.UserControls
         public UI_TM_N_PreMess(XmlDal xmlDal)
         {
             InitializeComponent();
+            GridEdit.Track(dgv_TMPreMess);
 
             xmlTMNPreMess = xmlDal;
 
@@ -606,7 +607,7 @@ namespace MiteDor.UserControls
 
         private void dgv_TMPreMess_CellLeave(object sender, DataGridViewCellEventArgs e)
         {
-            if (this.dgv_TMPreMess.IsCurrentCellInEditMode == true)
+            if (GridEdit.WasEditing(this.dgv_TMPreMess) == true)
             {
                 String A_tmpstr;
                 byte[] A_tmp = new byte[100];

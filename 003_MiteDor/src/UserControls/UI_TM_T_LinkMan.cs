@@ -26,6 +26,7 @@ namespace MiteDor.UserControls
         public UI_TM_T_LinkMan(MidaVel.XmlDal xmlDal)
         {
             InitializeComponent();
+            GridEdit.Track(dgv_TMLinkMan);
             xmlTMTLinkMan = xmlDal;
             //set align
             dgv_TMLinkMan.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
@@ -587,7 +588,7 @@ namespace MiteDor.UserControls
         /// <param name="e"></param>
         private void dgv_TMLinkMan_CellLeave(object sender, DataGridViewCellEventArgs e)
         {
-            bool k = this.dgv_TMLinkMan.IsCurrentCellInEditMode;
+            bool k = GridEdit.WasEditing(this.dgv_TMLinkMan);
             if (k)
             {
                 char[] cTemp = new char[100];

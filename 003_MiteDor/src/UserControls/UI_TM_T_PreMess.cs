@@ -34,6 +34,7 @@ namespace MiteDor.UserControls
         public UI_TM_T_PreMess(XmlDal xmlDal)
         {
             InitializeComponent();
+            GridEdit.Track(dgv_TMPreMess);
             // The XmlDal object passed in is shared with the caller, so every edit made here
             // changes the caller's configuration directly.
             xmlTMTPreMess = xmlDal;//读取配置信息
@@ -435,7 +436,7 @@ namespace MiteDor.UserControls
 
         private void dgv_TMPreMess_CellLeave(object sender, DataGridViewCellEventArgs e)
         {
-            bool IsEditOver = dgv_TMPreMess.IsCurrentCellInEditMode;
+            bool IsEditOver = GridEdit.WasEditing(dgv_TMPreMess);
             if(IsEditOver)
             {
                 string tmpString;

@@ -34,6 +34,7 @@ namespace MiteDor.UserControls
         public UI_TM_T_RailMark(XmlDal xmlDal)
         {
             InitializeComponent();
+            GridEdit.Track(dgv_TMRailMark);
 
             xmlTMTRailMark = xmlDal;
 
@@ -594,7 +595,7 @@ namespace MiteDor.UserControls
         #region dgv_TMRailMark_CellLeave
         private void dgv_TMRailMark_CellLeave(object sender, DataGridViewCellEventArgs e)
         {
-            bool isInEdit = this.dgv_TMRailMark.IsCurrentCellInEditMode;
+            bool isInEdit = GridEdit.WasEditing(this.dgv_TMRailMark);
 
             if (isInEdit == true)
             {
@@ -638,11 +639,11 @@ namespace MiteDor.UserControls
                         {
                             if (xmlTMTRailMark.e_LangType == XmlDal.DalLangType.english)
                             {
-                                this.dgv_TMRailMark.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = string.Format("线路 {0}", (e.RowIndex + 1)); ;
+                                this.dgv_TMRailMark.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = string.Format("Line {0}", (e.RowIndex + 1)); ;
                             }
                             else
                             {
-                                this.dgv_TMRailMark.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = string.Format("Line {0}", (e.RowIndex + 1));
+                                this.dgv_TMRailMark.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = string.Format("线路 {0}", (e.RowIndex + 1));
                             }
                         }
 

@@ -37,6 +37,7 @@ namespace MiteDor.UserControls
         public UI_TM_T_RcvGID(XmlDal xmlDal)
         {
             InitializeComponent();
+            GridEdit.Track(dgv_TMTRcvGID);
 
             //从XML界面库存储器里读取各项配置参数，并赋值给对应的各控件
             xmlTMTRcvGID = xmlDal;
@@ -734,7 +735,7 @@ namespace MiteDor.UserControls
         {
             // Validation runs only when leaving a cell that was being edited. The edited text is
             // committed to Value before the checks so the write-back sees it.
-            bool orgEditMode = dgv_TMTRcvGID.IsCurrentCellInEditMode;
+            bool orgEditMode = GridEdit.WasEditing(dgv_TMTRcvGID);
 
             if (orgEditMode == true)
             {

@@ -28,6 +28,7 @@ namespace MiteDor.UserControls
         public UI_TM_T_ScanFixChn(XmlDal xmlDal)
         {
             InitializeComponent();
+            GridEdit.Track(dgv_ScanList);
             //----------------------加载xml文件-------------------------
             xmlTMTScanFixChn = xmlDal;
             dgv_ScanList.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
@@ -1102,7 +1103,7 @@ namespace MiteDor.UserControls
         {
             // Only a cell that was being edited is validated. Plain navigation between cells
             // leaves the data alone.
-            bool Editting = this.dgv_ScanList.IsCurrentCellInEditMode;
+            bool Editting = GridEdit.WasEditing(this.dgv_ScanList);
             if (Editting == true)
             {
                 int chn;

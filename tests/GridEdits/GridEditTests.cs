@@ -1,0 +1,69 @@
+using System.Windows.Forms;
+using MidaVel;
+using MiteDor.UserControls;
+using Tests.Screens;
+using Xunit;
+
+namespace Tests.GridEdits
+{
+    /// <summary>Hosted screens share Application.OpenForms, so these run after the parallel tests, alone.</summary>
+    [CollectionDefinition("GridEdits", DisableParallelization = true)]
+    public class GridEditsCollection { }
+
+    [Collection("GridEdits")]
+    public class GridEditTests
+    {
+        [Fact]
+        public void TmDPreMess_TypedTextReachesTheList()
+        {
+            var dal = new XmlDal();
+            var g = dal.D_TM_DMR_PreSmGroup_Structs;
+            g.PreSmNum = 1;
+            g.D_TM_DMR_PreSm_Structs.Add(new XmlDal.D_TM_DMR_PreSmGroup_Struct.D_TM_DMR_PreSm_Struct { Data = "Hello", DataLen = 5 });
+            Host.Run(() => new UI_TM_D_PreMess(dal), (c, h) =>
+            {
+                Host.Edit(h.Get<DataGridView>("dgv_TMPreMess"), 0, 1, "typed");
+                c.RefreshControl();
+                c.SetTMPreMessPara(dal);
+                Assert.Equal("typed", g.D_TM_DMR_PreSm_Structs[0].Data);
+                Assert.Equal(5, g.D_TM_DMR_PreSm_Structs[0].DataLen);
+            });
+        }
+
+        [Fact]
+        public void TmNBase_TypedValuesInBothGridsReachTheLists()
+        {
+            var dal = new XmlDal();
+            var b = dal.D_TM_NXDN_Base_Structs;
+            b.GroupListNum = 1;
+            b.D_TM_Group_Structs.Add(new XmlDal.D_TM_NXDN_Base_Struct.D_TM_Group_Struct { Group_ID = 7001 });
+            var chn = dal.D_TM_NXDN_ChnGroup_Structs;
+            chn.ChnNum = 2;
+            chn.D_TM_NXDN_Chn_Structs.Add(new XmlDal.D_TM_NXDN_ChnGroup_Struct.D_TM_NXDN_Chn_Struct { ChanID = 1 });
+            chn.D_TM_NXDN_Chn_Structs.Add(new XmlDal.D_TM_NXDN_ChnGroup_Struct.D_TM_NXDN_Chn_Struct { ChanID = 2 });
+            b.ScanListChnNum = 1;
+            b.D_TM_Scan_Structs.Add(new XmlDal.D_TM_NXDN_Base_Struct.D_TM_Scan_Struct { ScanNum = 1 });
+            Host.Run(() => new UI_TM_N_Base(dal), (c, h) =>
+            {
+                Host.Edit(h.Get<DataGridView>("dgv_GroupID"), 0, 1, "7123");
+                Host.Edit(h.Get<DataGridView>("dgv_ScanList"), 0, 1, "2");
+                c.RefreshControl();
+                c.SetTMBasePara(dal);
+                Assert.Equal(7123, b.D_TM_Group_Structs[0].Group_ID);
+                Assert.Equal(2, b.D_TM_Scan_Structs[0].ScanNum);
+            });
+        }
+
+        [Fact]
+        public void DevParaRD_ChosenLanguageIsStored()
+        {
+            var dal = new XmlDal();
+            dal.D_Dev_MEI_Structs.BaseType = "R600D";
+            Host.Run(() => new UI_Dev_Para_RD(dal), (c, h) =>
+            {
+                h.Get<ComboBox>("cbx_Chn_Eng").SelectedIndex = 1;
+                Assert.Equal(1, dal.D_Dev_GroupBuf_Structs.D_Dev_BasePara.Language);
+            });
+        }
+    }
+}
