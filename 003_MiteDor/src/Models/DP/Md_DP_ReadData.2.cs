@@ -105,9 +105,7 @@ namespace MiteDor.Models.DP
             xmlMdReadData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.ProgrameTimer = GetStringFromBytes(bytes, m, 14);
             if (xmlMdReadData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.ProgrameTimer == "")
             {
-                // "hh" is the 12-hour clock with no AM/PM marker. 14:05:00 and 02:05:00 give the
-                // same text.
-                xmlMdReadData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.ProgrameTimer = DateTime.Now.ToString("hh:mm:ss");
+                xmlMdReadData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.ProgrameTimer = DateTime.Now.ToString("HH:mm:ss");
             }
             m = m + 14;
             xmlMdReadData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.RepeatRule_RD = bytes[m++];

@@ -101,9 +101,8 @@ namespace MiteDor.Models.DP
             FlashOutBuff_16_Init(xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.ProgrameDate, myIndex);
             myIndex += 14;//写入时间
             xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.ProgrameTimer.Remove(0);
-            // "hh" is the hour on a 12-hour clock with no AM/PM marker. This field takes 14 bytes
-            // at offsets 84 to 97.
-            xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.ProgrameTimer = DateTime.Now.ToString("hh:mm:ss");
+            // The time is on the 24-hour clock. This field takes 14 bytes at offsets 84 to 97.
+            xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.ProgrameTimer = DateTime.Now.ToString("HH:mm:ss");
             FlashOutBuff_16_Init(xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.ProgrameTimer, myIndex);
             myIndex += 14;
 
