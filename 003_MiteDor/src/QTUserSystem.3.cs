@@ -353,7 +353,7 @@ namespace MiteDor
                     Clone1024Timer.Stop();
                     if (xmlDal.e_LangType == XmlDal.DalLangType.english)
                     {
-                        MessageBox.Show("Writting timeout!");
+                        MessageBox.Show("Cloning timeout!");
                     }
                     else
                     {

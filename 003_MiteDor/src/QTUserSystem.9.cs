@@ -372,8 +372,8 @@ namespace MiteDor
                 Point p = new Point(e.X, e.Y);
                 //获取当前鼠标所在的结点（节点就是点击鼠标右键出来的界面每一排
                 TreeNode node = treeView.GetNodeAt(p);
-                // A right-click on empty space finds no node and does nothing.
-                if (node != null)
+                // A right-click on empty space or on the root node, which has no menu, does nothing.
+                if (node != null && node.Parent != null)
                 {
                     if (Convert.ToString(node.Tag) == "UI_DM_Zone")
                     {

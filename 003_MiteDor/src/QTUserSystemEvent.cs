@@ -305,7 +305,9 @@ namespace MiteDor
                     {
                         // The handler is attached before InitEvent runs and before the panel is
                         // shown, so the data-sync panel can call back into
-                        // ServiceInit_iHamDataLib.
+                        // ServiceInit_iHamDataLib. It is taken off first, so a page rebuilt by
+                        // InitUserControl gets it once and a page visited again keeps one.
+                        tm_N_DataSyn_UI.event_DataSyn_ServiceInit -= new UserControls.UI_TM_N_DataSyn.DataSyn_ServiceInitHandler(ServiceInit_iHamDataLib);
                         tm_N_DataSyn_UI.event_DataSyn_ServiceInit += new UserControls.UI_TM_N_DataSyn.DataSyn_ServiceInitHandler(ServiceInit_iHamDataLib);
                         tm_N_DataSyn_UI.InitEvent();
                         splitContainer.Panel2.Controls.Add(tm_N_DataSyn_UI);

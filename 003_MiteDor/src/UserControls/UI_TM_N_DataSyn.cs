@@ -64,12 +64,12 @@ namespace MiteDor.UserControls
         }
 
         /// <summary>
-        /// Each call adds another subscription, so ServiceInit would then run once per call for
-        /// each dialog confirmation. Before this is called, the dialog's event reaches nothing
-        /// here.
+        /// Repeated calls keep one subscription, so ServiceInit runs once for each dialog
+        /// confirmation. Before this is called, the dialog's event reaches nothing here.
         /// </summary>
         public void InitEvent()
         {
+            formIPConfig.event_ServiceInit -= new FormIPConfig.ServiceInitHandler(this.ServiceInit);
             formIPConfig.event_ServiceInit += new FormIPConfig.ServiceInitHandler(this.ServiceInit);
         }
 
