@@ -20,3 +20,5 @@ cp "$out/libmsacm32.so" "$out/libMsacm32.so"
 $cc $flags -o "$out/libHIDdll.so" "$src/hiddll.c" "$src/serial_link.c" -lpthread -ldl
 $cc $flags -o "$out/libMotoDriverDll.so" "$src/motodriver.c" "$src/serial_link.c" -lpthread -ldl
 $cc $flags -o "$out/libBootloader_Dll.so" "$src/bootloader.c" -lpthread
+# Not a DLL of the program: modem lines for a pseudo-terminal COMM port, loaded with LD_PRELOAD.
+$cc $flags -o "$out/libptyserial.so" "$src/ptyserial.c" -ldl

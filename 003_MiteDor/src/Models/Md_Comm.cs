@@ -1,6 +1,7 @@
 using System;
 using System.IO.Ports;
 using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 using MiteDor.Common;
 using MidaVel;
@@ -78,6 +79,12 @@ namespace MiteDor.Models
 
             serialPort = new SerialPort();
             cmn_Common = new Cmn_Common();
+            // Mono never raises DataReceived: there a background thread calls its handler while the
+            // port is open, one call at a time as the event does.
+            if (Type.GetType("Mono.Runtime") != null)
+            {
+                new Thread(() => { while (true) { if (serialPort.IsOpen) { Comm_DataReceived(serialPort, null); } Thread.Sleep(5); } }) { IsBackground = true }.Start();
+            }
             DataProcess_COMM = new Md_DataProcess(xmlDal, dalWRProcess);
         }
 
@@ -135,8 +142,8 @@ namespace MiteDor.Models
         {
             serialPort.BaudRate = baudrate;
 
-            // Adds a handler on every call, so calling this twice makes each byte get parsed
-            // twice.
+            // Removed first, so the handler is attached once however often this is called.
+            serialPort.DataReceived -= new SerialDataReceivedEventHandler(Comm_DataReceived);
             serialPort.DataReceived += new SerialDataReceivedEventHandler(Comm_DataReceived);
 
             serialPort.ReadBufferSize = 2048;
