@@ -36,7 +36,7 @@ namespace Tests.Slips
             Directory.CreateDirectory(Path.Combine(exe, "Config"));
             string config = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Config", "Config.qtd");
             File.Copy(config, Path.Combine(exe, "Config", "Config.qtd"));
-            File.Copy(config, exe + "\\Config\\Config.qtd");
+            File.Copy(config, exe + "\\Config\\Config.qtd", true);
             string[] args = Environment.GetCommandLineArgs();
             Exception error = null;
             var thread = new Thread(() =>
