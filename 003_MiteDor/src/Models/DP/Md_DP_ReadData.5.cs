@@ -57,9 +57,9 @@ namespace MiteDor.Models.DP
                 if (tmpZoneStruct.ZoneName == "")
                 {
                     if (xmlMdReadData.e_LangType == MidaVel.XmlDal.DalLangType.english)
-                        tmpZoneStruct.ZoneName = String.Format("Zone {0}", xmlMdReadData.D_DM_ZoneGroup_Structs_1.ZoneNum + 1);
+                        tmpZoneStruct.ZoneName = String.Format("Zone {0}", i + 1);
                     else
-                        tmpZoneStruct.ZoneName = String.Format("区域 {0}", xmlMdReadData.D_DM_ZoneGroup_Structs_1.ZoneNum + 1);
+                        tmpZoneStruct.ZoneName = String.Format("区域 {0}", i + 1);
                 }
                 readIndex += 16;
                 tmpZoneStruct.ZoneCurChn = 0;
@@ -146,9 +146,9 @@ namespace MiteDor.Models.DP
                 if (tmpZoneStruct.ZoneName == "")
                 {
                     if (xmlMdReadData.e_LangType == MidaVel.XmlDal.DalLangType.english)
-                        tmpZoneStruct.ZoneName = String.Format("Zone {0}", xmlMdReadData.D_DM_ZoneGroup_Structs_1.ZoneNum + 1);
+                        tmpZoneStruct.ZoneName = String.Format("Zone {0}", 32 + i + 1);
                     else
-                        tmpZoneStruct.ZoneName = String.Format("区域 {0}", xmlMdReadData.D_DM_ZoneGroup_Structs_1.ZoneNum + 1);
+                        tmpZoneStruct.ZoneName = String.Format("区域 {0}", 32 + i + 1);
                 }
                 readIndex += 16;
                 tmpZoneStruct.ZoneCurChn = 0;
