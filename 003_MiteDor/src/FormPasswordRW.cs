@@ -140,7 +140,7 @@ namespace MiteDor
             // 
             this.lbl_Password.Location = new System.Drawing.Point(20, 33);
             this.lbl_Password.Name = "lbl_Password";
-            this.lbl_Password.Size = new System.Drawing.Size(100, 15);
+            this.lbl_Password.Size = new System.Drawing.Size(100, 20);
             this.lbl_Password.TabIndex = 0;
             this.lbl_Password.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 

@@ -73,7 +73,7 @@ namespace MiteDor
             // 
             this.lbl_OldKey.Location = new System.Drawing.Point(21, 50);
             this.lbl_OldKey.Name = "lbl_OldKey";
-            this.lbl_OldKey.Size = new System.Drawing.Size(144, 15);
+            this.lbl_OldKey.Size = new System.Drawing.Size(144, 20);
             this.lbl_OldKey.TabIndex = 0;
             this.lbl_OldKey.Text = "旧密码：";
             this.lbl_OldKey.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -114,7 +114,7 @@ namespace MiteDor
             // 
             this.lbl_NewKeyConfirm.Location = new System.Drawing.Point(15, 152);
             this.lbl_NewKeyConfirm.Name = "lbl_NewKeyConfirm";
-            this.lbl_NewKeyConfirm.Size = new System.Drawing.Size(150, 15);
+            this.lbl_NewKeyConfirm.Size = new System.Drawing.Size(150, 20);
             this.lbl_NewKeyConfirm.TabIndex = 0;
             this.lbl_NewKeyConfirm.Text = "新密码确认：";
             this.lbl_NewKeyConfirm.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -134,7 +134,7 @@ namespace MiteDor
             // 
             this.lbl_NeyKey.Location = new System.Drawing.Point(18, 101);
             this.lbl_NeyKey.Name = "lbl_NeyKey";
-            this.lbl_NeyKey.Size = new System.Drawing.Size(147, 15);
+            this.lbl_NeyKey.Size = new System.Drawing.Size(147, 20);
             this.lbl_NeyKey.TabIndex = 0;
             this.lbl_NeyKey.Text = "新密码：";
             this.lbl_NeyKey.TextAlign = System.Drawing.ContentAlignment.MiddleRight;

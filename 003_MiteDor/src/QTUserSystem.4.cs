@@ -160,6 +160,8 @@ namespace MiteDor
             // With false, the old page stays in Panel2 even though the tree was rebuilt around it.
             if (isRefreshPanel == true)
             {
+                // Mono throws while removing a page that holds the focus, so the tree takes it first.
+                treeView.Focus();
                 splitContainer.Panel2.Controls.Clear();
                 splitContainer.Panel2.Controls.Add(start_Up_UI);
 
