@@ -363,6 +363,13 @@ namespace MiteDor
                 }
             }
 
+            // The window is disabled before a device reply is acted on, so a job refused in this
+            // tick leaves it enabled (Mono does not run this tick again while its message box is open).
+            if (UIConfigFlg == true)
+            {
+                UIConfigFlg = false;
+                this.ReadOrWriteUIState_Config();
+            }
             // Work requested by other handlers is signalled through these flags and carried out
             // here, in this tick handler.
             if (isRWParaFlg == true)
@@ -371,6 +378,17 @@ namespace MiteDor
                 string strMess = string.Format("CommonTimer_Tick:isRWParaFlg, isReadPara = {0}, isWritePara = {1}", isReadPara, isWritePara);
                 cmn_Common.DebugOutput(strMess);
                 ReadOrWriteProcess();
+            }
+            if (UIResumeFlg == true)
+            {
+                UIResumeFlg = false;
+                // All three block timers are stopped before the UI is restored and before the
+                // result box below waits for the user, so a late timeout cannot fire for a
+                // finished operation (on Mono this tick does not run again during the box).
+                this.Read1024Timer.Stop();
+                this.Write1024Timer.Stop();
+                this.Clone1024Timer.Stop();
+                this.ReadOrWriteUIState_Resume();
             }
 
             if (ShowReadOKFlg == true)
@@ -447,21 +465,6 @@ namespace MiteDor
                     MessageBox.Show("设备参数克隆完成!");
                     statusSp_Log.Text = "设备参数克隆完成!";
                 }
-            }
-            if (UIConfigFlg == true)
-            {
-                UIConfigFlg = false;
-                this.ReadOrWriteUIState_Config();
-            }
-            if (UIResumeFlg == true)
-            {
-                UIResumeFlg = false;
-                // All three block timers are stopped before the UI is restored, so a late timeout
-                // cannot fire for a finished operation.
-                this.Read1024Timer.Stop();
-                this.Write1024Timer.Stop();
-                this.Clone1024Timer.Stop();
-                this.ReadOrWriteUIState_Resume();
             }
             if (TreeRefreshFlg == true)
             {

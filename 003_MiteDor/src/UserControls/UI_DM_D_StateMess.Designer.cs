@@ -107,7 +107,7 @@ namespace MiteDor.UserControls
             dataGridViewCellStyle1.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
             dataGridViewCellStyle1.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
             this.dgv_DMStateMess.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
-            this.dgv_DMStateMess.ColumnHeadersHeight = 18;
+            this.dgv_DMStateMess.ColumnHeadersHeight = 24;
             this.dgv_DMStateMess.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgv_DMStateMess.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.clm_Index,

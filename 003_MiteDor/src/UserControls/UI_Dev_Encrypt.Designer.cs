@@ -127,7 +127,7 @@ namespace MiteDor.UserControls
             dataGridViewCellStyle1.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
             dataGridViewCellStyle1.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
             this.dgv_DevEncrypt.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
-            this.dgv_DevEncrypt.ColumnHeadersHeight = 18;
+            this.dgv_DevEncrypt.ColumnHeadersHeight = 24;
             this.dgv_DevEncrypt.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgv_DevEncrypt.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.clm_Index,

@@ -148,7 +148,7 @@ namespace MiteDor.UserControls
             dataGridViewCellStyle1.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
             dataGridViewCellStyle1.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
             this.dgv_ScanList.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
-            this.dgv_ScanList.ColumnHeadersHeight = 18;
+            this.dgv_ScanList.ColumnHeadersHeight = 24;
             this.dgv_ScanList.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgv_ScanList.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.dataGridViewTextBoxColumn1,
@@ -279,7 +279,7 @@ namespace MiteDor.UserControls
             dataGridViewCellStyle5.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
             dataGridViewCellStyle5.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
             this.dgv_GroupID.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle5;
-            this.dgv_GroupID.ColumnHeadersHeight = 18;
+            this.dgv_GroupID.ColumnHeadersHeight = 24;
             this.dgv_GroupID.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgv_GroupID.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.clm_Index,

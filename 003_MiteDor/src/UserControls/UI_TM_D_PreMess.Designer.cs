@@ -109,7 +109,7 @@ namespace MiteDor.UserControls
             dataGridViewCellStyle1.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
             dataGridViewCellStyle1.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
             this.dgv_TMPreMess.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
-            this.dgv_TMPreMess.ColumnHeadersHeight = 18;
+            this.dgv_TMPreMess.ColumnHeadersHeight = 24;
             this.dgv_TMPreMess.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgv_TMPreMess.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.clm_Index,

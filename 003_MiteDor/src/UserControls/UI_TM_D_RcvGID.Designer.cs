@@ -114,7 +114,7 @@ namespace MiteDor.UserControls
             dataGridViewCellStyle1.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
             dataGridViewCellStyle1.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
             this.dgv_TMDRcvGID.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
-            this.dgv_TMDRcvGID.ColumnHeadersHeight = 18;
+            this.dgv_TMDRcvGID.ColumnHeadersHeight = 24;
             this.dgv_TMDRcvGID.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgv_TMDRcvGID.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.clm_Index,

@@ -103,7 +103,7 @@ namespace MiteDor.UserControls
             dataGridViewCellStyle2.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
             dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
             this.dgv_TMLinkMan.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
-            this.dgv_TMLinkMan.ColumnHeadersHeight = 18;
+            this.dgv_TMLinkMan.ColumnHeadersHeight = 24;
             this.dgv_TMLinkMan.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgv_TMLinkMan.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.clm_Index,

@@ -105,7 +105,7 @@ namespace MiteDor.UserControls
             headerCellStyle.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
             headerCellStyle.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
             this.dgv_TMPreMess.ColumnHeadersDefaultCellStyle = headerCellStyle;
-            this.dgv_TMPreMess.ColumnHeadersHeight = 18;
+            this.dgv_TMPreMess.ColumnHeadersHeight = 24;
             this.dgv_TMPreMess.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgv_TMPreMess.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.clm_Index,

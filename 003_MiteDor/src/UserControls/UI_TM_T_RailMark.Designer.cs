@@ -117,7 +117,7 @@ namespace MiteDor.UserControls
             dataGridViewCellStyle2.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
             dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
             dgv_TMRailMark.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
-            dgv_TMRailMark.ColumnHeadersHeight = 18;
+            dgv_TMRailMark.ColumnHeadersHeight = 24;
             dgv_TMRailMark.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             dgv_TMRailMark.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { clm_Index, clm_LineID, clm_LineName, clm_KMMark, clm_isCheck });
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;

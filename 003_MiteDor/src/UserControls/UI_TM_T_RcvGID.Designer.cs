@@ -102,7 +102,7 @@ namespace MiteDor.UserControls
             dataGridViewCellStyle1.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
             dataGridViewCellStyle1.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
             this.dgv_TMTRcvGID.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
-            this.dgv_TMTRcvGID.ColumnHeadersHeight = 18;
+            this.dgv_TMTRcvGID.ColumnHeadersHeight = 24;
             this.dgv_TMTRcvGID.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgv_TMTRcvGID.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.clm_Index,

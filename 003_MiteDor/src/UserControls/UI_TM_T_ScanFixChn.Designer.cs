@@ -256,7 +256,7 @@ namespace MiteDor.UserControls
             dataGridViewCellStyle1.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
             dataGridViewCellStyle1.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
             this.dgv_ScanList.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
-            this.dgv_ScanList.ColumnHeadersHeight = 18;
+            this.dgv_ScanList.ColumnHeadersHeight = 24;
             this.dgv_ScanList.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgv_ScanList.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.dataGridViewTextBoxColumn1,

@@ -101,7 +101,7 @@ namespace MiteDor.UserControls
             dataGridViewCellStyle1.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
             dataGridViewCellStyle1.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
             this.dgv_TMStateMess.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
-            this.dgv_TMStateMess.ColumnHeadersHeight = 18;
+            this.dgv_TMStateMess.ColumnHeadersHeight = 24;
             this.dgv_TMStateMess.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgv_TMStateMess.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.clm_Index,

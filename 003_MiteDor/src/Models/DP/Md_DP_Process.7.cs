@@ -501,6 +501,9 @@ namespace MiteDor.Models.DP
             {
                 //读取完成
                 H_SetProgressStep(PROGRESS_STEP_MAX);
+                // As at the end of a write: the document is built from what was read, which
+                // OperationProc_R then loads and saves.
+                H_WriteParaToXml("", true);
                 H_OperationProc_R(0, true);
             }
         }
