@@ -354,9 +354,7 @@ namespace MiteDor
 
         private void SysTimer_Tick(object sender, EventArgs e)
         {
-            // "hh" is the 12-hour hour with no AM/PM marker, so morning and evening times look the
-            // same.
-            statusSp_Timer.Text = System.DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss");
+            statusSp_Timer.Text = System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
         }
 
         private void MenuSp_Open_Click(object sender, EventArgs e)
