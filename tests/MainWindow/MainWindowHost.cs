@@ -29,7 +29,7 @@ namespace Tests.MainWindow
         public readonly Queue<string> Files = new Queue<string>();
 
         [DllImport("__Internal")]
-        static extern int mono_runtime_set_main_args(int argc, string[] argv);
+        internal static extern int mono_runtime_set_main_args(int argc, string[] argv);
 
         public static string Sample => Path.Combine(AppContext.BaseDirectory, "DataFile", "X-550-T-U3.qtd");
 
@@ -84,25 +84,41 @@ namespace Tests.MainWindow
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != Form && f.Visible).ToList())
             {
-                Type t = f.GetType();
-                if (t.Name == "MessageBoxForm")
+                string text = MessageText(f);
+                if (text != null)
                 {
-                    Messages.Add((string)t.GetField("msgbox_text", Any).GetValue(f));
-                    Button b = ((Button[])t.GetField("buttons", Any).GetValue(f)).FirstOrDefault(x => x != null && x.DialogResult == Answer);
+                    Messages.Add(text);
+                    Button b = AnswerButton(f, Answer);
                     if (b != null) b.PerformClick(); else f.Close();
                 }
-                else if (t.GetField("owner", Any)?.GetValue(f) is FileDialog d)
+                else if (FileDialogOf(f) is FileDialog d)
                 {
-                    string file = Files.Count > 0 ? Files.Dequeue() : null;
-                    ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Any).GetValue(d)).Text = file;
-                    ((Button)typeof(FileDialog).GetField(file != null ? "openSaveButton" : "cancelButton", Any).GetValue(d)).PerformClick();
+                    Choose(d, Files.Count > 0 ? Files.Dequeue() : null);
                 }
                 else
                 {
-                    Dialogs.Add(t.Name);
+                    Dialogs.Add(f.GetType().Name);
                     f.Close();
                 }
             }
+        }
+
+        /// <summary>The text of a Mono message box, or null for another form.</summary>
+        internal static string MessageText(Form f) => f.GetType().Name == "MessageBoxForm" ? (string)f.GetType().GetField("msgbox_text", Any).GetValue(f) : null;
+
+        /// <summary>The button of a message box that gives the answer, or null. Mono's buttons are found by their
+        /// text (English in every culture): their DialogResult is not the answer they give (Yes is None, No is Cancel).</summary>
+        internal static Button AnswerButton(Form box, DialogResult answer) =>
+            ((Button[])box.GetType().GetField("buttons", Any).GetValue(box)).FirstOrDefault(x => x != null && x.Text.Replace("&", "") == answer.ToString());
+
+        /// <summary>The file dialog a form shows, or null.</summary>
+        internal static FileDialog FileDialogOf(Form f) => f.GetType().GetField("owner", Any)?.GetValue(f) as FileDialog;
+
+        /// <summary>Types the file name and clicks Open/Save; with no name, Cancel.</summary>
+        internal static void Choose(FileDialog d, string file)
+        {
+            ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Any).GetValue(d)).Text = file;
+            ((Button)typeof(FileDialog).GetField(file != null ? "openSaveButton" : "cancelButton", Any).GetValue(d)).PerformClick();
         }
 
         /// <summary>Runs a handler of the main window (sender, EventArgs.Empty).</summary>
@@ -132,7 +148,7 @@ namespace Tests.MainWindow
         /// <summary>Every node of the tree, parents before children.</summary>
         public IEnumerable<TreeNode> Nodes() => Walk(Tree.Nodes).ToList();
 
-        static IEnumerable<TreeNode> Walk(TreeNodeCollection nodes) => nodes.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(Walk(n.Nodes)));
+        internal static IEnumerable<TreeNode> Walk(TreeNodeCollection nodes) => nodes.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(Walk(n.Nodes)));
 
         /// <summary>Clicks a tree node the way the user does and returns the page shown.</summary>
         public Control Show(TreeNode node)

@@ -6,13 +6,13 @@ using System.IO;
 using System.IO.Ports;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.InteropServices;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
 using MidaVel;
 using MiteDor;
+using Tests.MainWindow;
 using Xunit;
 
 namespace Tests.Radio
@@ -76,14 +76,11 @@ namespace Tests.Radio
         string written;
         public List<string> WriteLog, WriteBoxes;
 
-        [DllImport("__Internal")]
-        static extern int mono_runtime_set_main_args(int argc, string[] argv);
-
         public Window()
         {
             foreach (string d in new[] { "Config", "DefaultFile", "UpdateFile" }) Directory.CreateDirectory(Path.Combine(RunPath, d));
             File.WriteAllText(RunPath + "/Config/Config.qtd", File.ReadAllText(Bin("Config/Config.qtd")).Replace(">zh-CHS<", ">en<"));
-            mono_runtime_set_main_args(1, new[] { RunPath + "/MiteDor.exe" });
+            MainWindowHost.mono_runtime_set_main_args(1, new[] { RunPath + "/MiteDor.exe" });
             // Load exits when the mutex of an earlier window is still alive.
             GC.Collect();
             GC.WaitForPendingFinalizers();
@@ -116,13 +113,12 @@ namespace Tests.Radio
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != W && !(f is FormProgress) && f.Visible).ToList())
             {
-                var text = f.GetType().GetField("msgbox_text", Any)?.GetValue(f) as string;
+                var text = MainWindowHost.MessageText(f);
                 if (text != null)
                 {
                     if (seen.Add(f)) lock (Boxes) Boxes.Add(text);
                     if (f.DialogResult != DialogResult.None) continue;
-                    var buttons = ((Button[])Get(f, "buttons")).Where(b => b != null).ToList();
-                    var button = buttons.FirstOrDefault(b => b.Text.Replace("&", "") == Answer(text).ToString());
+                    var button = MainWindowHost.AnswerButton(f, Answer(text));
                     if (button != null) f.BeginInvoke((Action)button.PerformClick);
                 }
                 else if (!seen.Contains(f) && Dialog(f))
@@ -193,21 +189,12 @@ namespace Tests.Radio
         public void OpenSample()
         {
             string file = Bin("DataFile/X-550-T-U3.qtd");
-            Dialog = f =>
-            {
-                var name = Flat(f).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown && c.Visible);
-                var open = Flat(f).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Open");
-                if (name == null || open == null) return false;
-                f.BeginInvoke((Action)(() => { name.Text = file; open.PerformClick(); }));
-                return true;
-            };
+            Dialog = f => MainWindowHost.FileDialogOf(f) is FileDialog d && Do(f, () => MainWindowHost.Choose(d, file));
             Click("MenuSp_Open_Click");
             Wait(() => On(() => Get(W, "CurrentFilePath") as string) == file || Error != null, 30);
             Assert.Null(Error);
             Dialog = f => false;
         }
-
-        static IEnumerable<Control> Flat(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Flat(x)));
 
         /// <summary>The blocks the sample file's write leaves in the radio (written once, by the Write job).</summary>
         public string Written()
@@ -238,7 +225,7 @@ namespace Tests.Radio
         public void Dispose()
         {
             try { W.Invoke((Action)(() => { Comm.Close(); W.Dispose(); })); } catch (Exception) { }
-            mono_runtime_set_main_args(args.Length, args);
+            MainWindowHost.mono_runtime_set_main_args(args.Length, args);
             Directory.Delete(RunPath, true);
             GC.Collect();
             GC.WaitForPendingFinalizers();
@@ -349,15 +336,13 @@ namespace Tests.Radio
                 string nickName = m.On(() =>
                 {
                     var tree = (TreeView)Window.Get(m.W, "treeView");
-                    tree.SelectedNode = Flat(tree.Nodes).First(n => Convert.ToString(n.Tag) == "UI_Dev_Para");
+                    tree.SelectedNode = MainWindowHost.Walk(tree.Nodes).First(n => Convert.ToString(n.Tag) == "UI_Dev_Para");
                     m.W.GetType().GetMethod("treeView_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(m.W, new object[] { tree, EventArgs.Empty });
                     return Window.Ctl<TextBox>(m.W, "tbx_PhoneName").Text;
                 });
                 Assert.Equal("Stand-in", nickName);
             }
         }
-
-        static IEnumerable<TreeNode> Flat(TreeNodeCollection nodes) => nodes.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(Flat(n.Nodes)));
 
         [Fact]
         public void Clone_KeepsTheRadiosNameAndWritesTheFilesParameters()
