@@ -87,7 +87,6 @@ namespace DataProc_Dll
             // The date field takes 14 bytes, offsets 70 to 83.
             FlashOutBuff_16_Init(xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.ProgrameDate, offset); offset += 14;
             xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.ProgrameTimer.Remove(0);
-            // "hh" is the 12-hour clock with no AM/PM marker, so 15:04:05 is stored as "03:04:05".
             // Each call overwrites ProgrameTimer with the current time, and ProgrameDate likewise
             // above.
             xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.ProgrameTimer = System.DateTime.Now.ToString("HH:mm:ss");

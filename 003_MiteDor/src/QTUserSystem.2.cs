@@ -407,7 +407,7 @@ namespace MiteDor
                 default:
                     break;
             }
-            statusSp_Timer.Text = DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss"); 
+            statusSp_Timer.Text = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"); 
         }
         #endregion
 

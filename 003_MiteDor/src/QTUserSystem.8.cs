@@ -710,6 +710,8 @@ namespace MiteDor
         private void toolSpBtn_Clone_Click(object sender, EventArgs e)
         {
             toolStrip.Focus();
+            // Mono throws while removing a page that holds the focus, so the tree takes it first.
+            treeView.Focus();
             RefreshControl();
 
             if (!PortIsOpen())

@@ -27,6 +27,8 @@ namespace MiteDor
             // Focus moves to the tool strip first, so any grid or text editor that still holds
             // focus ends its edit before the read begins.
             this.toolStrip.Focus();
+            // Mono throws while removing a page that holds the focus, so the tree takes it first.
+            treeView.Focus();
 
             // 刷新控件.
             RefreshControl();

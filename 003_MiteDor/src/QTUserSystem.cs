@@ -445,6 +445,13 @@ namespace MiteDor
         //校验数据
         public void EncryptCheckPrc(int CheckRet)
         {
+            // The password form is closed whether or not the check passed; its timer is stopped
+            // before Close, and before a refusal is shown, so no time-out follows it.
+            if (CheckFormIsOpen("FormPasswordRW"))
+            {
+                formPasswordRW.timer.Stop();//停止定时器
+                formPasswordRW.Close();
+            }
             // Only a result of 1 counts as a valid password; any other value shows the refusal
             // message and leaves P_PassowrdCheckEn unchanged.
             if(CheckRet == 1)
@@ -461,14 +468,6 @@ namespace MiteDor
                 {
                     MessageBox.Show("密码无效，禁止读写频!");
                 }
-            }
-
-            // The password form is closed whether or not the check passed; its timer is stopped
-            // before Close.
-            if (CheckFormIsOpen("FormPasswordRW"))
-            {
-                formPasswordRW.timer.Stop();//停止定时器
-                formPasswordRW.Close();
             }
         }
 

@@ -217,12 +217,4 @@ namespace MidaVel
             System.Diagnostics.Debugger.Log(0, null, sTmpStr);
         }
     }
-
-    public partial class XmlDal
-    {
-        public enum DalScanPriSelect { Common = 1 }
-        public enum DalDigTxPow { Low = 0, High = 1 }
-        public enum DalRRSLmtMode { RcvLimit = 16 }
-        public enum DalDialingRule { Eleven = 1 }
-    }
 }

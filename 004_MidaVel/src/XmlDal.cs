@@ -9,7 +9,7 @@ namespace MidaVel
     /// and key-label tables. All state is in public mutable fields. Nothing here locks them, so any
     /// caller on another thread sees partial updates.
     /// </summary>
-    public partial class XmlDal 
+    public class XmlDal 
     {
         #region 枚举变量
         /// <summary>
@@ -263,6 +263,27 @@ namespace MidaVel
             NONE = 0,
             EncryptCheck,
             EncryptRW,
+        }
+
+        public enum DalScanPriSelect
+        {
+            Common = 1
+        }
+
+        public enum DalDigTxPow
+        {
+            Low = 0,
+            High = 1
+        }
+
+        public enum DalRRSLmtMode
+        {
+            RcvLimit = 16
+        }
+
+        public enum DalDialingRule
+        {
+            Eleven = 1
         }
         #endregion
 

@@ -1,3 +1,4 @@
+using System.Reflection;
 using System.Windows.Forms;
 using MidaVel;
 using MiteDor.UserControls;
@@ -51,6 +52,26 @@ namespace Tests.GridEdits
                 c.SetTMBasePara(dal);
                 Assert.Equal(7123, b.D_TM_Group_Structs[0].Group_ID);
                 Assert.Equal(2, b.D_TM_Scan_Structs[0].ScanNum);
+            });
+        }
+
+        // Issue 14: Enter ends the edit and stays on the cell; the edit reaches the list when the grid is left.
+        [Fact]
+        public void DevEncrypt_NameTypedAndEnteredReachesTheListWhenTheGridIsLeft()
+        {
+            var dal = new XmlDal();
+            var g = dal.D_Dev_Expand_Structs.D_Dev_EP_EncryptGroup;
+            g.ListNum = 1;
+            g.D_Dev_EP_Encrypt_Structs.Add(new XmlDal.D_Dev_Expand_Struct.D_Dev_EP_Encrypt_Struct { Name = "Key 1", EncryptNote = "55AA55AA55" });
+            Host.Run(() => new UI_Dev_Encrypt(dal), (c, h) =>
+            {
+                c.InitDevEncrypt();
+                var dgv = h.Get<DataGridView>("dgv_DevEncrypt");
+                Assert.True(dgv.Focus());
+                Host.Edit(dgv, 0, 1, "Alpha");
+                typeof(DataGridView).GetMethod("ProcessDialogKey", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dgv, new object[] { Keys.Enter });
+                Assert.True(h.Get<ComboBox>("cbx_EncryptType").Focus());
+                Assert.Equal("Alpha", g.D_Dev_EP_Encrypt_Structs[0].Name);
             });
         }
 

@@ -189,9 +189,11 @@ namespace Tests.Radio
         public void OpenSample()
         {
             string file = Bin("DataFile/X-550-T-U3.qtd");
-            Dialog = f => MainWindowHost.FileDialogOf(f) is FileDialog d && Do(f, () => MainWindowHost.Choose(d, file));
+            bool chosen = false;
+            Dialog = f => MainWindowHost.FileDialogOf(f) is FileDialog d && Do(f, () => MainWindowHost.Choose(d, file)) && (chosen = true);
             Click("MenuSp_Open_Click");
-            Wait(() => On(() => Get(W, "CurrentFilePath") as string) == file || Error != null, 30);
+            // The file may be open already: the job ends when the dialog has closed.
+            Wait(() => chosen && On(() => W.Enabled && Get(W, "CurrentFilePath") as string == file) || Error != null, 30);
             Assert.Null(Error);
             Dialog = f => false;
         }
@@ -322,25 +324,31 @@ namespace Tests.Radio
             Assert.Equal(new[] { "Do you want to write device now?", "Write device successful!" }, m.WriteBoxes.Skip(m.WriteBoxes.Count - 2));
         }
 
+        /// <summary>Clicks the tree node of the page and returns the page's device-name box, on the window's thread.</summary>
+        TextBox PhoneName() => m.On(() =>
+        {
+            var tree = (TreeView)Window.Get(m.W, "treeView");
+            tree.SelectedNode = MainWindowHost.Walk(tree.Nodes).First(n => Convert.ToString(n.Tag) == "UI_Dev_Para");
+            m.W.GetType().GetMethod("treeView_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(m.W, new object[] { tree, EventArgs.Empty });
+            return Window.Ctl<TextBox>(m.W, "tbx_PhoneName");
+        });
+
+        // Issue 14: the device name is edited and keeps the focus while the read clears the page.
         [Fact]
         public void Read_TreeAndPagesShowTheRadiosValues_DefaultFileSaved()
         {
             using (var r = new Radio(m.Written()))
             {
                 SetName(r, "Stand-in");
+                m.OpenSample();
                 m.Connect(r);
+                var box = PhoneName();
+                Assert.True(m.On(() => box.Focus() && (box.Text = "Edited") != null));
                 m.Click("toolSpBtn_ReadPara_Click");
                 m.WaitBox("Read device successful!");
                 string saved = File.ReadAllText(m.RunPath + "/DefaultFile/default.qtd");
                 Assert.Contains("<Data Name=\"PhoneNickName\">Stand-in</Data>", saved);
-                string nickName = m.On(() =>
-                {
-                    var tree = (TreeView)Window.Get(m.W, "treeView");
-                    tree.SelectedNode = MainWindowHost.Walk(tree.Nodes).First(n => Convert.ToString(n.Tag) == "UI_Dev_Para");
-                    m.W.GetType().GetMethod("treeView_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(m.W, new object[] { tree, EventArgs.Empty });
-                    return Window.Ctl<TextBox>(m.W, "tbx_PhoneName").Text;
-                });
-                Assert.Equal("Stand-in", nickName);
+                Assert.Equal("Stand-in", m.On(() => PhoneName().Text));
             }
         }
 
@@ -376,9 +384,18 @@ namespace Tests.Radio
                 m.WaitBox("New password set successfully！");
                 Assert.Contains("PasswordEnabled=1", r.Ini);
 
+                // Issue 14: the refusal is left open longer than the password form's time-out (3 s).
+                const string refused = "Password is invalid, prohibit reading and writing!";
+                bool hold = true;
+                var answer = m.Answer;
+                m.Answer = t => hold && t == refused ? DialogResult.None : answer(t);
                 m.Dialog = f => f is FormPasswordRW && Window.Fill(f, "btn_OK", "tbx_Password", "zz9");
                 m.Click("toolSpBtn_ReadPara_Click");
-                m.WaitBox("Password is invalid, prohibit reading and writing!");
+                m.WaitBox(refused, 60, false);
+                Thread.Sleep(4000);
+                hold = false;
+                m.WaitBox(refused);
+                Assert.DoesNotContain("Password check time-out!", m.Boxes);
                 Assert.False(r.Logged("AT+SW_QNDP_H"));
 
                 m.Dialog = f => f is FormPasswordRW && Window.Fill(f, "btn_OK", "tbx_Password", "a1b2");

@@ -185,6 +185,27 @@ namespace Tests.Screens
             });
         }
 
+        // Issue 14: a refused contact ID restored the call type into the name column.
+        [Fact]
+        public void DmNLinkMan_RefusedIdRestoresTheCallTypeAndKeepsTheName()
+        {
+            var dal = new XmlDal { e_LangType = XmlDal.DalLangType.english };
+            var g = dal.D_DM_NXDN_IDGroup_Structs;
+            g.LinkManNum = 1;
+            g.D_DM_NXDN_ID_Structs.Add(new XmlDal.D_DM_NXDN_IDGroup_Struct.D_DM_NXDN_ID_Struct { IDNumber = 100, IDName = "Base", IDType = 2 });
+            Host.Run(() => new UI_DM_N_LinkMan(dal), (c, h) =>
+            {
+                c.InitDMLinkManPara();
+                var dgv = h.Get<DataGridView>("dgv_DMLinkMan");
+                dgv.Rows[0].Cells[3].Value = "Group Call";
+                Host.Edit(dgv, 0, 1, "99999999");
+                c.RefreshControl();
+                Assert.Equal(1, h.Boxes);
+                Assert.Equal(new object[] { 100, "Base", "Private Call" }, new[] { 1, 2, 3 }.Select(i => dgv.Rows[0].Cells[i].Value));
+                Assert.Equal("Base", g.D_DM_NXDN_ID_Structs[0].IDName);
+            });
+        }
+
         [Fact]
         public void DmNBase_ShowsEditsLocalIdIntoChannelsAndRefusesIdOutsideRule()
         {

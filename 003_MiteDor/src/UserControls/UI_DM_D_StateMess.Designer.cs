@@ -122,7 +122,6 @@ namespace MiteDor.UserControls
             this.dgv_DMStateMess.RowTemplate.Height = 23;
             this.dgv_DMStateMess.Size = new System.Drawing.Size(751, 724);
             this.dgv_DMStateMess.TabIndex = 1;
-            this.dgv_DMStateMess.CellBeginEdit += new System.Windows.Forms.DataGridViewCellCancelEventHandler(this.dgv_DMStateMess_CellBeginEdit);
             this.dgv_DMStateMess.CellLeave += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgv_DMStateMess_CellLeave);
             this.dgv_DMStateMess.CellMouseDown += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dgv_DMStateMess_CellMouseDown);
             this.dgv_DMStateMess.CellMouseLeave += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgv_DMStateMess_CellMouseLeave);

@@ -24,11 +24,6 @@ namespace MiteDor.UserControls
 
         public DataGridViewTextBoxEditingControl CellEdit = null;
 
-        /// <summary>
-        /// 单元格进入编辑状态。Mono先结束编辑再触发CellLeave，CellLeave据此判断是否需要检查保存
-        /// </summary>
-        bool CellEditing = false;
-
         public UI_DM_D_StateMess()
         {
             InitializeComponent();
@@ -37,6 +32,7 @@ namespace MiteDor.UserControls
         public UI_DM_D_StateMess(MidaVel.XmlDal xmlDal)
         {
             InitializeComponent();
+            GridEdit.Track(dgv_DMStateMess);
             xmlDMDStateMess = xmlDal;
             dgv_DMStateMess.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
             dgv_DMStateMess.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
@@ -446,15 +442,9 @@ namespace MiteDor.UserControls
 
         }
 
-        private void dgv_DMStateMess_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
-        {
-            CellEditing = true;
-        }
-
         private void dgv_DMStateMess_CellLeave(object sender, DataGridViewCellEventArgs e)
         {
-            bool valChanged = dgv_DMStateMess.IsCurrentCellInEditMode || CellEditing;
-            CellEditing = false;
+            bool valChanged = GridEdit.WasEditing(dgv_DMStateMess);
             if (valChanged)
             {
                 if (dgv_DMStateMess.Rows[e.RowIndex].IsNewRow) return;

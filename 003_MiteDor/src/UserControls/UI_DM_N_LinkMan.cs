@@ -772,39 +772,39 @@ namespace MiteDor.UserControls
                                     {
                                         MessageBox.Show("联系人ID超出范围!");
                                     }
-                                    // The call type cell next to the ID is also restored from the
+                                    // The call type cell (column 3) is also restored from the
                                     // model, with any type other than 2 shown as a group call.
                                     dgv_DMLinkMan.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = xmlDMNLinkMan.D_DM_NXDN_IDGroup_Structs.D_DM_NXDN_ID_Structs[e.RowIndex].IDNumber;
                                     if (xmlDMNLinkMan.e_LangType == XmlDal.DalLangType.english)
                                     {
                                         if (xmlDMNLinkMan.D_DM_NXDN_IDGroup_Structs.D_DM_NXDN_ID_Structs[e.RowIndex].IDType == 2)
                                         {
-                                            dgv_DMLinkMan.Rows[e.RowIndex].Cells[e.ColumnIndex + 1].Value = "Private Call";
+                                            dgv_DMLinkMan.Rows[e.RowIndex].Cells[e.ColumnIndex + 2].Value = "Private Call";
                                         }
                                         else if (xmlDMNLinkMan.D_DM_NXDN_IDGroup_Structs.D_DM_NXDN_ID_Structs[e.RowIndex].IDType == 3)
                                         {
 
-                                            dgv_DMLinkMan.Rows[e.RowIndex].Cells[e.ColumnIndex + 1].Value = "Group Call";
+                                            dgv_DMLinkMan.Rows[e.RowIndex].Cells[e.ColumnIndex + 2].Value = "Group Call";
                                         }
                                         else   //解决组与全部CALL 误选成组CALL 
                                         {
-                                            dgv_DMLinkMan.Rows[e.RowIndex].Cells[e.ColumnIndex + 1].Value = "Group Call";
+                                            dgv_DMLinkMan.Rows[e.RowIndex].Cells[e.ColumnIndex + 2].Value = "Group Call";
                                         }
                                     }
                                     else
                                     {
                                         if (xmlDMNLinkMan.D_DM_NXDN_IDGroup_Structs.D_DM_NXDN_ID_Structs[e.RowIndex].IDType == 2)
                                         {
-                                            dgv_DMLinkMan.Rows[e.RowIndex].Cells[e.ColumnIndex + 1].Value = "单呼";
+                                            dgv_DMLinkMan.Rows[e.RowIndex].Cells[e.ColumnIndex + 2].Value = "单呼";
                                         }
                                         else if (xmlDMNLinkMan.D_DM_NXDN_IDGroup_Structs.D_DM_NXDN_ID_Structs[e.RowIndex].IDType == 3)
                                         {
 
-                                            dgv_DMLinkMan.Rows[e.RowIndex].Cells[e.ColumnIndex + 1].Value = "组呼";
+                                            dgv_DMLinkMan.Rows[e.RowIndex].Cells[e.ColumnIndex + 2].Value = "组呼";
                                         }
                                         else   //解决组与全部CALL 误选成组CALL 
                                         {
-                                            dgv_DMLinkMan.Rows[e.RowIndex].Cells[e.ColumnIndex + 1].Value = "组呼";
+                                            dgv_DMLinkMan.Rows[e.RowIndex].Cells[e.ColumnIndex + 2].Value = "组呼";
                                         }
                                     }
                                 }

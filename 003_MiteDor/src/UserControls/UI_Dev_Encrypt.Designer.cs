@@ -141,7 +141,6 @@ namespace MiteDor.UserControls
             this.dgv_DevEncrypt.RowTemplate.Height = 23;
             this.dgv_DevEncrypt.Size = new System.Drawing.Size(751, 684);
             this.dgv_DevEncrypt.TabIndex = 1;
-            this.dgv_DevEncrypt.CellBeginEdit += new System.Windows.Forms.DataGridViewCellCancelEventHandler(this.dgv_DevEncrypt_CellBeginEdit);
             this.dgv_DevEncrypt.CellLeave += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgv_DevEncrypt_CellLeave);
             this.dgv_DevEncrypt.CellMouseDown += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dgv_DevEncrypt_CellMouseDown);
             this.dgv_DevEncrypt.CellMouseLeave += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgv_DevEncrypt_CellMouseLeave);

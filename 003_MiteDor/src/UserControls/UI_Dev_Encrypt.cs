@@ -23,11 +23,6 @@ namespace MiteDor.UserControls
         public DataGridViewTextBoxEditingControl CellEdit = null;
 
         /// <summary>
-        /// 单元格进入编辑状态。Mono先结束编辑再触发CellLeave，CellLeave据此判断是否需要检查保存
-        /// </summary>
-        bool CellEditing = false;
-
-        /// <summary>
         /// 当前显示的密钥列表：0 普通加密，1 ARC4加密，2 AES加密
         /// </summary>
         int EncryptType = 0;
@@ -46,6 +41,7 @@ namespace MiteDor.UserControls
         public UI_Dev_Encrypt(XmlDal xmlDal)
         {
             InitializeComponent();
+            GridEdit.Track(dgv_DevEncrypt);
             xmlDevEncrypt = xmlDal;
             dgv_DevEncrypt.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
             dgv_DevEncrypt.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
@@ -465,15 +461,9 @@ namespace MiteDor.UserControls
             }
         }
 
-        private void dgv_DevEncrypt_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
-        {
-            CellEditing = true;
-        }
-
         private void dgv_DevEncrypt_CellLeave(object sender, DataGridViewCellEventArgs e)
         {
-            bool valChanged = dgv_DevEncrypt.IsCurrentCellInEditMode || CellEditing;
-            CellEditing = false;
+            bool valChanged = GridEdit.WasEditing(dgv_DevEncrypt);
             if (valChanged)
             {
                 if (dgv_DevEncrypt.Rows[e.RowIndex].IsNewRow) return;

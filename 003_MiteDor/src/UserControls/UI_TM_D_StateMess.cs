@@ -24,11 +24,6 @@ namespace MiteDor.UserControls
 
         public DataGridViewTextBoxEditingControl CellEdit = null;
 
-        /// <summary>
-        /// 单元格进入编辑状态。Mono先结束编辑再触发CellLeave，CellLeave据此判断是否需要检查保存
-        /// </summary>
-        bool CellEditing = false;
-
         public UI_TM_D_StateMess()
         {
             InitializeComponent();
@@ -37,6 +32,7 @@ namespace MiteDor.UserControls
         public UI_TM_D_StateMess(MidaVel.XmlDal xmlDal)
         {
             InitializeComponent();
+            GridEdit.Track(dgv_TMStateMess);
             xmlTMDStateMess = xmlDal;
             dgv_TMStateMess.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
             dgv_TMStateMess.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
@@ -410,15 +406,9 @@ namespace MiteDor.UserControls
 
         }
 
-        private void dgv_TMStateMess_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
-        {
-            CellEditing = true;
-        }
-
         private void dgv_TMStateMess_CellLeave(object sender, DataGridViewCellEventArgs e)
         {
-            bool valChanged = dgv_TMStateMess.IsCurrentCellInEditMode || CellEditing;
-            CellEditing = false;
+            bool valChanged = GridEdit.WasEditing(dgv_TMStateMess);
             if (valChanged)
             {
                 if (dgv_TMStateMess.Rows[e.RowIndex].IsNewRow) return;

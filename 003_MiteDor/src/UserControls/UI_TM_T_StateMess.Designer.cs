@@ -115,7 +115,6 @@ namespace MiteDor.UserControls
             this.dgv_TMStateMess.RowTemplate.Height = 23;
             this.dgv_TMStateMess.Size = new System.Drawing.Size(751, 724);
             this.dgv_TMStateMess.TabIndex = 1;
-            this.dgv_TMStateMess.CellBeginEdit += new System.Windows.Forms.DataGridViewCellCancelEventHandler(this.dgv_TMStateMess_CellBeginEdit);
             this.dgv_TMStateMess.CellLeave += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgv_TMStateMess_CellLeave);
             this.dgv_TMStateMess.CellMouseDown += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dgv_TMStateMess_CellMouseDown);
             this.dgv_TMStateMess.CellMouseLeave += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgv_TMStateMess_CellMouseLeave);
