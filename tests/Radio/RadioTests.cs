@@ -173,6 +173,19 @@ namespace Tests.Radio
             if (end) Wait(() => On(() => W.Enabled && !Application.OpenForms.OfType<FormProgress>().Any()), 10, "window not enabled again");
         }
 
+        /// <summary>Runs a handler and leaves the box with this text open for ms before answering it; waits for the job's end.</summary>
+        public void HoldBox(string handler, string text, int seconds, int ms)
+        {
+            bool hold = true;
+            var answer = Answer;
+            Answer = t => hold && t == text ? DialogResult.None : answer(t);
+            Click(handler);
+            WaitBox(text, seconds, false);
+            Thread.Sleep(ms);
+            hold = false;
+            WaitBox(text);
+        }
+
         /// <summary>COMM selected and connected to the radio's end of the pty pair.</summary>
         public void Connect(Radio r)
         {
@@ -207,14 +220,7 @@ namespace Tests.Radio
                 OpenSample();
                 Connect(r);
                 // The success box is left open longer than the write time-out (8 x 500 ms).
-                bool hold = true;
-                var answer = Answer;
-                Answer = t => hold && t == "Write device successful!" ? DialogResult.None : answer(t);
-                Click("toolSpBtn_WritePara_Click");
-                WaitBox("Write device successful!", 300, false);
-                Thread.Sleep(5000);
-                hold = false;
-                WaitBox("Write device successful!");
+                HoldBox("toolSpBtn_WritePara_Click", "Write device successful!", 300, 5000);
                 lock (Boxes) WriteBoxes = Boxes.ToList();
                 written = Path.Combine(RunPath, "written");
                 Directory.Move(r.Dir + "/blocks", written);
@@ -343,7 +349,8 @@ namespace Tests.Radio
                 m.OpenSample();
                 m.Connect(r);
                 var box = PhoneName();
-                Assert.True(m.On(() => box.Focus() && (box.Text = "Edited") != null));
+                Assert.True(m.On(() => box.Focus()));
+                m.On(() => box.Text = "Edited");
                 m.Click("toolSpBtn_ReadPara_Click");
                 m.WaitBox("Read device successful!");
                 string saved = File.ReadAllText(m.RunPath + "/DefaultFile/default.qtd");
@@ -385,16 +392,8 @@ namespace Tests.Radio
                 Assert.Contains("PasswordEnabled=1", r.Ini);
 
                 // Issue 14: the refusal is left open longer than the password form's time-out (3 s).
-                const string refused = "Password is invalid, prohibit reading and writing!";
-                bool hold = true;
-                var answer = m.Answer;
-                m.Answer = t => hold && t == refused ? DialogResult.None : answer(t);
                 m.Dialog = f => f is FormPasswordRW && Window.Fill(f, "btn_OK", "tbx_Password", "zz9");
-                m.Click("toolSpBtn_ReadPara_Click");
-                m.WaitBox(refused, 60, false);
-                Thread.Sleep(4000);
-                hold = false;
-                m.WaitBox(refused);
+                m.HoldBox("toolSpBtn_ReadPara_Click", "Password is invalid, prohibit reading and writing!", 60, 4000);
                 Assert.DoesNotContain("Password check time-out!", m.Boxes);
                 Assert.False(r.Logged("AT+SW_QNDP_H"));
 
