@@ -230,7 +230,9 @@ namespace MiteDor
         //进度条
         public void H_SetProgressStep(int stepIndex)
         {
-            SetProgressStep(stepIndex);
+            // Steps come from the port's receive thread; the bar is changed on the window's thread,
+            // as Mono's controls corrupt their paint regions when touched from two threads.
+            Invoke(SetProgressStep, stepIndex);
         }        
 
         //信道数序串发送（The string of channel number）
@@ -445,6 +447,12 @@ namespace MiteDor
         //校验数据
         public void EncryptCheckPrc(int CheckRet)
         {
+            // The reply comes on the port's receive thread; the forms are changed on the window's thread.
+            if (InvokeRequired)
+            {
+                Invoke((Action<int>)EncryptCheckPrc, CheckRet);
+                return;
+            }
             // The password form is closed whether or not the check passed; its timer is stopped
             // before Close, and before a refusal is shown, so no time-out follows it.
             if (CheckFormIsOpen("FormPasswordRW"))
@@ -475,8 +483,8 @@ namespace MiteDor
         public void EncryptSetPrc(int SetRet)
         {
             // Passes the result on to formPasswordSet, which must already be created when this
-            // callback runs.
-            formPasswordSet.EncryptSetPro(SetRet);
+            // callback runs. The reply comes on the port's receive thread, so it runs on the window's thread.
+            Invoke((Action<int>)formPasswordSet.EncryptSetPro, SetRet);
         }
 
 

@@ -296,7 +296,8 @@ namespace Tests.Radio
                 Window.Wait(() => m.Status == "Port unconnected!", 10);
 
                 m.Click("MenuSp_COMM_Click");
-                Window.Wait(() => m.Dal.e_PortType == XmlDal.DalPortType.COMM, 10);
+                // Read on the window's thread, so after the handler that also saves the setting.
+                Window.Wait(() => m.On(() => m.Dal.e_PortType) == XmlDal.DalPortType.COMM, 10);
                 Assert.Contains("<PortType>COMM</PortType>", File.ReadAllText(m.RunPath + "/Config/Config.qtd"));
                 Assert.Null(m.Error);
                 Environment.SetEnvironmentVariable("HIDDLL_DEVICE", null);
