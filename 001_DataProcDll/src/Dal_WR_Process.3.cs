@@ -69,20 +69,21 @@ namespace DataProc_Dll
         }
 
         /// <summary>
-        /// Removes every entry equal to idIndex from each receive group list, but ListNum is not
-        /// changed here.
+        /// Removes every entry equal to idIndex from each receive group list, and lowers ListNum
+        /// with each removal.
         /// </summary>
         public void Delete_DMR_IDList(int idIndex)
         {
             for (int i = 0; i < xmlDalWRProcess.D_DM_DMR_RcvGIDListGroup_Structs.GIDListNum; i++)
             {
-                for (int j = 0; j < xmlDalWRProcess.D_DM_DMR_RcvGIDListGroup_Structs.D_DM_DMR_RcvGIDList_Structs[i].ListNum; j++)
+                for (int j = xmlDalWRProcess.D_DM_DMR_RcvGIDListGroup_Structs.D_DM_DMR_RcvGIDList_Structs[i].ListNum - 1; j >= 0; j--)
                 {
                     if (xmlDalWRProcess.D_DM_DMR_RcvGIDListGroup_Structs.D_DM_DMR_RcvGIDList_Structs[i].ListData[j] == idIndex)
                     {
-                        // After RemoveAt, j still advances, so the entry that shifts into slot j
-                        // is not checked.
+                        // The walk runs from the end, so RemoveAt shifts only entries already
+                        // checked.
                         xmlDalWRProcess.D_DM_DMR_RcvGIDListGroup_Structs.D_DM_DMR_RcvGIDList_Structs[i].ListData.RemoveAt(j);
+                        xmlDalWRProcess.D_DM_DMR_RcvGIDListGroup_Structs.D_DM_DMR_RcvGIDList_Structs[i].ListNum--;
                     }
                 }
 
