@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 
 namespace MiteDor
@@ -50,11 +51,11 @@ namespace MiteDor
                 // 105.
                 if(stepValue < STEP_MAX)
                 {
-                    pgb_ParaControl.Value += stepIndex;
+                    pgb_ParaControl.Value = Math.Min(pgb_ParaControl.Value + stepIndex, pgb_ParaControl.Maximum);
                 }
                 else
                 {
-                    pgb_ParaControl.Value = STEP_MAX;
+                    pgb_ParaControl.Value = Math.Min(STEP_MAX, pgb_ParaControl.Maximum);
                 }
             }
         }
