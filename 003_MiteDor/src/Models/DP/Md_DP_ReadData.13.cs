@@ -57,6 +57,7 @@ namespace MiteDor.Models.DP
 
             // Note 商用散列加密
             xmlMdReadData.D_Dev_Expand_Structs.D_Dev_EP_EncryptGroup.ListNum = bytes[j++];
+            if (xmlMdReadData.D_Dev_Expand_Structs.D_Dev_EP_EncryptGroup.ListNum > XmlDal.DEV_EP_LIST_LEN) xmlMdReadData.D_Dev_Expand_Structs.D_Dev_EP_EncryptGroup.ListNum = 0;
             // The count byte is followed by 30 header bytes that are skipped without being read.
             j += 30;
             xmlMdReadData.D_Dev_Expand_Structs.D_Dev_EP_EncryptGroup.D_Dev_EP_Encrypt_Structs.Clear();
@@ -74,6 +75,7 @@ namespace MiteDor.Models.DP
 
             // Note ARC4加密
             xmlMdReadData.D_Dev_Expand_Structs.D_Dev_EP_EncryptGroup_ARC4.ListNum = bytes[j++];
+            if (xmlMdReadData.D_Dev_Expand_Structs.D_Dev_EP_EncryptGroup_ARC4.ListNum > XmlDal.DEV_EP_LIST_LEN) xmlMdReadData.D_Dev_Expand_Structs.D_Dev_EP_EncryptGroup_ARC4.ListNum = 0;
             j += 30;
             xmlMdReadData.D_Dev_Expand_Structs.D_Dev_EP_EncryptGroup_ARC4.D_Dev_EP_Encrypt_ARC4_Structs.Clear();
             for (int i = 0; i < xmlMdReadData.D_Dev_Expand_Structs.D_Dev_EP_EncryptGroup_ARC4.ListNum; i++)
@@ -100,6 +102,7 @@ namespace MiteDor.Models.DP
 
             // Note AES加密
             xmlMdReadData.D_Dev_Expand_Structs.D_Dev_EP_EncryptGroup_AES.ListNum = bytes[j++];
+            if (xmlMdReadData.D_Dev_Expand_Structs.D_Dev_EP_EncryptGroup_AES.ListNum > XmlDal.DEV_EP_LIST_LEN) xmlMdReadData.D_Dev_Expand_Structs.D_Dev_EP_EncryptGroup_AES.ListNum = 0;
             j += 30;
             xmlMdReadData.D_Dev_Expand_Structs.D_Dev_EP_EncryptGroup_AES.D_Dev_EP_Encrypt_AES_Structs.Clear();
             for (int i = 0; i < xmlMdReadData.D_Dev_Expand_Structs.D_Dev_EP_EncryptGroup_AES.ListNum; i++)
