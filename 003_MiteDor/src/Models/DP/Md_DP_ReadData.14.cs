@@ -131,6 +131,7 @@ namespace MiteDor.Models.DP
             this.xmlMdReadData.D_TM_PDT_Base_Structs.D_TM_Net.NetCtrlChnType = bytes[bytes_offset++];
             this.xmlMdReadData.D_TM_PDT_Base_Structs.D_TM_Net.NetRoamType = bytes[bytes_offset++];
             this.xmlMdReadData.D_TM_PDT_Base_Structs.D_TM_Net.NetPrioStaListNum = bytes[bytes_offset++];
+            if (this.xmlMdReadData.D_TM_PDT_Base_Structs.D_TM_Net.NetPrioStaListNum > XmlDal.TM_PDT_NET_PRIOSTA_LEN) this.xmlMdReadData.D_TM_PDT_Base_Structs.D_TM_Net.NetPrioStaListNum = (byte)XmlDal.TM_PDT_NET_PRIOSTA_LEN;
             // Skips 38 reserved bytes. The priority-station table starts right after this, and its
             // count was read above as NetPrioStaListNum.
             bytes_offset += 38;
@@ -153,8 +154,7 @@ namespace MiteDor.Models.DP
             // The table always takes TM_PDT_NET_PRIOSTA_LEN slots of 3 bytes each, whatever the
             // count. This skips the unused slots so the system section lands at a fixed position.
             // Example: if LEN were 16 and the count 5, the skip is 48 - 15 = 33 bytes. A stored
-            // count larger than LEN would read past the table, and the negative skip would then
-            // move the cursor backward.
+            // count larger than LEN was cut to LEN above.
             bytes_offset += XmlDal.TM_PDT_NET_PRIOSTA_LEN * 3 - 
                             this.xmlMdReadData.D_TM_PDT_Base_Structs.D_TM_Net.NetPrioStaListNum * 3;
             this.xmlMdReadData.D_TM_PDT_Base_Structs.D_TM_Sys.isVox = bytes[bytes_offset++];
@@ -437,17 +437,19 @@ namespace MiteDor.Models.DP
             this.xmlMdReadData.D_TM_PDT_Base_Structs.D_TM_ExtraGrp.MonitorGroupType = bytes[bytes_offset++];
             // Skips 83 reserved bytes before the dynamic-group section.
             bytes_offset += 83;
-            // The list count is set to zero here rather than read from the image. As a result, the
-            // loop below never runs and Lists always ends up empty.
-            this.xmlMdReadData.D_TM_PDT_Base_Structs.D_TM_DynmcGroup.DynmcGroupListNum = 0;
+            // The list count is read from the image and controls how many entries the loop below
+            // reads.
+            this.xmlMdReadData.D_TM_PDT_Base_Structs.D_TM_DynmcGroup.DynmcGroupListNum = bytes[bytes_offset++];
+            if (this.xmlMdReadData.D_TM_PDT_Base_Structs.D_TM_DynmcGroup.DynmcGroupListNum > XmlDal.TM_PDT_DYNMCGROUP_LEN)
+                this.xmlMdReadData.D_TM_PDT_Base_Structs.D_TM_DynmcGroup.DynmcGroupListNum = 0;
             cmn_Common.DebugOutput(string.Format("DynmcGroupListNum = {0}",
                 this.xmlMdReadData.D_TM_PDT_Base_Structs.D_TM_DynmcGroup.DynmcGroupListNum));
             // Skips 11 bytes before the dynamic-group table.
             bytes_offset += 11;
             // Empties the list first, so groups from an earlier read do not carry over.
             this.xmlMdReadData.D_TM_PDT_Base_Structs.D_TM_DynmcGroup.Lists.Clear();
-            // Each entry would be a four-byte big-endian group ID. With the count fixed at zero
-            // above, no entries are read.
+            // Each entry is a four-byte big-endian group ID. Only as many entries as the stored
+            // count says are read.
             for (int i = 0; i < this.xmlMdReadData.D_TM_PDT_Base_Structs.D_TM_DynmcGroup.DynmcGroupListNum; i++)
             {
                 temp_Data[3] = bytes[bytes_offset++];
@@ -457,8 +459,7 @@ namespace MiteDor.Models.DP
                 this.xmlMdReadData.D_TM_PDT_Base_Structs.D_TM_DynmcGroup.Lists.Add(BitConverter.ToInt32(temp_Data, 0));
             }
             // The table always occupies TM_PDT_DYNMCGROUP_LEN slots of 4 bytes each. This skips
-            // whatever was not read, which with a count of zero is the whole table, so the cursor
-            // ends just past the section.
+            // whatever was not read, so the cursor ends just past the section.
             bytes_offset += XmlDal.TM_PDT_DYNMCGROUP_LEN * 4 - this.xmlMdReadData.D_TM_PDT_Base_Structs.D_TM_DynmcGroup.DynmcGroupListNum * 4;
 
             #endregion
