@@ -84,6 +84,8 @@ namespace MiteDor.Models.DP
                 //UI6
                 d_TM_PDT_CurPersonInfo_List_Struct.StaName = GetStringFromBytes(bytes, i, XmlDal.TM_PDT_SCAN_FLEXCHN_NAME_LEN);
                 i += XmlDal.TM_PDT_SCAN_FLEXCHN_NAME_LEN;
+                byte4[3] = 0;
+                byte4[2] = 0;
                 byte4[1] = bytes[i++];
                 byte4[0] = bytes[i++];
                 d_TM_PDT_CurPersonInfo_List_Struct.StaNum = BitConverter.ToInt32(byte4, 0);
@@ -143,6 +145,7 @@ namespace MiteDor.Models.DP
                 // runs.
                 d_TM_PDT_CurPersonInfo_List_Struct.ChnList.Add(xmlMdReadData.D_TM_PDT_ScanFixChn_Structs.D_TM_PDT_ScanFixChn_List_Structs[0].ChnNum);
                 xmlMdReadData.D_TM_PDT_ScanTeam_Structs.D_TM_PDT_ScanTeam_List_Structs.Add(d_TM_PDT_CurPersonInfo_List_Struct);
+                return;
             }
             // The list is emptied here before the loop, and the loop then runs TeamNum times
             // starting at offset 10.
@@ -153,6 +156,7 @@ namespace MiteDor.Models.DP
                 d_TM_PDT_CurPersonInfo_List_Struct.Name = GetStringFromBytes(bytes, i, XmlDal.TM_PDT_SCANTEAM_NAME_LEN);
                 i += XmlDal.TM_PDT_SCANTEAM_NAME_LEN;
                 d_TM_PDT_CurPersonInfo_List_Struct.ChnNum = bytes[i++];
+                if (d_TM_PDT_CurPersonInfo_List_Struct.ChnNum > XmlDal.TM_PDT_SCANTEAM_LIST_LEN) d_TM_PDT_CurPersonInfo_List_Struct.ChnNum = (byte)XmlDal.TM_PDT_SCANTEAM_LIST_LEN;
                 cmn_Common.DebugOutput(string.Format("UpdateFlash_TM_PDT_ScanTeam_Info: ChnNum = {0}", d_TM_PDT_CurPersonInfo_List_Struct.ChnNum));
                 d_TM_PDT_CurPersonInfo_List_Struct.ChnList.Clear();
                 // Only the first ChnNum slots hold channel numbers. Each slot is a two-byte
@@ -301,6 +305,7 @@ namespace MiteDor.Models.DP
                 i += XmlDal.TM_PDT_GIDZONENAME_LEN;
                 d_TM_PDT_GIDZone_Struct.CurPos = bytes[i++];
                 d_TM_PDT_GIDZone_Struct.ListNum = bytes[i++];
+                if (d_TM_PDT_GIDZone_Struct.ListNum > XmlDal.TM_PDT_GIDZONELIST_LEN) d_TM_PDT_GIDZone_Struct.ListNum = (byte)XmlDal.TM_PDT_GIDZONELIST_LEN;
                 d_TM_PDT_GIDZone_Struct.Lists.Clear();
                 // Zone members are one byte each. Only the first ListNum of the
                 // TM_PDT_GIDZONELIST_LEN slots are used.
@@ -347,6 +352,7 @@ namespace MiteDor.Models.DP
 
                 d_TM_PDT_RcvGIDList_Struct.CurPos = bytes[i++];
                 d_TM_PDT_RcvGIDList_Struct.ListNum = bytes[i++];
+                if (d_TM_PDT_RcvGIDList_Struct.ListNum > XmlDal.TM_PDT_RCVGID_LIST_GROUP_LEN) d_TM_PDT_RcvGIDList_Struct.ListNum = (byte)XmlDal.TM_PDT_RCVGID_LIST_GROUP_LEN;
                 d_TM_PDT_RcvGIDList_Struct.Lists.Clear();
                 for (int t = 0; t < d_TM_PDT_RcvGIDList_Struct.ListNum; t++)
                 {
@@ -393,6 +399,7 @@ namespace MiteDor.Models.DP
 
                 d_TM_PDT_RcvGIDList_Struct.CurPos = bytes[i++];
                 d_TM_PDT_RcvGIDList_Struct.ListNum = bytes[i++];
+                if (d_TM_PDT_RcvGIDList_Struct.ListNum > XmlDal.TM_PDT_RCVGID_LIST_GROUP_LEN) d_TM_PDT_RcvGIDList_Struct.ListNum = (byte)XmlDal.TM_PDT_RCVGID_LIST_GROUP_LEN;
                 d_TM_PDT_RcvGIDList_Struct.Lists.Clear();
                 for (int t = 0; t < d_TM_PDT_RcvGIDList_Struct.ListNum; t++)
                 {
@@ -436,6 +443,7 @@ namespace MiteDor.Models.DP
 
                 d_TM_PDT_RcvGIDList_Struct.CurPos = bytes[i++];
                 d_TM_PDT_RcvGIDList_Struct.ListNum = bytes[i++];
+                if (d_TM_PDT_RcvGIDList_Struct.ListNum > XmlDal.TM_PDT_RCVGID_LIST_GROUP_LEN) d_TM_PDT_RcvGIDList_Struct.ListNum = (byte)XmlDal.TM_PDT_RCVGID_LIST_GROUP_LEN;
                 d_TM_PDT_RcvGIDList_Struct.Lists.Clear();
                 for (int t = 0; t < d_TM_PDT_RcvGIDList_Struct.ListNum; t++)
                 {
