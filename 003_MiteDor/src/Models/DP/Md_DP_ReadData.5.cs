@@ -66,9 +66,11 @@ namespace MiteDor.Models.DP
                 // One byte after the name is skipped. ZoneCurChn is always reset to 0 rather than
                 // read from it.
                 readIndex++;
-                // The stored channel count. It decides how many 2-byte references are read, and
-                // the slot skip below still depends on it.
+                // The stored channel count, capped at DM_ZONECHNLISTS_LEN. It decides how many
+                // 2-byte references are read, and the slot skip below still depends on it.
                 tmpZoneStruct.ZoneChnNum = bytes[readIndex++];
+                if (tmpZoneStruct.ZoneChnNum > MidaVel.XmlDal.DM_ZONECHNLISTS_LEN)
+                    tmpZoneStruct.ZoneChnNum = (byte)MidaVel.XmlDal.DM_ZONECHNLISTS_LEN;
                 wcount = tmpZoneStruct.ZoneChnNum;
                 tmpZoneStruct.ZoneChnLists.Clear();
                 for (int k = 0; k < tmpZoneStruct.ZoneChnNum; k++)
@@ -154,6 +156,8 @@ namespace MiteDor.Models.DP
                 tmpZoneStruct.ZoneCurChn = 0;
                 readIndex++;
                 tmpZoneStruct.ZoneChnNum = bytes[readIndex++];
+                if (tmpZoneStruct.ZoneChnNum > MidaVel.XmlDal.DM_ZONECHNLISTS_LEN)
+                    tmpZoneStruct.ZoneChnNum = (byte)MidaVel.XmlDal.DM_ZONECHNLISTS_LEN;
                 wcount = tmpZoneStruct.ZoneChnNum;
                 tmpZoneStruct.ZoneChnLists.Clear();
                 // References use the same 16-bit high-byte-first form as in the first block. They
