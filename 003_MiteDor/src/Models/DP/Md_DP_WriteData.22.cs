@@ -506,9 +506,9 @@ namespace MiteDor.Models.DP
                 GID_Struct = xmlMdWriteData.D_TM_PDT_RcvGIDGroup_Struct_3.D_TM_PDT_RcvGID_Structs[i];
 
                 FlashOutBuff_16_Init(GID_Struct.Name, offset);
-                // This name field advances by TM_DMR_RCVGID_NAME_LEN, while groups 1 and 2 use
-                // TM_PDT_RCVGID_NAME_LEN. The record stride here follows that constant.
-                offset += XmlDal.TM_DMR_RCVGID_NAME_LEN;
+                // This name field advances by TM_PDT_RCVGID_NAME_LEN, as in groups 1 and 2. The
+                // record stride here follows that constant.
+                offset += XmlDal.TM_PDT_RCVGID_NAME_LEN;
 
                 Tranace = BitConverter.GetBytes(GID_Struct.ID);
                 xmlMdWriteData.DalFlashOutBuff[offset++] = Tranace[3];
