@@ -496,9 +496,12 @@ namespace MiteDor.Models
             else
             {
                 // A checksum failure also advances the expected index. That pack's data is
-                // skipped, and the read ends as Fail when the last pack arrives.
+                // skipped, and the read ends as Fail once the last pack is reached.
                 xmlMdDataProc.isReadDataChkOK = false;
-                xmlMdDataProc.ReadDataPackIndex += 1;
+                if (xmlMdDataProc.ReadDataPackIndex == xmlMdDataProc.ReadDataPackSum)
+                    AnalyzeReadData(XmlDal.DalReadDataType.FAIL);
+                else
+                    xmlMdDataProc.ReadDataPackIndex += 1;
             }
         }
 
