@@ -20,9 +20,10 @@ namespace MiteDor
         {
             bool isNew;
             // The mutex is named after the product name, so a second copy of the program finds it
-            // already owned and exits. The local reference is the only one kept, so the mutex's
-            // lifetime rests on the garbage collector not reclaiming it while the form runs.
+            // already owned and exits. The form keeps the mutex referenced until it is disposed,
+            // and then closes it, so a later window in the same process can take it again.
             Mutex instance = new Mutex(true, Application.ProductName, out isNew);
+            this.Disposed += delegate { instance.Close(); };
             if (!isNew)
             {
                 // This check runs before Config.qtd is read, so the language shown here is
@@ -407,9 +408,20 @@ namespace MiteDor
                 }
                 catch (Exception ex)
                 {
-                    // If the load fails, _Doc may be left partly loaded while CurrentFilePath
-                    // still points to the previous file.
+                    // If the load fails, the previous file is reloaded, or the document is
+                    // cleared if none was open or the previous file can no longer be read.
                     MessageBox.Show(this, ex.Message);
+                    try
+                    {
+                        if (CurrentFilePath != null)
+                            _Doc.Load(CurrentFilePath);
+                        else
+                            _Doc = null;
+                    }
+                    catch (Exception)
+                    {
+                        _Doc = null;
+                    }
                 }
             }
         }
