@@ -495,14 +495,26 @@ namespace MiteDor.UserControls
                     xmlDMChnGroupAna.D_DM_ScanListGroup_Structs.D_DM_ScanList_Structs[i].BitScanMode |= 0x1C;
                     xmlDMChnGroupAna.D_DM_ScanListGroup_Structs.D_DM_ScanList_Structs[i].AppointChn = 1;
                 }
+                else if (xmlDMChnGroupAna.D_DM_ScanListGroup_Structs.D_DM_ScanList_Structs[i].AppointChn > ChnID)
+                {
+                    xmlDMChnGroupAna.D_DM_ScanListGroup_Structs.D_DM_ScanList_Structs[i].AppointChn -= 1;
+                }
                 // Priority channels that pointed at the deleted channel become 0.
                 if (xmlDMChnGroupAna.D_DM_ScanListGroup_Structs.D_DM_ScanList_Structs[i].PrioChn_1 == ChnID)
                 {
                     xmlDMChnGroupAna.D_DM_ScanListGroup_Structs.D_DM_ScanList_Structs[i].PrioChn_1 = 0;
                 }
+                else if (xmlDMChnGroupAna.D_DM_ScanListGroup_Structs.D_DM_ScanList_Structs[i].PrioChn_1 > ChnID)
+                {
+                    xmlDMChnGroupAna.D_DM_ScanListGroup_Structs.D_DM_ScanList_Structs[i].PrioChn_1 -= 1;
+                }
                 if (xmlDMChnGroupAna.D_DM_ScanListGroup_Structs.D_DM_ScanList_Structs[i].PrioChn_2 == ChnID)
                 {
                     xmlDMChnGroupAna.D_DM_ScanListGroup_Structs.D_DM_ScanList_Structs[i].PrioChn_2 = 0;
+                }
+                else if (xmlDMChnGroupAna.D_DM_ScanListGroup_Structs.D_DM_ScanList_Structs[i].PrioChn_2 > ChnID)
+                {
+                    xmlDMChnGroupAna.D_DM_ScanListGroup_Structs.D_DM_ScanList_Structs[i].PrioChn_2 -= 1;
                 }
             }
             //遍历所有信道,删除后 信道编号在ChnID后面的减一
@@ -537,16 +549,16 @@ namespace MiteDor.UserControls
         /// <returns>信道编号</returns>
         public int AddPointChn(int ChnID)
         {
-            //遍历单区和双区分组中分区信道编号，如果不小于ChnID需要加1
+            //遍历单区和双区分组中分区信道编号，如果大于ChnID需要加1
             for (int i = 0; i < xmlDMChnGroupAna.D_DM_ZoneGroup_Structs_1.ZoneNum; i++)
             {
                 if (i < 32)
                 {
                     for (int j = 0; j < xmlDMChnGroupAna.D_DM_ZoneGroup_Structs_1.D_DM_Zone_Structs[i].ZoneChnNum; j++)
                     {
-                        // Zone references at or above ChnID are incremented. Zones are split at 32
+                        // Zone references above ChnID are incremented. Zones are split at 32
                         // as in DeletePointChn.
-                        if (xmlDMChnGroupAna.D_DM_ZoneGroup_Structs_1.D_DM_Zone_Structs[i].ZoneChnLists[j] >= ChnID)
+                        if (xmlDMChnGroupAna.D_DM_ZoneGroup_Structs_1.D_DM_Zone_Structs[i].ZoneChnLists[j] > ChnID)
                         {
                             xmlDMChnGroupAna.D_DM_ZoneGroup_Structs_1.D_DM_Zone_Structs[i].ZoneChnLists[j] += 1;
                         }
@@ -556,11 +568,34 @@ namespace MiteDor.UserControls
                 {
                     for (int j = 0; j < xmlDMChnGroupAna.D_DM_ZoneGroup_Structs_2.D_DM_Zone_Structs[i-32].ZoneChnNum; j++)
                     {
-                        if (xmlDMChnGroupAna.D_DM_ZoneGroup_Structs_2.D_DM_Zone_Structs[i-32].ZoneChnLists[j] >= ChnID)
+                        if (xmlDMChnGroupAna.D_DM_ZoneGroup_Structs_2.D_DM_Zone_Structs[i-32].ZoneChnLists[j] > ChnID)
                         {
                             xmlDMChnGroupAna.D_DM_ZoneGroup_Structs_2.D_DM_Zone_Structs[i-32].ZoneChnLists[j] += 1;
                         }
                     }
+                }
+            }
+            //遍历扫描表中信道编号，如果大于ChnID需要加1
+            for (int i = 0; i < xmlDMChnGroupAna.D_DM_ScanListGroup_Structs.ScanListNum; i++)
+            {
+                for (int j = 0; j < xmlDMChnGroupAna.D_DM_ScanListGroup_Structs.D_DM_ScanList_Structs[i].ChnNum; j++)
+                {
+                    if (xmlDMChnGroupAna.D_DM_ScanListGroup_Structs.D_DM_ScanList_Structs[i].ChnLists[j] > ChnID)
+                    {
+                        xmlDMChnGroupAna.D_DM_ScanListGroup_Structs.D_DM_ScanList_Structs[i].ChnLists[j] += 1;
+                    }
+                }
+                if (xmlDMChnGroupAna.D_DM_ScanListGroup_Structs.D_DM_ScanList_Structs[i].AppointChn > ChnID)
+                {
+                    xmlDMChnGroupAna.D_DM_ScanListGroup_Structs.D_DM_ScanList_Structs[i].AppointChn += 1;
+                }
+                if (xmlDMChnGroupAna.D_DM_ScanListGroup_Structs.D_DM_ScanList_Structs[i].PrioChn_1 > ChnID)
+                {
+                    xmlDMChnGroupAna.D_DM_ScanListGroup_Structs.D_DM_ScanList_Structs[i].PrioChn_1 += 1;
+                }
+                if (xmlDMChnGroupAna.D_DM_ScanListGroup_Structs.D_DM_ScanList_Structs[i].PrioChn_2 > ChnID)
+                {
+                    xmlDMChnGroupAna.D_DM_ScanListGroup_Structs.D_DM_ScanList_Structs[i].PrioChn_2 += 1;
                 }
             }
             //增加新信道
@@ -1704,15 +1739,16 @@ namespace MiteDor.UserControls
         private void tbx_Rcv_Freq_Leave(object sender, EventArgs e)
         {
             double drcvfreq = xmlDMChnGroupAna.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs[m_ChnID - 1].RcvFreq / 1000000.0;
-            if (tbx_Rcv_Freq.Text == "")
+            double dinput;
+            if (!double.TryParse(tbx_Rcv_Freq.Text, out dinput))
             {
                 tbx_Rcv_Freq.Focus();
                 tbx_Rcv_Freq.Text = drcvfreq.ToString("#0.000000");
             }
             else
             {
-                // MHz text becomes whole Hz by truncation, e.g. "155.0125" becomes 155012500.
-                int rcvfreq = (int)(Convert.ToDouble(tbx_Rcv_Freq.Text) * 1000000);
+                // MHz text becomes whole Hz, rounded, e.g. "155.0125" becomes 155012500.
+                int rcvfreq = (int)Math.Round(Convert.ToDouble(tbx_Rcv_Freq.Text) * 1000000);
                 if (cmn_DailingRule.isFreqValid(rcvfreq, xmlDMChnGroupAna.D_Dev_MEI_Structs.s_Freq_Range,
                     xmlDMChnGroupAna.D_Dev_MEI_Structs.BaseType) != 0)
                 {
@@ -1780,7 +1816,8 @@ namespace MiteDor.UserControls
         private void tbx_Send_Freq_Leave(object sender, EventArgs e)
         {
             double dsendfreq = xmlDMChnGroupAna.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs[m_ChnID - 1].SendFreq / 1000000.0;
-            if (tbx_Send_Freq.Text == "")
+            double dinput;
+            if (!double.TryParse(tbx_Send_Freq.Text, out dinput))
             {
                 tbx_Send_Freq.Focus();
                 tbx_Send_Freq.Text = dsendfreq.ToString("#0.000000");
@@ -1789,7 +1826,7 @@ namespace MiteDor.UserControls
             {
                 // Transmit entry follows the same rules and order as receive. The messages are the
                 // same ones used for the receive box.
-                int sendfreq = (int)(Convert.ToDouble(tbx_Send_Freq.Text) * 1000000);
+                int sendfreq = (int)Math.Round(Convert.ToDouble(tbx_Send_Freq.Text) * 1000000);
                 if (cmn_DailingRule.isFreqValid(sendfreq, xmlDMChnGroupAna.D_Dev_MEI_Structs.s_Freq_Range,
                     xmlDMChnGroupAna.D_Dev_MEI_Structs.BaseType) != 0)
                 {
@@ -1859,7 +1896,8 @@ namespace MiteDor.UserControls
         /// </summary>
         private void tbx_Freq_Offset_Leave(object sender, EventArgs e)
         {
-            if (tbx_Freq_Offset.Text == "")
+            double dinput;
+            if (!double.TryParse(tbx_Freq_Offset.Text, out dinput))
             {
                 tbx_Freq_Offset.Focus();
                 tbx_Freq_Offset.Text = "0.000000";
@@ -1883,8 +1921,8 @@ namespace MiteDor.UserControls
             // Transmit = receive + offset in MHz, then compared in whole Hz. Example: 155.0125 +
             // 10 gives 165012500.
             double dfoffset = Convert.ToDouble(tbx_Rcv_Freq.Text) + Convert.ToDouble(tbx_Freq_Offset.Text);
-            int foffset = (int)(dfoffset * 1000000);
-            int rxfreq = (int)(Convert.ToDouble(tbx_Rcv_Freq.Text) * 1000000);
+            int foffset = (int)Math.Round(dfoffset * 1000000);
+            int rxfreq = (int)Math.Round(Convert.ToDouble(tbx_Rcv_Freq.Text) * 1000000);
             //foffset为0时不需改变原发射频率,对讲机必须校检，否则出bug
             if (xmlDMChnGroupAna.D_Dev_MEI_Structs.s_Type == "R")
             {
@@ -1971,7 +2009,7 @@ namespace MiteDor.UserControls
             }
             xmlDMChnGroupAna.Freq_Offset = tbx_Freq_Offset.Text;
             // The transmit frequency is committed only if it differs from the stored one.
-            int sendfreq = (int)(Convert.ToDouble(tbx_Send_Freq.Text)*1000000);
+            int sendfreq = (int)Math.Round(Convert.ToDouble(tbx_Send_Freq.Text)*1000000);
             if (xmlDMChnGroupAna.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs[m_ChnID - 1].SendFreq != sendfreq)
             {
                 xmlDMChnGroupAna.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs[m_ChnID - 1].SendFreq = sendfreq;
@@ -1989,9 +2027,9 @@ namespace MiteDor.UserControls
             tbx_Rcv_Freq.Text = tbx_Send_Freq.Text;
             tbx_Send_Freq.Text = smsg;
 
-            int rcvfreq = (int)(Convert.ToDouble(tbx_Rcv_Freq.Text) * 1000000);
+            int rcvfreq = (int)Math.Round(Convert.ToDouble(tbx_Rcv_Freq.Text) * 1000000);
             xmlDMChnGroupAna.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs[m_ChnID - 1].RcvFreq = rcvfreq;
-            int sendfreq = (int)(Convert.ToDouble(tbx_Send_Freq.Text) * 1000000);
+            int sendfreq = (int)Math.Round(Convert.ToDouble(tbx_Send_Freq.Text) * 1000000);
             xmlDMChnGroupAna.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs[m_ChnID - 1].SendFreq = sendfreq;
             commit_dm_chn_group_all();
         }
