@@ -427,13 +427,25 @@ namespace MiteDor.UserControls
                     xmlDMChnGroupDig.D_DM_ScanListGroup_Structs.D_DM_ScanList_Structs[i].BitScanMode |= 0x1C;
                     xmlDMChnGroupDig.D_DM_ScanListGroup_Structs.D_DM_ScanList_Structs[i].AppointChn = 1; //常规信道默认设置为1
                 }
+                else if (xmlDMChnGroupDig.D_DM_ScanListGroup_Structs.D_DM_ScanList_Structs[i].AppointChn > ChnID)
+                {
+                    xmlDMChnGroupDig.D_DM_ScanListGroup_Structs.D_DM_ScanList_Structs[i].AppointChn -= 1;
+                }
                 if (xmlDMChnGroupDig.D_DM_ScanListGroup_Structs.D_DM_ScanList_Structs[i].PrioChn_1 == ChnID)
                 {
                     xmlDMChnGroupDig.D_DM_ScanListGroup_Structs.D_DM_ScanList_Structs[i].PrioChn_1 = 0;  //优先信道1默认设置为0
                 }
+                else if (xmlDMChnGroupDig.D_DM_ScanListGroup_Structs.D_DM_ScanList_Structs[i].PrioChn_1 > ChnID)
+                {
+                    xmlDMChnGroupDig.D_DM_ScanListGroup_Structs.D_DM_ScanList_Structs[i].PrioChn_1 -= 1;
+                }
                 if (xmlDMChnGroupDig.D_DM_ScanListGroup_Structs.D_DM_ScanList_Structs[i].PrioChn_2 == ChnID)
                 {
                     xmlDMChnGroupDig.D_DM_ScanListGroup_Structs.D_DM_ScanList_Structs[i].PrioChn_2 = 0;  //优先信道2默认设置为0
+                }
+                else if (xmlDMChnGroupDig.D_DM_ScanListGroup_Structs.D_DM_ScanList_Structs[i].PrioChn_2 > ChnID)
+                {
+                    xmlDMChnGroupDig.D_DM_ScanListGroup_Structs.D_DM_ScanList_Structs[i].PrioChn_2 -= 1;
                 }
             }
             //更新所有的信道列表信道号
@@ -468,16 +480,15 @@ namespace MiteDor.UserControls
         {
             //更新所有分区信道ID
             int point = ChnID;
-            // References at or above the insertion point shift up by one, because the new channel
-            // takes ID ChnID+1 and every later channel moves up. Scan lists are not renumbered
-            // here.
+            // References above ChnID shift up by one, because the new channel
+            // takes ID ChnID+1 and every later channel moves up.
             for (int i = 0; i < xmlDMChnGroupDig.D_DM_ZoneGroup_Structs_1.ZoneNum; i++)
             {
                 if (i < 32)
                 {
                     for (int j = 0; j < xmlDMChnGroupDig.D_DM_ZoneGroup_Structs_1.D_DM_Zone_Structs[i].ZoneChnNum; j++)
                     {
-                        if (xmlDMChnGroupDig.D_DM_ZoneGroup_Structs_1.D_DM_Zone_Structs[i].ZoneChnLists[j] >= ChnID)
+                        if (xmlDMChnGroupDig.D_DM_ZoneGroup_Structs_1.D_DM_Zone_Structs[i].ZoneChnLists[j] > ChnID)
                         {
                             xmlDMChnGroupDig.D_DM_ZoneGroup_Structs_1.D_DM_Zone_Structs[i].ZoneChnLists[j] += 1;
                         }
@@ -487,11 +498,34 @@ namespace MiteDor.UserControls
                 {
                     for (int j = 0; j < xmlDMChnGroupDig.D_DM_ZoneGroup_Structs_2.D_DM_Zone_Structs[i - 32].ZoneChnNum; j++)
                     {
-                        if (xmlDMChnGroupDig.D_DM_ZoneGroup_Structs_2.D_DM_Zone_Structs[i - 32].ZoneChnLists[j] >= ChnID)
+                        if (xmlDMChnGroupDig.D_DM_ZoneGroup_Structs_2.D_DM_Zone_Structs[i - 32].ZoneChnLists[j] > ChnID)
                         {
                             xmlDMChnGroupDig.D_DM_ZoneGroup_Structs_2.D_DM_Zone_Structs[i - 32].ZoneChnLists[j] += 1;
                         }
                     }
+                }
+            }
+            //遍历扫描表中信道编号，如果大于ChnID需要加1
+            for (int i = 0; i < xmlDMChnGroupDig.D_DM_ScanListGroup_Structs.ScanListNum; i++)
+            {
+                for (int j = 0; j < xmlDMChnGroupDig.D_DM_ScanListGroup_Structs.D_DM_ScanList_Structs[i].ChnNum; j++)
+                {
+                    if (xmlDMChnGroupDig.D_DM_ScanListGroup_Structs.D_DM_ScanList_Structs[i].ChnLists[j] > ChnID)
+                    {
+                        xmlDMChnGroupDig.D_DM_ScanListGroup_Structs.D_DM_ScanList_Structs[i].ChnLists[j] += 1;
+                    }
+                }
+                if (xmlDMChnGroupDig.D_DM_ScanListGroup_Structs.D_DM_ScanList_Structs[i].AppointChn > ChnID)
+                {
+                    xmlDMChnGroupDig.D_DM_ScanListGroup_Structs.D_DM_ScanList_Structs[i].AppointChn += 1;
+                }
+                if (xmlDMChnGroupDig.D_DM_ScanListGroup_Structs.D_DM_ScanList_Structs[i].PrioChn_1 > ChnID)
+                {
+                    xmlDMChnGroupDig.D_DM_ScanListGroup_Structs.D_DM_ScanList_Structs[i].PrioChn_1 += 1;
+                }
+                if (xmlDMChnGroupDig.D_DM_ScanListGroup_Structs.D_DM_ScanList_Structs[i].PrioChn_2 > ChnID)
+                {
+                    xmlDMChnGroupDig.D_DM_ScanListGroup_Structs.D_DM_ScanList_Structs[i].PrioChn_2 += 1;
                 }
             }
             //更新控件ID
@@ -1933,7 +1967,8 @@ namespace MiteDor.UserControls
             {
                 // The range check depends on the dialling-rule type and protocol mode. Invalid
                 // input shows a message and restores the stored ID.
-                int num = Convert.ToInt32(tbx_LocalID.Text);
+                int num;
+                if (!int.TryParse(tbx_LocalID.Text, out num)) num = 0;
                 if (!cmn_DailingRule.isLocalNumberValid(num, xmlDMChnGroupDig.D_Dev_GroupBuf_Structs.D_Dev_BasePara.DailingRuleType,
                     xmlDMChnGroupDig.D_Dev_MEI_Structs.s_Ptl_Mode))
                 {
@@ -2000,7 +2035,7 @@ namespace MiteDor.UserControls
             {
                 if (xmlDMChnGroupDig.D_Dev_MEI_Structs.s_Ptl_Mode == "T" && xmlDMChnGroupDig.D_Dev_GroupBuf_Structs.D_Dev_BasePara.DMDialRule == 0)
                 {
-                    strD = tbx_GroupID.Text.ToCharArray();
+                    strD = (tbx_GroupID.Text + "\0").ToCharArray();
                     // In encoded mode the DLL parses the text. A return of 0 means the input was
                     // rejected.
                     int num = DailingRule_PDT_Str_Hex_Dll(strD, valueType, valueI_G);//重新转换结果
@@ -2030,7 +2065,8 @@ namespace MiteDor.UserControls
                 }
                 else
                 {
-                    int num = Convert.ToInt32(tbx_GroupID.Text);
+                    int num;
+                    if (!int.TryParse(tbx_GroupID.Text, out num)) num = 0;
                     if (!cmn_DailingRule.isGroupNumberValid(num, xmlDMChnGroupDig.D_Dev_GroupBuf_Structs.D_Dev_BasePara.DailingRuleType, xmlDMChnGroupDig.D_Dev_MEI_Structs.s_Ptl_Mode))
                     {
                         if (xmlDMChnGroupDig.e_LangType == XmlDal.DalLangType.english)
@@ -2073,7 +2109,8 @@ namespace MiteDor.UserControls
         private void tbx_Rcv_Freq_Leave(object sender, EventArgs e)
         {
             double freqtmp = Convert.ToDouble(xmlDMChnGroupDig.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs[m_ChnID - 1].RcvFreq) / (Double)1000000;//意外输入处理
-            if (tbx_Rcv_Freq.Text == "")
+            double dinput;
+            if (!double.TryParse(tbx_Rcv_Freq.Text, out dinput))
             {
                 tbx_Rcv_Freq.Focus();
                 tbx_Rcv_Freq.Text = freqtmp.ToString("#0.000000");
@@ -2081,7 +2118,7 @@ namespace MiteDor.UserControls
             else
             {
                 //检查频率是否合法
-                int temp = (int)(Convert.ToDouble(((TextBox)sender).Text) * 1000000);
+                int temp = (int)Math.Round(Convert.ToDouble(((TextBox)sender).Text) * 1000000);
                 if (cmn_DailingRule.isFreqValid(temp, xmlDMChnGroupDig.D_Dev_MEI_Structs.s_Freq_Range,//判断接收发射频率是否合法
                     xmlDMChnGroupDig.D_Dev_MEI_Structs.BaseType) != 0)
                 {
@@ -2174,14 +2211,15 @@ namespace MiteDor.UserControls
         private void tbx_Send_Freq_Leave(object sender, EventArgs e)
         {
             double freqtmp = Convert.ToDouble(xmlDMChnGroupDig.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs[m_ChnID - 1].SendFreq) / (Double)1000000;//意外输入处理
-            if (tbx_Send_Freq.Text == "")
+            double dinput;
+            if (!double.TryParse(tbx_Send_Freq.Text, out dinput))
             {
                 tbx_Send_Freq.Focus();
                 tbx_Send_Freq.Text = freqtmp.ToString("#0.000000");
             }
             else
             {
-                int temp = (int)(Convert.ToDouble(((TextBox)sender).Text) * 1000000);
+                int temp = (int)Math.Round(Convert.ToDouble(((TextBox)sender).Text) * 1000000);
                 //检查频率是否合法
                 if (cmn_DailingRule.isFreqValid(temp, xmlDMChnGroupDig.D_Dev_MEI_Structs.s_Freq_Range, xmlDMChnGroupDig.D_Dev_MEI_Structs.BaseType) != 0)
                 {
@@ -2268,7 +2306,8 @@ namespace MiteDor.UserControls
 
         private void tbx_Freq_Offset_Leave(object sender, EventArgs e)
         {
-            if (tbx_Freq_Offset.Text == "")
+            double dinput;
+            if (!double.TryParse(tbx_Freq_Offset.Text, out dinput))
             {
                 tbx_Freq_Offset.Focus();
                 tbx_Freq_Offset.Text = "0.000000";
@@ -2296,8 +2335,8 @@ namespace MiteDor.UserControls
             // transmit is clamped to the band edge given by isFreqValid's return value (1 =
             // below), and the offset is recomputed from that edge.
             double tempFreq = Convert.ToDouble(tbx_Rcv_Freq.Text) + Convert.ToDouble(tbx_Freq_Offset.Text);
-            int offset = (int)(tempFreq * 1000000);
-            int freqtmp = (int)(Convert.ToDouble(tbx_Rcv_Freq.Text) * 1000000);
+            int offset = (int)Math.Round(tempFreq * 1000000);
+            int freqtmp = (int)Math.Round(Convert.ToDouble(tbx_Rcv_Freq.Text) * 1000000);
             if (xmlDMChnGroupDig.D_Dev_MEI_Structs.s_Type == "R")
             {
                 if (offset == freqtmp)//中继机发射频率与接收频率必须不同
@@ -2384,7 +2423,7 @@ namespace MiteDor.UserControls
                 tbx_Send_Freq.Text = tempFreq.ToString("#0.000000");
             }
             xmlDMChnGroupDig.Freq_Offset = tbx_Freq_Offset.Text;
-            int tempsend = (int)(Convert.ToDouble(tbx_Send_Freq.Text) * 1000000);
+            int tempsend = (int)Math.Round(Convert.ToDouble(tbx_Send_Freq.Text) * 1000000);
             if (xmlDMChnGroupDig.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs[m_ChnID - 1].SendFreq != tempsend)
             {
                 xmlDMChnGroupDig.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs[m_ChnID - 1].SendFreq = tempsend; //发送频率写入
@@ -2402,9 +2441,9 @@ namespace MiteDor.UserControls
             string temp = tbx_Rcv_Freq.Text;
             tbx_Rcv_Freq.Text = tbx_Send_Freq.Text;
             tbx_Send_Freq.Text = temp;
-            int tempRcv = (int)(Convert.ToDouble(tbx_Rcv_Freq.Text) * 1000000);
+            int tempRcv = (int)Math.Round(Convert.ToDouble(tbx_Rcv_Freq.Text) * 1000000);
             xmlDMChnGroupDig.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs[m_ChnID - 1].RcvFreq = tempRcv;
-            int tempSend = (int)(Convert.ToDouble(tbx_Send_Freq.Text) * 1000000);
+            int tempSend = (int)Math.Round(Convert.ToDouble(tbx_Send_Freq.Text) * 1000000);
             xmlDMChnGroupDig.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs[m_ChnID - 1].SendFreq = tempSend;
             commit_dm_chn_group_all();
         }
@@ -2638,7 +2677,7 @@ namespace MiteDor.UserControls
                     if ((int)(Convert.ToDouble(tbx_Rcv_Freq.Text) * 1000000) != (int)(Convert.ToDouble(tbx_Send_Freq.Text) * 1000000))
                     {
                         tbx_Send_Freq.Text = tbx_Rcv_Freq.Text;
-                        int temp = (int)(Convert.ToDouble(tbx_Send_Freq.Text) * 1000000);
+                        int temp = (int)Math.Round(Convert.ToDouble(tbx_Send_Freq.Text) * 1000000);
                         xmlDMChnGroupDig.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs[m_ChnID - 1].SendFreq = temp;
                     }
 
