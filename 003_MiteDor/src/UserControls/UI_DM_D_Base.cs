@@ -479,7 +479,8 @@ namespace MiteDor.UserControls
             }
             else
             {
-                int Post = Convert.ToInt32(tbx_LocalID.Text);
+                int Post;
+                if (!int.TryParse(tbx_LocalID.Text, out Post)) Post = 0;
                 if (Post == 0)
                 {
                     tbx_LocalID.Focus();
@@ -532,7 +533,7 @@ namespace MiteDor.UserControls
                 else
                 {
                     int i = 0;
-                    i = Convert.ToInt32(tbx_LimitBanDail.Text);
+                    if (!int.TryParse(tbx_LimitBanDail.Text, out i)) i = -1;
                     if (i < 30 || i > 180)
                     {
                         tbx_LimitBanDail.Focus();
@@ -561,7 +562,7 @@ namespace MiteDor.UserControls
                 else
                 {
                     int i = 0;
-                    i = Convert.ToInt32(tbx_LimitBanDail.Text);
+                    if (!int.TryParse(tbx_LimitBanDail.Text, out i)) i = -1;
                     if (i < 30 || i > 180)
                     {
                         tbx_LimitBanDail.Focus();
@@ -607,7 +608,7 @@ namespace MiteDor.UserControls
             else
             {
                 int i = 0;
-                i = Convert.ToInt32(tbx_CallHoldTime.Text);
+                if (!int.TryParse(tbx_CallHoldTime.Text, out i)) i = -1;
                 if (i < 0 || i > 30)
                 {
                     tbx_CallHoldTime.Focus();
@@ -651,7 +652,7 @@ namespace MiteDor.UserControls
             else
             {
                 int i = 0;
-                i = Convert.ToInt32(tbx_SleepTime.Text);
+                if (!int.TryParse(tbx_SleepTime.Text, out i)) i = -1;
                 if (i < 5 || i > 60)
                 {
                     tbx_SleepTime.Focus();
