@@ -669,8 +669,14 @@ namespace MiteDor.UserControls
             else
             {
                 // KeyPress lets through only digits and backspace, but pasted text and numbers
-                // above Int32.MaxValue are not filtered. Convert.ToInt32 throws on those.
-                Int32 intTemp2 = Convert.ToInt32(tbx_LocalID.Text);//将id转换成整型
+                // above Int32.MaxValue are not filtered. Such text is rejected, and the previous ID is restored.
+                Int32 intTemp2;
+                if (!Int32.TryParse(tbx_LocalID.Text, out intTemp2))//将id转换成整型
+                {
+                    this.tbx_LocalID.Focus();
+                    this.tbx_LocalID.Text = intTemp.ToString();
+                    return;
+                }
                 // An ID of zero is rejected without going through any dialing rule.
                 if (intTemp2 == 0)
                 {
@@ -689,7 +695,7 @@ namespace MiteDor.UserControls
                             // The current ID is converted back to string form first, so that a
                             // rejected entry can be replaced with the previous text.
                             DailingRule_PDT_Hex_Str_Dll((Int32)(xmlDMDBase_PD.D_DM_BaseGroupBuf_Structs.D_DM_SetUp.Local_ID), 2, pOutNume);
-                            inChar = tbx_LocalID.Text.ToCharArray();                          
+                            inChar = (tbx_LocalID.Text + "\0").ToCharArray();
                             int Introp_dial = DailingRule_PDT_Str_Hex_Dll(inChar, type, ig);
                             // The entry is accepted only if the DLL parses it to a non-zero value
                             // with number type 2, the same type used for display. Otherwise the
@@ -780,7 +786,8 @@ namespace MiteDor.UserControls
             }
             else
             {
-                int temp = Convert.ToInt32(tbx_LimitBanDail.Text);
+                int temp;
+                if (!int.TryParse(tbx_LimitBanDail.Text, out temp)) temp = -1;
                 if (temp < 30 || temp > 180)
                 {
                     tbx_LimitBanDail.Focus();
@@ -823,7 +830,8 @@ namespace MiteDor.UserControls
             }
             else
             {
-                int temp = Convert.ToInt32(tbx_RecallTime.Text);
+                int temp;
+                if (!int.TryParse(tbx_RecallTime.Text, out temp)) temp = -1;
                 if (temp < 0 || temp > 10)
                 {
                     tbx_RecallTime.Focus();
@@ -944,9 +952,16 @@ namespace MiteDor.UserControls
             }
             else
             {
-                // Converts MHz to Hz with truncation. For example, "400.125" becomes 400125000.
+                // Converts MHz to Hz, rounded to the nearest Hz. For example, "400.125" becomes 400125000.
                 // Values above about 2147.48 MHz overflow the int.
-                int temp = (int)(Convert.ToDouble(tbx_GpsReportFreq.Text) * 1000000);
+                double fInput;
+                if (!Double.TryParse(tbx_GpsReportFreq.Text, out fInput))
+                {
+                    this.tbx_GpsReportFreq.Focus();
+                    this.tbx_GpsReportFreq.Text = fdouble.ToString("#0.000000");
+                    return;
+                }
+                int temp = (int)Math.Round(fInput * 1000000);
                
                 // A result other than zero from isFreqValid means the frequency is outside the
                 // device's range. The interval check is applied only to frequencies that pass the
@@ -1015,7 +1030,8 @@ namespace MiteDor.UserControls
             }
             else
             {
-                int temp = Convert.ToInt32(tbx_GpsPopTime.Text);
+                int temp;
+                if (!int.TryParse(tbx_GpsPopTime.Text, out temp)) temp = -1;
                 if (temp < 5 || temp > 240)
                 {
                     this.tbx_GpsPopTime.Focus();
