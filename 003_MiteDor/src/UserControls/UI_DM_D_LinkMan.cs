@@ -84,10 +84,13 @@ namespace MiteDor.UserControls
                 Tstyle.Items.Add("Group Call");
                 Tstyle.Items.Add("All Call");
                 Tstyle.HeaderText = "Call type";
+                bool typeReadOnly = this.dgv_DMLinkMan.Columns[3].ReadOnly;
                 //清空原表中的数据
                 this.dgv_DMLinkMan.Columns.RemoveAt(3);
                 //加入新的dgv中的列
                 this.dgv_DMLinkMan.Columns.Add(Tstyle);
+                Tstyle.ReadOnly = typeReadOnly;
+                InitDMLinkManPara();  // 重新填充新列
             }
             
         }
@@ -142,9 +145,10 @@ namespace MiteDor.UserControls
                     char[] pInNumbe = new char[100];
                     byte[] pType = new byte[1];
                     byte[] pIG = new byte[1];
-                    // The 100-element array is replaced by the cell text, so the native call gets
-                    // exactly as many chars as were typed.
-                    pInNumbe = dgv_DMLinkMan.Rows[pos].Cells[j].EditedFormattedValue.ToString().ToCharArray();
+                    // The cell text is copied into the 100-element array, so the native call gets
+                    // a zero-terminated string.
+                    string inText = dgv_DMLinkMan.Rows[pos].Cells[j].EditedFormattedValue.ToString();
+                    inText.CopyTo(0, pInNumbe, 0, Math.Min(inText.Length, pInNumbe.Length - 1));
                     d_dm_dmr_id_struct.IDNumber = DailingRule_PDT_Str_Hex_Dll(pInNumbe, pType, pIG);
                     j++;
                 }
@@ -604,7 +608,7 @@ namespace MiteDor.UserControls
                 }
                 else//其他情况导致的指针指向出问题时
                 {
-                    LeftClickIndex = 0;
+                    LeftClickIndex = 1;
                     dgv_DMLinkMan.Rows[0].Cells[0].Selected = true;//加载后需要执行一次选中 否则不会重新选中
                     
                 }
@@ -893,6 +897,10 @@ namespace MiteDor.UserControls
         private void btn_Del_Click(object sender, EventArgs e)
         {
             ClearAllRowsHightLight();
+            if (LeftClickIndex > dgv_DMLinkMan.Rows.Count)
+            {
+                LeftClickIndex = dgv_DMLinkMan.Rows.Count;
+            }
             DeleteRow(LeftClickIndex - 1);// 删除掉选中的行
             //如果左键删除的是最后一行的数据则需要执行一次移到最上面的操作
             if (LeftClickIndex > xmlDMDLinkMan.D_DM_DMR_IDGroup_Structs.LinkManNum)
@@ -1023,7 +1031,7 @@ namespace MiteDor.UserControls
                                 else
                                 {
 
-                                    pInNumbe = TpedDalNum.ToCharArray();
+                                    pInNumbe = (TpedDalNum + "\0").ToCharArray();
                                     // A zero result means the text failed the dial rule, so the
                                     // cell is rewritten from the stored ID and the bad text is
                                     // dropped.
