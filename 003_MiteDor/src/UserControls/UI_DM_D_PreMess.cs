@@ -222,7 +222,7 @@ namespace MiteDor.UserControls
                 }
                 else
                 {
-                    LeftClickIndex = 0;
+                    LeftClickIndex = 1;
                     this.dgv_DMPreMess.Rows[0].Cells[0].Selected = true;   
                 }                
 
@@ -434,6 +434,10 @@ namespace MiteDor.UserControls
         {
             ClearAllRowsHightLight();
             // LeftClickIndex is 1-based, so subtracting one gives the grid row to remove.
+            if (LeftClickIndex > dgv_DMPreMess.Rows.Count)
+            {
+                LeftClickIndex = dgv_DMPreMess.Rows.Count;
+            }
             DeleteRow(LeftClickIndex - 1);
             // When the last row was deleted, the selection moves to the new last row; with no rows
             // left it becomes 0 and nothing is selected.
