@@ -115,7 +115,7 @@ namespace MiteDor.UserControls
 
             // Channels store the receive list as a one-based number, with 0 meaning none. Only
             // digital channels (ChnMode 1) that pointed at the deleted list are reset. Channels
-            // pointing at later lists keep their old numbers.
+            // pointing at later lists are moved down by one to follow them.
             for (int i = 0; i < xmlDMDRcvGID.D_DM_ChnGroup_Structs_0.ChnNum; i++)
             {
                 if (xmlDMDRcvGID.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs[i].ChnMode == 1)
@@ -123,7 +123,11 @@ namespace MiteDor.UserControls
                         if ((xmlDMDRcvGID.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs[i].Dig_RcvGroupList) == (index + 1))
                         {
                             xmlDMDRcvGID.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs[i].Dig_RcvGroupList = 0;
-                        }                             
+                        }
+                        else if ((xmlDMDRcvGID.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs[i].Dig_RcvGroupList) > (index + 1))
+                        {
+                            xmlDMDRcvGID.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs[i].Dig_RcvGroupList--;
+                        }
                 }                                     
             
             }
@@ -383,7 +387,7 @@ namespace MiteDor.UserControls
         {
             // With MultiSelect off, clicking empty space clears the selection. Reselecting the
             // focused item keeps one row always selected, so Add and Del always have a target.
-            if ((lvw_ValidRcvGIDList.SelectedItems.Count == 0) && (lvw_ValidRcvGIDList.Items.Count > 0))
+            if ((lvw_ValidRcvGIDList.SelectedItems.Count == 0) && (lvw_ValidRcvGIDList.Items.Count > 0) && (lvw_ValidRcvGIDList.FocusedItem != null))
             {
                 lvw_ValidRcvGIDList.FocusedItem.Selected = true;
             }
@@ -398,7 +402,7 @@ namespace MiteDor.UserControls
 
         private void lvw_MemberRcvGIDList_MouseUp(object sender, MouseEventArgs e)
         {
-            if ((lvw_MemberRcvGIDList.SelectedItems.Count == 0) && (lvw_MemberRcvGIDList.Items.Count > 0))
+            if ((lvw_MemberRcvGIDList.SelectedItems.Count == 0) && (lvw_MemberRcvGIDList.Items.Count > 0) && (lvw_MemberRcvGIDList.FocusedItem != null))
             {
                 lvw_MemberRcvGIDList.FocusedItem.Selected = true;
             }
@@ -413,7 +417,7 @@ namespace MiteDor.UserControls
                 if (Convert.ToByte(lvw_MemberRcvGIDList.SelectedItems[0].Text) == 1)
                 {
                     btn_RcvGIDUp.Enabled = false;
-                    btn_RcvGIDDown.Enabled = true;
+                    btn_RcvGIDDown.Enabled = lvw_MemberRcvGIDList.Items.Count > 1;
                 }
                 else if (Convert.ToByte(lvw_MemberRcvGIDList.SelectedItems[0].Text) == lvw_MemberRcvGIDList.Items.Count)
                 {
