@@ -224,7 +224,7 @@ namespace MiteDor.UserControls
                         char[] pcb = new char[100];
                         byte[] type = new byte[1];
                         byte[] ig = new byte[1];        	//号码类型
-                        pcb = dgv_DM_D_RcvGID.Rows[i].Cells[1].EditedFormattedValue.ToString().ToCharArray();
+                        pcb = (dgv_DM_D_RcvGID.Rows[i].Cells[1].EditedFormattedValue.ToString() + "\0").ToCharArray();
 
                         // The native call fills type and ig through their one-byte arrays. Only
                         // its return value is stored, as the list entry for this row.
@@ -413,7 +413,7 @@ namespace MiteDor.UserControls
                 }
                 else
                 {
-                    LeftClickIndex = 0;
+                    LeftClickIndex = 1;
                     dgv_DM_D_RcvGID.Rows[0].Cells[0].Selected = true;
                 }
             }
@@ -747,7 +747,7 @@ namespace MiteDor.UserControls
                                     byte[] type = new byte[1];
                                     byte[] ig = new byte[1];        	//号码类型
 
-                                    pcbtmp = dgv_DM_D_RcvGID.Rows[e.RowIndex].Cells[e.ColumnIndex].EditedFormattedValue.ToString().ToCharArray();
+                                    pcbtmp = (dgv_DM_D_RcvGID.Rows[e.RowIndex].Cells[e.ColumnIndex].EditedFormattedValue.ToString() + "\0").ToCharArray();
                                     
                                     int sfdtmwj = DailingRule_PDT_Str_Hex_Dll(pcbtmp, type, ig);     //函数-转化成5位制的值
                                     // A zero from the native call means the input is not a valid
