@@ -156,16 +156,23 @@ namespace MiteDor.UserControls
         /// </summary>
         public void DeletePointScanList(int index)
         {
-            // Channels pointing at a scan list number above the new count are cleared to 0 (none).
-            // Channels pointing at later lists are not renumbered, so after deleting list 2 of 3,
-            // a channel that used list 3 now points at the old list 3's slot number, which holds a
-            // different list.
+            // Channels pointing at the deleted list are cleared to 0 (none), channels pointing at
+            // later lists are renumbered down by one, and any number above the new count is
+            // cleared to 0.
             xmlDMScanList.D_DM_ScanListGroup_Structs.ScanListNum--; //信道组扫描列表个数减1
 
             xmlDMScanList.D_DM_ScanListGroup_Structs.D_DM_ScanList_Structs.RemoveAt(index); //删除指定扫描列表
 
             for (int i = 0; i < xmlDMScanList.D_DM_ChnGroup_Structs_0.ChnNum; i++)
             {
+                if (xmlDMScanList.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs[i].ScanList == index + 1)
+                {
+                    xmlDMScanList.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs[i].ScanList = 0;
+                }
+                else if (xmlDMScanList.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs[i].ScanList > index + 1)
+                {
+                    xmlDMScanList.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs[i].ScanList--;
+                }
                 if (xmlDMScanList.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs[i].ScanList > xmlDMScanList.D_DM_ScanListGroup_Structs.ScanListNum)
                 {
                     xmlDMScanList.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs[i].ScanList = 0;
@@ -272,10 +279,9 @@ namespace MiteDor.UserControls
                 cbx_TxAppointChn.Items.Add(string.Format("{0}", ChnGroup_Structs.D_DM_Chn_Structs[i].ChnName));
             }
 
-            // The designated channel is compared with the count of digital and mixed channels,
-            // while it stores a channel ID, so this only catches IDs above that count; the loop
-            // below handles IDs that are not in the list.
-            if (xmlDMScanList.D_DM_ScanListGroup_Structs.D_DM_ScanList_Structs[LocalScanListIndex].AppointChn > ChnGroup_Structs.ChnNum)
+            // The designated channel stores a channel ID, so it is compared with the count of the
+            // whole channel table; the loop below handles IDs that are not in the list.
+            if (xmlDMScanList.D_DM_ScanListGroup_Structs.D_DM_ScanList_Structs[LocalScanListIndex].AppointChn > xmlDMScanList.D_DM_ChnGroup_Structs_0.ChnNum)
             {
                 // 28 is 0x1C, which sets bits 2 to 4 to 111. That decodes to 7, which
                 // AddScanTxModeList shows as mode 0, and the designated channel is reset to ID 1.
@@ -295,7 +301,8 @@ namespace MiteDor.UserControls
             }
             if (!isExist)
             {
-                cbx_TxAppointChn.SelectedIndex = 0;
+                if (cbx_TxAppointChn.Items.Count > 0)
+                    cbx_TxAppointChn.SelectedIndex = 0;
                 xmlDMScanList.D_DM_ScanListGroup_Structs.D_DM_ScanList_Structs[LocalScanListIndex].BitScanMode |= 28;//Bit2~Bit4设为111
                 xmlDMScanList.D_DM_ScanListGroup_Structs.D_DM_ScanList_Structs[LocalScanListIndex].AppointChn = 1;
             }
@@ -758,7 +765,7 @@ namespace MiteDor.UserControls
             // keep a selection for Add.
             if (lvw_ValidChnList.SelectedItems.Count == 0)
             {
-                if (lvw_ValidChnList.Items.Count > 0)
+                if (lvw_ValidChnList.Items.Count > 0 && lvw_ValidChnList.FocusedItem != null)
                 {
                     // FocusedItem can be null if no item has had focus yet.
                     lvw_ValidChnList.FocusedItem.Selected = true;
@@ -777,7 +784,7 @@ namespace MiteDor.UserControls
         {
             if (lvw_ScanChnList.SelectedItems.Count == 0)
             {
-                if (lvw_ScanChnList.Items.Count > 0)
+                if (lvw_ScanChnList.Items.Count > 0 && lvw_ScanChnList.FocusedItem != null)
                 {
                     lvw_ScanChnList.FocusedItem.Selected = true;
                 }
@@ -1196,6 +1203,7 @@ namespace MiteDor.UserControls
             if (xmlDMScanList.D_DM_ScanListGroup_Structs.D_DM_ScanList_Structs[LocalScanListIndex].isRoam != ((sender as CheckBox).Checked ? 1 : 0))
             {
                 xmlDMScanList.D_DM_ScanListGroup_Structs.D_DM_ScanList_Structs[LocalScanListIndex].isRoam = Convert.ToByte((sender as CheckBox).Checked ? 1 : 0);
+                xmlDMScanList.D_DM_ScanListGroup_Structs.D_DM_ScanList_Structs[LocalScanListIndex].HoldTime = (byte)((sender as CheckBox).Checked ? numUpDown_Roam_HoldTime.Value : numUpDown_HoldTime.Value);
             }
             if (xmlDMScanList.D_DM_ScanListGroup_Structs.D_DM_ScanList_Structs[LocalScanListIndex].isRoam == 1)
             {
@@ -1236,8 +1244,8 @@ namespace MiteDor.UserControls
             }
             else
             {
-                // Writes the same HoldTime field as the scan hold control, so switching modes
-                // reuses whatever value was stored last.
+                // Writes the same HoldTime field as the scan hold control; switching modes stores
+                // the value shown by the newly enabled control.
                 if (xmlDMScanList.D_DM_ScanListGroup_Structs.D_DM_ScanList_Structs[LocalScanListIndex].HoldTime != (byte)numUpDown_Roam_HoldTime.Value)
                 {
                     xmlDMScanList.D_DM_ScanListGroup_Structs.D_DM_ScanList_Structs[LocalScanListIndex].HoldTime = (byte)numUpDown_Roam_HoldTime.Value;
