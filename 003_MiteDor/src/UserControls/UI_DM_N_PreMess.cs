@@ -208,7 +208,7 @@ namespace MiteDor.UserControls
                 {
                     // A remembered row past the end, for example after reloading a shorter list,
                     // resets to the first row.
-                    LeftClickIndex = 0;
+                    LeftClickIndex = 1;
                     dgv_DMPreMess.Rows[0].Cells[0].Selected = true;
                 }
             }
@@ -433,6 +433,10 @@ namespace MiteDor.UserControls
         private void btn_Del_Click(object sender, EventArgs e)
         {
             ClearAllRowsHightLight();
+            if (LeftClickIndex > dgv_DMPreMess.Rows.Count)
+            {
+                LeftClickIndex = dgv_DMPreMess.Rows.Count;
+            }
             DeleteRow(LeftClickIndex - 1);
             // After a delete the chosen row is clamped to the new count, so deleting the last row
             // moves the selection up by one.
