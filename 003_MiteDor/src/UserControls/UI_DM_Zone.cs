@@ -535,8 +535,8 @@ namespace MiteDor.UserControls
                 int chnID;
 
                 // The ID is found by comparing the selected row's name with the full channel
-                // table. Every channel with that exact name gets appended, while ZoneChnNum above
-                // rises by one.
+                // table. The first channel with that exact name gets appended, while ZoneChnNum
+                // above rises by one.
                 for (int i = 0; i < xmlDMZone.D_DM_ChnGroup_Structs_0.ChnNum; i++)
                 {
                     str = xmlDMZone.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs[i].ChnName;
@@ -553,6 +553,7 @@ namespace MiteDor.UserControls
                         {
                             xmlDMZone.D_DM_ZoneGroup_Structs_2.D_DM_Zone_Structs[LocalZoneIndex - 32].ZoneChnLists.Add(chnID);
                         }
+                        break;
                     }
 
                 }
@@ -702,7 +703,7 @@ namespace MiteDor.UserControls
         {
             // Clicking empty space clears the selection. Reselecting the focused row keeps one row
             // selected for the buttons.
-            if (lvw_ValidChnList.SelectedItems.Count == 0 && lvw_ValidChnList.Items.Count > 0)
+            if (lvw_ValidChnList.SelectedItems.Count == 0 && lvw_ValidChnList.Items.Count > 0 && lvw_ValidChnList.FocusedItem != null)
             {
                 lvw_ValidChnList.FocusedItem.Selected = true;
             }
@@ -710,7 +711,7 @@ namespace MiteDor.UserControls
 
         private void lvw_ZoneChnList_MouseUp(object sender, MouseEventArgs e)
         {
-            if (lvw_ZoneChnList.SelectedItems.Count == 0 && lvw_ZoneChnList.Items.Count > 0)
+            if (lvw_ZoneChnList.SelectedItems.Count == 0 && lvw_ZoneChnList.Items.Count > 0 && lvw_ZoneChnList.FocusedItem != null)
             {
                 lvw_ZoneChnList.FocusedItem.Selected = true;
             }
@@ -725,7 +726,7 @@ namespace MiteDor.UserControls
                 if (Convert.ToByte(lvw_ZoneChnList.SelectedItems[0].Text) == 1)
                 {
                     btn_ZoneUp.Enabled = false;
-                    btn_ZoneDown.Enabled = true;
+                    btn_ZoneDown.Enabled = lvw_ZoneChnList.Items.Count > 1;
                 }
                 else if (Convert.ToByte(lvw_ZoneChnList.SelectedItems[0].Text) == lvw_ZoneChnList.Items.Count)
                 {
