@@ -606,11 +606,13 @@ namespace MiteDor.UserControls
         }
         private void numUD_BackLightVal_Leave(object sender, EventArgs e)
         {
-            // An empty number box resets brightness to 45 in both the store and the control.
+            // An empty number box resets brightness in both the store and the control: to 45, or
+            // to 15 on models limited to 30.
             if (numUD_BackLightVal.Text == "")
             {
-                xmlDevPara.D_Dev_GroupBuf_Structs.D_Dev_UICtrl.BackLightVal = 45;
-                numUD_BackLightVal.Value = 45;
+                byte defVal = (numUD_BackLightVal.Maximum < 45) ? (byte)15 : (byte)45;
+                xmlDevPara.D_Dev_GroupBuf_Structs.D_Dev_UICtrl.BackLightVal = defVal;
+                numUD_BackLightVal.Value = defVal;
                 numUD_BackLightVal.Text = numUD_BackLightVal.Value.ToString();
             }
             else
@@ -661,7 +663,11 @@ namespace MiteDor.UserControls
             }
             else
             {
-                int temp = Convert.ToInt32(tbx_KeyLockDelay.Text);
+                int temp;
+                if (!int.TryParse(tbx_KeyLockDelay.Text, out temp))
+                {
+                    temp = 0;
+                }
                 // Out-of-range input is rejected the same way. A value inside 5..60 fits in a
                 // byte, so Convert.ToByte below cannot overflow.
                 if (temp < 5 || temp > 60)
@@ -701,7 +707,11 @@ namespace MiteDor.UserControls
             }
             else
             {
-                int temp = Convert.ToInt32(tbx_BackLightDelay.Text);
+                int temp;
+                if (!int.TryParse(tbx_BackLightDelay.Text, out temp))
+                {
+                    temp = 0;
+                }
                 if (temp < 5 || temp > 60)
                 {
                     tbx_BackLightDelay.Focus();
