@@ -103,6 +103,7 @@ namespace MiteDor.UserControls
                 dgv_ScanList.Columns.RemoveAt(2);
                 dgv_ScanList.Columns.Add(clm_ScanType);
                 dgv_ScanList.Columns.Add(clm_ScanSwitch);
+                AddScanList();
             }
         }
 
@@ -120,6 +121,7 @@ namespace MiteDor.UserControls
         /// This index is read by the delete menu items. It is reset to 0 after every delete.
         /// </summary>
         int RightClickIndex = 0;//右键选择的行号   
+        int RightClickIndex_GroupID = 0;
 
         public DataGridViewTextBoxEditingControl CellEdit = null;
         public DataGridViewComboBoxEditingControl CellCbxEdit = null;
@@ -175,7 +177,7 @@ namespace MiteDor.UserControls
 
             string tmpGroupID = Convert.ToString(this.dgv_GroupID.Rows[pos].Cells[i++].EditedFormattedValue);
 
-            tmpCharByChar = tmpGroupID.ToCharArray();
+            tmpCharByChar = (tmpGroupID + "\0").ToCharArray();
 
             d_tm_group_struct.Group_ID = DailingRule_IDR_Str_Hex_Dll(tmpCharByChar, pTypetmp, pIGtmp);
 
@@ -272,7 +274,7 @@ namespace MiteDor.UserControls
 
                 UpdateToxmlTMDBase_GroupID();
 
-                RightClickIndex = 0;             
+                RightClickIndex_GroupID = 0;             
             }
             // Selects the first row again after a delete so that the selection is never left on a
             // removed row.
@@ -288,7 +290,7 @@ namespace MiteDor.UserControls
             this.dgv_GroupID.Rows.Clear();
             UpdateToxmlTMDBase_GroupID();
 
-            RightClickIndex = 0;
+            RightClickIndex_GroupID = 0;
         }
 
         private void AddDefaultGroupID()
@@ -1000,7 +1002,7 @@ namespace MiteDor.UserControls
                 byte[] pType = new byte[1];
                 byte[] pIG = new byte[1];
                 
-                pInNumbe = this.tbx_LocalID.Text.ToCharArray();
+                pInNumbe = (this.tbx_LocalID.Text + "\0").ToCharArray();
                 // A return of 0 means the dialling rule rejected the number. The text is restored
                 // from the model and focus stays on the box.
                 int bTmp = DailingRule_IDR_Str_Hex_Dll(pInNumbe, pType, pIG);
@@ -1079,7 +1081,8 @@ namespace MiteDor.UserControls
                 // The range check comes before Convert.ToByte, so the byte conversion only ever
                 // sees 2–20. Rewriting the text drops leading zeros; for example, "05" becomes
                 // "5".
-                int iTmp = Convert.ToInt32(this.tbx_SlowScanTimeOut.Text);
+                int iTmp;
+                int.TryParse(this.tbx_SlowScanTimeOut.Text, out iTmp);
 
                 if (iTmp < 2 || iTmp > 20)
                 {
@@ -1120,7 +1123,8 @@ namespace MiteDor.UserControls
             }
             else
             {
-                int iTmp = Convert.ToInt32(this.tbx_SigMarkTimeOut.Text);
+                int iTmp;
+                int.TryParse(this.tbx_SigMarkTimeOut.Text, out iTmp);
 
                 // Valid range is 10–250, which also fits a byte.
                 if (iTmp < 10 || iTmp > 250)
@@ -1162,7 +1166,8 @@ namespace MiteDor.UserControls
             }
             else
             {
-                int iTmp = Convert.ToInt32(this.tbx_LimitBanDail.Text);
+                int iTmp;
+                int.TryParse(this.tbx_LimitBanDail.Text, out iTmp);
 
                 // Valid range is 30–180.
                 if (iTmp < 30 || iTmp > 180)
@@ -1222,9 +1227,11 @@ namespace MiteDor.UserControls
             }
             else
             {
-                // MHz text is converted to whole Hz, and the cast drops any fraction. For example,
+                // MHz text is converted to whole Hz, rounded to the nearest Hz. For example,
                 // "400.00625" becomes 400006250.
-                int iTmp = (int)(Convert.ToDouble(this.tbx_Rx_RefFreq.Text) * (1000 * 1000.0));                
+                double dIn;
+                double.TryParse(this.tbx_Rx_RefFreq.Text, out dIn);
+                int iTmp = (int)Math.Round(dIn * (1000 * 1000.0));
 
                 if (this.cmn_DailingRule.isFreqValid(iTmp, this.xmlTMDBase.D_Dev_MEI_Structs.s_Freq_Range, this.xmlTMDBase.D_Dev_MEI_Structs.BaseType) != 0)
                 {
@@ -1292,7 +1299,9 @@ namespace MiteDor.UserControls
             }
             else
             {
-                int iTmp = (int)(Convert.ToDouble(this.tbx_Tx_RefFreq.Text) * (1000 * 1000.0));
+                double dIn;
+                double.TryParse(this.tbx_Tx_RefFreq.Text, out dIn);
+                int iTmp = (int)Math.Round(dIn * (1000 * 1000.0));
                 if (this.cmn_DailingRule.isFreqValid(iTmp, this.xmlTMDBase.D_Dev_MEI_Structs.s_Freq_Range, this.xmlTMDBase.D_Dev_MEI_Structs.BaseType) != 0)
                 {
                     if (xmlTMDBase.e_LangType == XmlDal.DalLangType.english)
@@ -1356,7 +1365,8 @@ namespace MiteDor.UserControls
             }
             else
             {
-                int iTmp = Convert.ToInt32(this.tbx_HOStartRssi.Text);
+                int iTmp;
+                int.TryParse(this.tbx_HOStartRssi.Text, out iTmp);
 
                 // Valid range is 75–120, the magnitude of -75 to -120 dBm.
                 if (iTmp < 75 || iTmp > 120)
@@ -1398,7 +1408,8 @@ namespace MiteDor.UserControls
             }
             else
             {
-                int iTmp = Convert.ToInt32(this.tbx_HOJudgeRssi.Text);
+                int iTmp;
+                int.TryParse(this.tbx_HOJudgeRssi.Text, out iTmp);
 
                 if (iTmp < 75 || iTmp > 120)
                 {
@@ -1488,7 +1499,7 @@ namespace MiteDor.UserControls
         {
             ClearAllRowsHightLight_GroupID();
 
-            DeleteRow_GroupID(RightClickIndex);
+            DeleteRow_GroupID(RightClickIndex_GroupID);
         }
 
         private void 删除全部归属组ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1562,7 +1573,7 @@ namespace MiteDor.UserControls
                         this.RightClickFlg = true;
 
                         // Records which row the context-menu delete will act on.
-                        RightClickIndex = e.RowIndex;
+                        RightClickIndex_GroupID = e.RowIndex;
                     }
                 }
             }
@@ -1626,7 +1637,7 @@ namespace MiteDor.UserControls
                         else
                         {
                             string tmp = Convert.ToString(this.dgv_GroupID.Rows[e.RowIndex].Cells[e.ColumnIndex].EditedFormattedValue);
-                            tmpCharByChar = tmp.ToCharArray();
+                            tmpCharByChar = (tmp + "\0").ToCharArray();
 
                             // A rejected group number is replaced with the default number before
                             // the model is rebuilt.
