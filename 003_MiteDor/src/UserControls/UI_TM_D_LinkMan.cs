@@ -54,9 +54,8 @@ namespace MiteDor.UserControls
             // number, 2 name, 3 type.
             dgv_TMLinkMan.Columns[3].Visible = true;
 
-            // Rows are loaded before the language is applied. The headers set by
-            // UpDataFormUILanguage are then replaced for column 3 in English mode.
-            InitTMLinkManPara();
+            // The language is applied first. The header set by UpDataFormUILanguage is then
+            // replaced for column 3 in English mode, and the rows are loaded after that.
             InterLanguageSet();
 
             if (xmlTMDLinkMan.e_LangType == XmlDal.DalLangType.english)
@@ -73,6 +72,8 @@ namespace MiteDor.UserControls
                 dgv_TMLinkMan.Columns.RemoveAt(3);
                 dgv_TMLinkMan.Columns.Add(comBxCell);
             }
+
+            InitTMLinkManPara();
         }
 
         public void SetTMLinkManPara(XmlDal xmlDal)
@@ -101,7 +102,7 @@ namespace MiteDor.UserControls
             byte[] pIG = new byte[1];
 
             string tmpString = Convert.ToString(dgv_TMLinkMan.Rows[pos].Cells[items].EditedFormattedValue);
-            pInNumbe = tmpString.ToCharArray();
+            pInNumbe = (tmpString + "\0").ToCharArray();
             // The number text is converted by the native dialing rule. Its return value is stored
             // as the ID, and the caller treats a return of 0 as out of range. pType and pIG are
             // output buffers of one byte that this method does not read.
@@ -387,7 +388,7 @@ namespace MiteDor.UserControls
                 else
                 {
                     // A stale index past the end is reset and the first row is selected instead.
-                    LeftClickIndex = 0;
+                    LeftClickIndex = 1;
                     dgv_TMLinkMan.Rows[0].Cells[0].Selected = true;
                 }
             }
@@ -696,7 +697,7 @@ namespace MiteDor.UserControls
                         else
                         {
                             string tmpString1 = Convert.ToString(dgv_TMLinkMan.Rows[e.RowIndex].Cells[e.ColumnIndex].EditedFormattedValue);
-                            pInNumbe = tmpString1.ToCharArray();
+                            pInNumbe = (tmpString1 + "\0").ToCharArray();
 
                             // A return of 0 from the dialing rule rejects the number. The cell is
                             // then restored from the stored list, which at this point still holds
