@@ -271,7 +271,7 @@ namespace MiteDor.UserControls
                 }
                 else
                 {
-                    LeftClickIndex = 0;
+                    LeftClickIndex = 1;
                     dgv_TMPreMess.Rows[0].Cells[0].Selected = true;
                 }
             }
