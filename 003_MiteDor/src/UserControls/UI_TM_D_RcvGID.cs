@@ -59,7 +59,7 @@ namespace MiteDor.UserControls
             // The cells are read by position, so the order ID, alias, type must match the grid
             // columns 1, 2 and 3. Column 0 holds only the running index.
             string strTmpNum = Convert.ToString(dgv_TMDRcvGID.Rows[pos].Cells[i++].EditedFormattedValue);
-            tmpNum = strTmpNum.ToCharArray();
+            tmpNum = (strTmpNum + "\0").ToCharArray();
             // The display string is converted to the internal ID through the external dialing-rule
             // library. Its type and I/G outputs are ignored here; they are checked only in
             // CellLeave.
@@ -69,9 +69,8 @@ namespace MiteDor.UserControls
 
             if (xmlTMDRcvGID.e_LangType == XmlDal.DalLangType.english)
             {
-                // The type is only ORed into bits 6 and 7, never cleared. A struct that already
-                // carries type bits keeps them, so this works as intended only on the freshly
-                // constructed struct that UpdateToxmlTMDRcvGID passes in.
+                // The type is only ORed into bits 6 and 7, never cleared. UpdateToxmlTMDRcvGID
+                // passes in the loaded control bits with bits 6-7 cleared, or a default struct.
                 if (Convert.ToString(dgv_TMDRcvGID.Rows[pos].Cells[i].EditedFormattedValue) == "Participant")
                     d_tm_dmr_rcvgid_struct.IDBitCtrl = d_tm_dmr_rcvgid_struct.IDBitCtrl;
                 else if (Convert.ToString(dgv_TMDRcvGID.Rows[pos].Cells[i].EditedFormattedValue) == "Response")
@@ -115,6 +114,11 @@ namespace MiteDor.UserControls
                 {
                     XmlDal.D_TM_DMR_RcvGIDGroup_Struct.D_TM_DMR_RcvGID_Struct tmpD_TM_DMR_RcvGID_Struct =
              new XmlDal.D_TM_DMR_RcvGIDGroup_Struct.D_TM_DMR_RcvGID_Struct();
+                    if (dgv_TMDRcvGID.Rows[j].Tag is XmlDal.D_TM_DMR_RcvGIDGroup_Struct.D_TM_DMR_RcvGID_Struct)
+                    {
+                        tmpD_TM_DMR_RcvGID_Struct.IDBitCtrl = ((XmlDal.D_TM_DMR_RcvGIDGroup_Struct.D_TM_DMR_RcvGID_Struct)dgv_TMDRcvGID.Rows[j].Tag).IDBitCtrl;
+                        tmpD_TM_DMR_RcvGID_Struct.IDBitCtrl &= 0x3f;
+                    }
                     SetTMDRcvGIDStruct(j, ref tmpD_TM_DMR_RcvGID_Struct);
                     xmlTMDRcvGID.D_TM_DMR_RcvGIDGroup_Struct_0.D_TM_DMR_RcvGID_Structs.Add(tmpD_TM_DMR_RcvGID_Struct);
                     xmlTMDRcvGID.D_TM_DMR_RcvGIDGroup_Struct_0.GIDNum = j + 1;
@@ -137,6 +141,7 @@ namespace MiteDor.UserControls
             // tmpNum must equal the index of the row just added, so callers fill an empty grid in
             // order from 0.
             dgv_TMDRcvGID.Rows[tmpNum].Cells[i++].Value = String.Format("{0}", tmpNum + 1);
+            dgv_TMDRcvGID.Rows[tmpNum].Tag = d_tm_dmr_rcvgid_struct;
 
             //数字ID
             byte[] tempNum = new byte[100];
@@ -334,11 +339,6 @@ namespace MiteDor.UserControls
             {
                 ////删除某个组时，首先判断需删除的组是否在组列表中呼叫，若是则从组呼叫列表中将该组删除
                 JudgeTheGrpIsExistInGrpList(tmpNum);
-                ////还需要判断组列表中所有组号是否都为背景组，若都为背景组，则需将第一个参与组或响应组加入组列表
-                JudgeTheGrpIsAllBackgroundGrp();
-                // Group-list listeners are notified before the group array is rebuilt. cl must be
-                // subscribed, because it is invoked without a null check.
-                cl(); 
                 // With a single row nothing is removed from the grid, although the group lists
                 // have already been renumbered above.
                 if (dgv_TMDRcvGID.Rows.Count > 1)
@@ -353,6 +353,11 @@ namespace MiteDor.UserControls
                     UpdateToxmlTMDRcvGID();
                     RightClickIndex = 0;
                 }
+                ////还需要判断组列表中所有组号是否都为背景组，若都为背景组，则需将第一个参与组或响应组加入组列表
+                JudgeTheGrpIsAllBackgroundGrp();
+                // Group-list listeners are notified after the group array is rebuilt. cl must be
+                // subscribed, because it is invoked without a null check.
+                cl(); 
             }
         }
         /// <summary>
@@ -425,7 +430,7 @@ namespace MiteDor.UserControls
                     dgv_TMDRcvGID.Rows[LeftClickIndex - 1].Cells[0].Selected = true;
                 else
                 {
-                    LeftClickIndex = 0;
+                    LeftClickIndex = 1;
                     dgv_TMDRcvGID.Rows[0].Cells[0].Selected = true;
                 }
             }
@@ -494,10 +499,6 @@ namespace MiteDor.UserControls
             dgv_TMDRcvGID.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
             dgv_TMDRcvGID.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             dgv_TMDRcvGID.RowHeadersWidthSizeMode = DataGridViewRowHeadersWidthSizeMode.DisableResizing;
-            // Rows are loaded before the English column swap, so the type cells are not carried
-            // over. This does not hold for later loads through SetTMDRcvGIDPara, which run after
-            // the swap.
-            InitTMDRcvGIDPara();
             InterLanguageSet();
             if (xmlTMDRcvGID.e_LangType == XmlDal.DalLangType.english)
             {
@@ -516,6 +517,9 @@ namespace MiteDor.UserControls
                 dgv_TMDRcvGID.Columns[3].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
                 #endregion
             }
+            // Rows are loaded after the English column swap, so the type cells are kept. The same
+            // holds for later loads through SetTMDRcvGIDPara, which run after the swap.
+            InitTMDRcvGIDPara();
         }
         /// <summary>
         /// 设置参数
@@ -639,11 +643,21 @@ namespace MiteDor.UserControls
         /// </summary>
         private void dgv_TMDRcvGID_Sorted(object sender, EventArgs e)
         {
+            int[] posMap = new int[dgv_TMDRcvGID.Rows.Count];
             for (int i = 0; i < dgv_TMDRcvGID.Rows.Count; i++)
             {
+                posMap[Convert.ToInt32(dgv_TMDRcvGID.Rows[i].Cells[0].Value) - 1] = i;
                 dgv_TMDRcvGID.Rows[i].Cells[0].Value = String.Format("{0}", i + 1);
             }
+            for (int k = 0; k < xmlTMDRcvGID.D_TM_DMR_RcvGIDListGroup_Structs_0.GIDListNum; k++)
+            {
+                for (int l = 0; l < xmlTMDRcvGID.D_TM_DMR_RcvGIDListGroup_Structs_0.D_TM_DMR_RcvGIDList_Structs[k].ListNum; l++)
+                {
+                    xmlTMDRcvGID.D_TM_DMR_RcvGIDListGroup_Structs_0.D_TM_DMR_RcvGIDList_Structs[k].Lists[l] = posMap[xmlTMDRcvGID.D_TM_DMR_RcvGIDListGroup_Structs_0.D_TM_DMR_RcvGIDList_Structs[k].Lists[l]];
+                }
+            }
             UpdateToxmlTMDRcvGID();
+            cl();
         }
         
         private void btn_Add_Click(object sender, EventArgs e)
@@ -759,7 +773,7 @@ namespace MiteDor.UserControls
                         {
                             //转化显示值为IDR内码
                             string strTmpNum = Convert.ToString(dgv_TMDRcvGID.Rows[e.RowIndex].Cells[e.ColumnIndex].EditedFormattedValue);
-                            tmpNum = strTmpNum.ToCharArray();
+                            tmpNum = (strTmpNum + "\0").ToCharArray();
                             int res = DailingRule_IDR_Str_Hex_Dll(tmpNum, outType, outIG);
                             // An ID is accepted only if the library returns non-zero and reports
                             // I/G value 3. The same value is used when converting stored IDs back
