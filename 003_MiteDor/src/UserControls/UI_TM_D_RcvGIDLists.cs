@@ -401,15 +401,14 @@ namespace MiteDor.UserControls
         {
             if (lvw_ValidGIDList.SelectedItems.Count != 0) 
             {
-                xmlTMDRcvGIDLists.D_TM_DMR_RcvGIDListGroup_Structs_0.D_TM_DMR_RcvGIDList_Structs[LocalGIDListIndex].ListNum++;
                 SelValidGIDListIndex = lvw_ValidGIDList.SelectedItems[0].Index;
                 // Available groups are matched back to table indexes by name, so every group whose
-                // Name equals the selected text is appended. ListNum is raised only once, so
-                // duplicate group names would leave ListNum lower than Lists.Count.
+                // Name equals the selected text is appended, and ListNum is raised for each one.
                 for (int i = 0; i < xmlTMDRcvGIDLists.D_TM_DMR_RcvGIDGroup_Struct_0.GIDNum; i++) 
                 {
                     if (xmlTMDRcvGIDLists.D_TM_DMR_RcvGIDGroup_Struct_0.D_TM_DMR_RcvGID_Structs[i].Name == lvw_ValidGIDList.SelectedItems[0].Text) 
                     {
+                        xmlTMDRcvGIDLists.D_TM_DMR_RcvGIDListGroup_Structs_0.D_TM_DMR_RcvGIDList_Structs[LocalGIDListIndex].ListNum++;
                         xmlTMDRcvGIDLists.D_TM_DMR_RcvGIDListGroup_Structs_0.D_TM_DMR_RcvGIDList_Structs[LocalGIDListIndex].Lists.Add(i);
                     }
                 }
@@ -534,7 +533,7 @@ namespace MiteDor.UserControls
         {
             // This re-selects the focused item so that a click on empty space does not leave the
             // list with nothing selected, which the buttons rely on.
-            if (lvw_ValidGIDList.SelectedItems.Count == 0 && lvw_ValidGIDList.Items.Count > 0)
+            if (lvw_ValidGIDList.SelectedItems.Count == 0 && lvw_ValidGIDList.Items.Count > 0 && lvw_ValidGIDList.FocusedItem != null)
             {
                 lvw_ValidGIDList.FocusedItem.Selected = true;
             }
@@ -542,7 +541,7 @@ namespace MiteDor.UserControls
 
         private void lvw_CurrGIDList_MouseUp(object sender, MouseEventArgs e)
         {
-            if (lvw_CurrGIDList.SelectedItems.Count == 0 && lvw_CurrGIDList.Items.Count > 0)
+            if (lvw_CurrGIDList.SelectedItems.Count == 0 && lvw_CurrGIDList.Items.Count > 0 && lvw_CurrGIDList.FocusedItem != null)
             {
                 lvw_CurrGIDList.FocusedItem.Selected = true;
             }
@@ -556,7 +555,7 @@ namespace MiteDor.UserControls
                 if (Convert.ToByte(lvw_CurrGIDList.SelectedItems[0].Text) == 1)
                 {
                     btn_GIDUp.Enabled = false;
-                    btn_GIDDown.Enabled = true;
+                    btn_GIDDown.Enabled = lvw_CurrGIDList.Items.Count > 1;
                 }
                 else if (Convert.ToByte(lvw_CurrGIDList.SelectedItems[0].Text) == lvw_CurrGIDList.Items.Count)
                 {
