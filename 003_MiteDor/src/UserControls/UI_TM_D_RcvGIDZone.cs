@@ -178,7 +178,7 @@ namespace MiteDor.UserControls
                 itemRcvGID.Text = string.Format("{0}", i + 1);
 
                 tempIndex = xmlTMDRcvGIDZone.D_TM_DMR_GIDZoneGroup_Structs.D_TM_DMR_GIDZone_Structs[LocalGIDZoneIndex].Lists[i];
-                itemRcvGID.SubItems.Add(xmlTMDRcvGIDZone.D_TM_DMR_RcvGIDListGroup_Structs_0.D_TM_DMR_RcvGIDList_Structs[tempIndex].Name);
+                itemRcvGID.SubItems.Add(xmlTMDRcvGIDZone.D_TM_DMR_RcvGIDListGroup_Structs_0.D_TM_DMR_RcvGIDList_Structs[tempIndex - 1].Name);
                 lvw_CurrGIDZone.Items.Add(itemRcvGID);
             }
         }
@@ -512,7 +512,7 @@ namespace MiteDor.UserControls
         /// </summary>
         private void lvw_ValidGIDZone_MouseUp(object sender, MouseEventArgs e)
         {
-            if ((lvw_ValidGIDZone.SelectedItems.Count == 0) && (lvw_ValidGIDZone.Items.Count > 0))
+            if ((lvw_ValidGIDZone.SelectedItems.Count == 0) && (lvw_ValidGIDZone.Items.Count > 0) && (lvw_ValidGIDZone.FocusedItem != null))
             {
                 lvw_ValidGIDZone.FocusedItem.Selected = true;
             }
@@ -524,7 +524,7 @@ namespace MiteDor.UserControls
         /// </summary>
         private void lvw_CurrGIDZone_MouseUp(object sender, MouseEventArgs e)
         {
-            if ((lvw_CurrGIDZone.SelectedItems.Count == 0) && (lvw_CurrGIDZone.Items.Count > 0))
+            if ((lvw_CurrGIDZone.SelectedItems.Count == 0) && (lvw_CurrGIDZone.Items.Count > 0) && (lvw_CurrGIDZone.FocusedItem != null))
             {
                 lvw_CurrGIDZone.FocusedItem.Selected = true;
             }
@@ -741,6 +741,7 @@ namespace MiteDor.UserControls
             this.tbx_GIDZoneName.Name = "tbx_GIDZoneName";
             this.tbx_GIDZoneName.Size = new Size(132, 25);
             this.tbx_GIDZoneName.TabIndex = 3;
+            this.tbx_GIDZoneName.Leave += new EventHandler(this.tbx_GIDZoneName_Leave);
 
             this.lbl_GIDZoneName.AutoSize = true;
             this.lbl_GIDZoneName.ImeMode = ImeMode.NoControl;
