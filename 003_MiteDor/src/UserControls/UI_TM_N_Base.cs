@@ -18,6 +18,7 @@ namespace MiteDor.UserControls
         #region 其他
         bool RightClickFlg = false;
         int RightClickIndex = 0;
+        int RightClickIndex_GroupID = 0;
         public DataGridViewTextBoxEditingControl CellEdit = null;
         public DataGridViewComboBoxEditingControl CellCbxEdit = null;
         private Cmn_DailingRule cmn_DailingRule = new Cmn_DailingRule();
@@ -50,7 +51,7 @@ namespace MiteDor.UserControls
 
             // This loads both grids while the designer's Chinese combo columns are still present.
             // The English swap below then empties them, so in English mode the scan list is
-            // rebuilt only by later calls.
+            // reloaded right after the swap.
             Init_TM_N_Base();
             // This runs before the column swap below, so the resource header texts are written to
             // the designer's columns. The replacement columns in English mode then set their own
@@ -79,6 +80,7 @@ namespace MiteDor.UserControls
                 this.dgv_ScanList.Columns.RemoveAt(2);
                 this.dgv_ScanList.Columns.Add(clm_ScanTypeTmp);
                 this.dgv_ScanList.Columns.Add(clm_ScanSwitchTmp);
+                AddScanList();
             }
         }
         /// <summary>
@@ -201,7 +203,7 @@ namespace MiteDor.UserControls
 
                 // The index is reset so that a later delete without a new right-click targets row
                 // 0, not a stale position past the end.
-                RightClickIndex = 0;
+                RightClickIndex_GroupID = 0;
             }
 
             // Selecting the first cell moves the highlight off the removed row. The check covers a
@@ -220,7 +222,7 @@ namespace MiteDor.UserControls
 
             UpdateToxmlTMNBase_GroupID();
 
-            RightClickIndex = 0;
+            RightClickIndex_GroupID = 0;
         }
         //DataGridView中加入归属组列表，在Init_TM_N_Base中使用
         private void AddDefaultGroupID()
@@ -573,17 +575,16 @@ namespace MiteDor.UserControls
 
             #region UserID
             // With dialling rule 1 the stored ID is shown as is. Under any other rule it must be
-            // 1000–6999 or 11000–60000, and anything else is replaced by 1001.
+            // 1000–6999 or 11000–65519, and anything else is replaced by 1001.
             if (xmlTMNBase.D_Dev_GroupBuf_Structs.D_Dev_BasePara.DailingRuleType == 1)
             {
                 tbx_LocalID.Text = Convert.ToString(xmlTMNBase.D_TM_NXDN_Base_Structs.Local_ID);
             }
             else
             {
-                // Note that tbx_LocalID_Leave accepts up to 65519, while this load check stops at
-                // 60000.
+                // This load check uses the same upper limit of 65519 as tbx_LocalID_Leave.
                 if ((xmlTMNBase.D_TM_NXDN_Base_Structs.Local_ID >= 1000 && xmlTMNBase.D_TM_NXDN_Base_Structs.Local_ID <= 6999) ||
-                    (xmlTMNBase.D_TM_NXDN_Base_Structs.Local_ID >= 11000) && xmlTMNBase.D_TM_NXDN_Base_Structs.Local_ID <= 60000)
+                    (xmlTMNBase.D_TM_NXDN_Base_Structs.Local_ID >= 11000) && xmlTMNBase.D_TM_NXDN_Base_Structs.Local_ID <= 65519)
                 {
                     tbx_LocalID.Text = Convert.ToString(xmlTMNBase.D_TM_NXDN_Base_Structs.Local_ID);
                 }
@@ -849,7 +850,8 @@ namespace MiteDor.UserControls
             }
             else
             {
-                int tmp = Convert.ToInt32(tbx_LocalID.Text);
+                int tmp;
+                int.TryParse(tbx_LocalID.Text, out tmp);
                 // Under dialling rule 1 the check is delegated to isLocalNumberValid, together
                 // with the protocol mode.
                 if (xmlTMNBase.D_Dev_GroupBuf_Structs.D_Dev_BasePara.DailingRuleType == 1)//MEI规则
@@ -947,9 +949,8 @@ namespace MiteDor.UserControls
             }
             else
             {
-                // Convert.ToInt32 throws on more digits than an int holds. KeyPress limits input
-                // to digits only, not to a length.
-                int tmp = Convert.ToInt32(tbx_VoteRSSI.Text);
+                int tmp;
+                int.TryParse(tbx_VoteRSSI.Text, out tmp);
                 // An out-of-range value restores the stored value with no message. This differs
                 // from the local ID check, which shows a message.
                 if (tmp < 105 || tmp > 118)
@@ -990,7 +991,8 @@ namespace MiteDor.UserControls
             }
             else
             {
-                int tmp = Convert.ToInt32(tbx_SlowScanTimeOut.Text);
+                int tmp;
+                int.TryParse(tbx_SlowScanTimeOut.Text, out tmp);
                 if (tmp < 2 || tmp > 20)
                 {
                     tbx_SlowScanTimeOut.Focus();
@@ -1029,7 +1031,8 @@ namespace MiteDor.UserControls
             }
             else
             {
-                int tmp = Convert.ToInt32(tbx_LimitBanDail.Text);
+                int tmp;
+                int.TryParse(tbx_LimitBanDail.Text, out tmp);
                 if (tmp < 30 || tmp > 180)
                 {
                     tbx_LimitBanDail.Focus();
@@ -1068,7 +1071,8 @@ namespace MiteDor.UserControls
             }
             else
             {
-                int tmp = Convert.ToInt32(tbx_NoOperTimeOut.Text);
+                int tmp;
+                int.TryParse(tbx_NoOperTimeOut.Text, out tmp);
                 if (tmp < 5 || tmp > 60)
                 {
                     tbx_NoOperTimeOut.Focus();
@@ -1184,10 +1188,17 @@ namespace MiteDor.UserControls
             }
             else
             {
-                // The entered value is multiplied by 1,000,000 and cast to int, which truncates
-                // any fraction. For example, "409.75" becomes 409750000, and 409.7500004 also
-                // becomes 409750000.
-                int RxFreq_10Hz_Tmp = (int)(Convert.ToDouble(tbx_GpsReportFreq.Text) * 1000000.0);
+                // The entered value is multiplied by 1,000,000 and rounded to the nearest int.
+                // For example, "409.75" becomes 409750000, and 409.7500004 also
+                // becomes 409750000. Text that is not a number restores the stored value.
+                double freqInput;
+                if (!double.TryParse(tbx_GpsReportFreq.Text, out freqInput))
+                {
+                    tbx_GpsReportFreq.Focus();
+                    tbx_GpsReportFreq.Text = tmp.ToString("#0.000000");
+                    return;
+                }
+                int RxFreq_10Hz_Tmp = (int)Math.Round(freqInput * 1000000.0);
                 // isFreqValid returns 0 for an accepted frequency. The limits come from the
                 // device's frequency range and base type.
                 if (cmn_DailingRule.isFreqValid(RxFreq_10Hz_Tmp, xmlTMNBase.D_Dev_MEI_Structs.s_Freq_Range, xmlTMNBase.D_Dev_MEI_Structs.BaseType) != 0)
@@ -1253,7 +1264,8 @@ namespace MiteDor.UserControls
             }
             else
             {
-                int tmp = Convert.ToInt32(tbx_GpsPopTime.Text);
+                int tmp;
+                int.TryParse(tbx_GpsPopTime.Text, out tmp);
                 // The period must be 5–240. Out-of-range input restores the stored value silently.
                 if (tmp < 5 || tmp > 240)
                 {
@@ -1293,11 +1305,12 @@ namespace MiteDor.UserControls
             }
             else
             {
-                int tmp = Convert.ToInt32(tbx_GpsReportSerial.Text);
+                int tmp;
+                if (!int.TryParse(tbx_GpsReportSerial.Text, out tmp)) tmp = -1;
                 // The serial must be at most 239 and strictly below the period currently in
                 // tbx_GpsPopTime. With a period of 120, values 0–119 are accepted. The period box
                 // must hold a number here, or Convert.ToInt32 throws.
-                if (tmp > 239 || tmp >= Convert.ToInt32(tbx_GpsPopTime.Text))
+                if (tmp < 0 || tmp > 239 || tmp >= Convert.ToInt32(tbx_GpsPopTime.Text))
                 {
                     tbx_GpsReportSerial.Focus();
                     tbx_GpsReportSerial.Text = Convert.ToString(xmlTMNBase.D_TM_NXDN_Base_Structs.GpsReportSerial);
@@ -1344,7 +1357,7 @@ namespace MiteDor.UserControls
         {
             ClearAllRowsHightLight_GroupID();
             // This deletes the row last recorded by a right-click, or row 0 after a reset.
-            DeleteRow_GroupID(RightClickIndex);
+            DeleteRow_GroupID(RightClickIndex_GroupID);
         }
 
         private void 删除全部归属组ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1425,7 +1438,7 @@ namespace MiteDor.UserControls
                     {
                         this.dgv_GroupID.Rows[e.RowIndex].DefaultCellStyle.BackColor = Color.LightSkyBlue;
                         RightClickFlg = true;
-                        RightClickIndex = e.RowIndex;
+                        RightClickIndex_GroupID = e.RowIndex;
                     }
                 }
             }
@@ -1622,8 +1635,8 @@ namespace MiteDor.UserControls
         }
 
         /// <summary>
-        /// A right-click records the row index for the scan delete menu item. It uses the same
-        /// RightClickIndex as the group grid.
+        /// A right-click records the row index for the scan delete menu item. The group grid keeps
+        /// its own index.
         /// </summary>
         private void dgv_ScanList_CellMouseDown(object sender, DataGridViewCellMouseEventArgs e)
         {
