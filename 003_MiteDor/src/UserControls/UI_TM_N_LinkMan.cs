@@ -145,7 +145,7 @@ namespace MiteDor.UserControls
             dgv_TMLinkMan.Rows[tmpNum].Cells[i++].Value = String.Format("{0}", (tmpNum + 1));
             if (number == 9999)
             {
-                dgv_TMLinkMan.Rows[tmpNum].Cells[i++].Value = Convert.ToString(number);
+                dgv_TMLinkMan.Rows[tmpNum].Cells[i++].Value = number;
                 {
                     if (xmlTMNLinkMan.e_LangType == XmlDal.DalLangType.english)
                     {
@@ -160,13 +160,11 @@ namespace MiteDor.UserControls
             else
             {
                 int tmpNo = 0;
-                string strtmp = "";
 
                 // The ID follows the row position: row index 4 gets 7001 + 4 = 7005.
                 tmpNo = 7001 + tmpNum;
 
-                strtmp = Convert.ToString(tmpNo);
-                dgv_TMLinkMan.Rows[tmpNum].Cells[i++].Value = strtmp;
+                dgv_TMLinkMan.Rows[tmpNum].Cells[i++].Value = tmpNo;
 
                 if (xmlTMNLinkMan.e_LangType == XmlDal.DalLangType.english)
                 {
@@ -262,7 +260,7 @@ namespace MiteDor.UserControls
                 {
                     // A selection past the end, left over from a longer list, falls back to the
                     // first row.
-                    LeftClickIndex = 0;
+                    LeftClickIndex = 1;
                     dgv_TMLinkMan.Rows[0].Cells[0].Selected = true;
                 }
             }
@@ -358,6 +356,7 @@ namespace MiteDor.UserControls
             DeleteRow(RightClickIndex);
             // Selection goes back to the first row, which always exists because a delete keeps one
             // row.
+            LeftClickIndex = 1;
             dgv_TMLinkMan.Rows[0].Cells[0].Selected = true;
         }
 
