@@ -272,7 +272,7 @@ namespace MiteDor.UserControls
                 else
                 {
                     // A remembered row that no longer exists falls back to the first row.
-                    this.LeftClickIndex = 0;
+                    this.LeftClickIndex = 1;
                     this.dgv_TMPreMess.Rows[0].Cells[0].Selected = true;
                 }
             }
@@ -390,6 +390,8 @@ namespace MiteDor.UserControls
         {
             ClearAllRowsHightLight();
             DeleteRow(RightClickIndex);
+            // DeleteRow selects the first row, so the button follows that selection.
+            LeftClickIndex = (this.dgv_TMPreMess.Rows.Count > 0) ? 1 : 0;
         }
 
 
@@ -398,6 +400,7 @@ namespace MiteDor.UserControls
         {
             ClearAllRowsHightLight();
             DeleteAllRow();
+            LeftClickIndex = 0;
         }
 
         #endregion
