@@ -448,7 +448,7 @@ namespace MiteDor.UserControls
         /// </summary>
         private void lvw_ValidStaList_MouseUp(object sender, MouseEventArgs e)
         {
-            if ((this.lvw_ValidStaList.SelectedItems.Count == 0) && (this.lvw_ValidStaList.Items.Count > 0))
+            if ((this.lvw_ValidStaList.SelectedItems.Count == 0) && (this.lvw_ValidStaList.Items.Count > 0) && (this.lvw_ValidStaList.FocusedItem != null))
             {
                 this.lvw_ValidStaList.FocusedItem.Selected = true;
             }
@@ -456,7 +456,7 @@ namespace MiteDor.UserControls
 
         private void lvw_ZoneStaList_MouseUp(object sender, MouseEventArgs e)
         {
-            if ((this.lvw_ZoneStaList.SelectedItems.Count == 0) && (this.lvw_ZoneStaList.Items.Count > 0))
+            if ((this.lvw_ZoneStaList.SelectedItems.Count == 0) && (this.lvw_ZoneStaList.Items.Count > 0) && (this.lvw_ZoneStaList.FocusedItem != null))
             {
                 this.lvw_ZoneStaList.FocusedItem.Selected = true;
             }
@@ -473,7 +473,7 @@ namespace MiteDor.UserControls
                 if (Convert.ToByte(this.lvw_ZoneStaList.SelectedItems[0].Text) == 1)
                 {
                     this.btn_StaZoneUp.Enabled = false;
-                    this.btn_StaZoneDown.Enabled = true;
+                    this.btn_StaZoneDown.Enabled = this.lvw_ZoneStaList.Items.Count > 1;
                 }
                 else if (Convert.ToByte(this.lvw_ZoneStaList.SelectedItems[0].Text) == this.lvw_ZoneStaList.Items.Count)
                 {
