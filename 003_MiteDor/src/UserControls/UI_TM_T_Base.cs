@@ -360,7 +360,7 @@ namespace MiteDor.UserControls
             {
                 // 获取当前值
                 char[] Num_Char = new char[100];
-                Num_Char = this.tbx_LocalID.Text.ToCharArray();
+                Num_Char = (this.tbx_LocalID.Text + "\0").ToCharArray();
 
                 // 输出值
                 Byte[] Num_Type = new Byte[1];
@@ -485,7 +485,8 @@ namespace MiteDor.UserControls
             }
             else
             {
-                int  signMarkNum = Convert.ToInt32(this.tbx_SigMarkTimeOut.Text);
+                int  signMarkNum;
+                int.TryParse(this.tbx_SigMarkTimeOut.Text, out signMarkNum);
                 if (signMarkNum < 2 || signMarkNum > 250)
                 {
                     this.tbx_SigMarkTimeOut.Focus();
@@ -526,7 +527,8 @@ namespace MiteDor.UserControls
             {
                 // Valid range is 15–180 s. The three-character MaxLength allows values up to 999,
                 // which the range check then rejects.
-                int  limitBanDailNum = Convert.ToInt32(this.tbx_LimitBanDail.Text);
+                int  limitBanDailNum;
+                int.TryParse(this.tbx_LimitBanDail.Text, out limitBanDailNum);
                 if (limitBanDailNum < 15 || limitBanDailNum > 180)
                 {
                     this.tbx_LimitBanDail.Focus();
@@ -565,7 +567,8 @@ namespace MiteDor.UserControls
             else
             {
                 // Valid range is 5–60 s. MaxLength of 2 already caps typed entries at 99.
-                int  noOperTimeOutNum = Convert.ToInt32(this.tbx_NoOperTimeOut.Text);
+                int  noOperTimeOutNum;
+                int.TryParse(this.tbx_NoOperTimeOut.Text, out noOperTimeOutNum);
                 if (noOperTimeOutNum < 5 || noOperTimeOutNum > 60)
                 {
                     this.tbx_NoOperTimeOut.Focus();
@@ -605,7 +608,8 @@ namespace MiteDor.UserControls
             else
             {
                 // Valid range is 3–30 s for single call link time.
-                int  singCallLinkTONum = Convert.ToInt32(this.tbx_SingleCallLinkTO.Text);
+                int  singCallLinkTONum;
+                int.TryParse(this.tbx_SingleCallLinkTO.Text, out singCallLinkTONum);
                 if (singCallLinkTONum < 3 || singCallLinkTONum > 30)
                 {
                     this.tbx_SingleCallLinkTO.Focus();
@@ -645,7 +649,8 @@ namespace MiteDor.UserControls
             else
             {
                 // Valid range is 3–30 s for group call link time.
-                int  groupCallLinkTONum = Convert.ToInt32(this.tbx_GroupCallLinkTO.Text);
+                int  groupCallLinkTONum;
+                int.TryParse(this.tbx_GroupCallLinkTO.Text, out groupCallLinkTONum);
                 if (groupCallLinkTONum < 3 || groupCallLinkTONum > 30)
                 {
                     this.tbx_GroupCallLinkTO.Focus();
@@ -685,7 +690,8 @@ namespace MiteDor.UserControls
             else
             {
                 // Valid range is 20–60 s for the PSTN link time.
-                int  PSTNCallLinkTONum = Convert.ToInt32(this.tbx_PSTNCallLinkTO.Text);
+                int  PSTNCallLinkTONum;
+                int.TryParse(this.tbx_PSTNCallLinkTO.Text, out PSTNCallLinkTONum);
                 if (PSTNCallLinkTONum < 20 || PSTNCallLinkTONum > 60)
                 {
                     this.tbx_PSTNCallLinkTO.Focus();
