@@ -38,7 +38,8 @@ namespace MiteDor.UserControls
 
             // In English mode the designer's type column, which holds Chinese items, is replaced
             // by a new combo column with English items. It has to come after InitTMLinkManPara and
-            // InterLanguageSet, because those fill and label the original column 3 first.
+            // InterLanguageSet, because those fill and label the original column 3 first; the rows
+            // are then rebuilt so the new column is filled.
             if (xmlTMTLinkMan.e_LangType == MidaVel.XmlDal.DalLangType.english)
             {
                 DataGridViewComboBoxColumn comboxCell1 = new DataGridViewComboBoxColumn();
@@ -49,6 +50,7 @@ namespace MiteDor.UserControls
 
                 dgv_TMLinkMan.Columns.RemoveAt(3);
                 dgv_TMLinkMan.Columns.Add(comboxCell1);
+                InitTMLinkManPara();
             }
         }
         public void SetTMLinkManPara(MidaVel.XmlDal xmlDal)
@@ -76,7 +78,7 @@ namespace MiteDor.UserControls
 
             colIndex = 1;
             string TempStr = Convert.ToString(dgv_TMLinkMan.Rows[pos].Cells[colIndex++].EditedFormattedValue);
-            cTemp = TempStr.ToCharArray();
+            cTemp = (TempStr + "\0").ToCharArray();
             // The dialing-rule library turns the typed ID string into the stored number. by_type
             // and sType are 1-byte output buffers that the library may fill, and only the return
             // value is kept here.
@@ -346,7 +348,7 @@ namespace MiteDor.UserControls
                 else
                 {
                     // A stale index past the end is reset, and the first row is selected instead.
-                    LeftClickIndex = 0;
+                    LeftClickIndex = 1;
                     dgv_TMLinkMan.Rows[0].Cells[0].Selected = true;
                 }
             }
@@ -633,7 +635,7 @@ namespace MiteDor.UserControls
                             }
                             else
                             {
-                                cTemp = ret.ToCharArray();
+                                cTemp = (ret + "\0").ToCharArray();
                                 // A return of 0 means the typed ID is out of range. The cell is
                                 // then restored from the stored struct at this row index, which
                                 // relies on grid rows and stored entries being aligned one-to-one.
@@ -649,11 +651,14 @@ namespace MiteDor.UserControls
                                     }
                                   
                                     byte[] outNumber = new byte[100];
-                                    DailingRule_PDT_Hex_Str_Dll(xmlTMTLinkMan.D_TM_PDT_IDGroup_Structs.D_TM_PDT_ID_Structs[e.RowIndex].IDNumber,
+                                    byte outRet = DailingRule_PDT_Hex_Str_Dll(xmlTMTLinkMan.D_TM_PDT_IDGroup_Structs.D_TM_PDT_ID_Structs[e.RowIndex].IDNumber,
                                                         xmlTMTLinkMan.D_TM_PDT_IDGroup_Structs.D_TM_PDT_ID_Structs[e.RowIndex].IDType,
                                                         outNumber);
                                     string str1 = System.Text.Encoding.Default.GetString(outNumber);
-                                    dgv_TMLinkMan.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = Convert.ToInt32(str1);
+                                    if ((outRet >= 9) && (outRet <= 13))
+                                        dgv_TMLinkMan.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = str1;
+                                    else
+                                        dgv_TMLinkMan.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = Convert.ToInt32(str1);
                                 }
                                 else
                                 {
