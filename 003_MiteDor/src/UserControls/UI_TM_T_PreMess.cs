@@ -226,7 +226,7 @@ namespace MiteDor.UserControls
                 {
                     // The remembered row no longer exists after a reload, so the selection falls
                     // back to the first row.
-                    LeftClickIndex = 0;
+                    LeftClickIndex = 1;
                     dgv_TMPreMess.Rows[0].Cells[0].Selected = true;
                 }
             }
