@@ -171,6 +171,7 @@ namespace MiteDor.UserControls
                     this.dgv_TMRailMark.Rows[i].Cells[0].Value = string.Format("{0}", (i + 1));
                 }
                 UpdateToxmlTMTRailMark();
+                CheckBufProcess();
 
                 // Resets the right-click row, because the stored index may no longer exist.
                 this.RightClickIndex = 0;
@@ -183,6 +184,7 @@ namespace MiteDor.UserControls
         {
             this.dgv_TMRailMark.Rows.Clear();
             UpdateToxmlTMTRailMark();
+            CheckBufProcess();
             this.RightClickIndex = 0;
         }
         #endregion
@@ -241,7 +243,7 @@ namespace MiteDor.UserControls
                 {
                     // A stored index beyond the current row count, for example after loading a
                     // shorter list, falls back to the first row.
-                    LeftClickIndex = 0;
+                    LeftClickIndex = 1;
                     this.dgv_TMRailMark.Rows[0].Cells[0].Selected = true;
                 }   
             }
@@ -515,6 +517,7 @@ namespace MiteDor.UserControls
             }
 
             this.UpdateToxmlTMTRailMark();
+            CheckBufProcess();
         }
         #endregion
 
@@ -618,7 +621,11 @@ namespace MiteDor.UserControls
                     case 1://线路ID
 
 
-                        int iDIndex = Convert.ToInt32(this.dgv_TMRailMark.Rows[e.RowIndex].Cells[e.ColumnIndex].EditedFormattedValue);
+                        int iDIndex;
+                        if (!int.TryParse(Convert.ToString(this.dgv_TMRailMark.Rows[e.RowIndex].Cells[e.ColumnIndex].EditedFormattedValue), out iDIndex))
+                        {
+                            iDIndex = int.MaxValue;
+                        }
                         // Accepted IDs are 0 to 32. Any other value is replaced by the row's
                         // 1-based number.
                         if (iDIndex > 32 || iDIndex < 0)
@@ -688,7 +695,11 @@ namespace MiteDor.UserControls
                         }
                         break;
                     case 3://公里标
-                        int iKM = Convert.ToInt32(this.dgv_TMRailMark.Rows[e.RowIndex].Cells[e.ColumnIndex].EditedFormattedValue);
+                        int iKM;
+                        if (!int.TryParse(Convert.ToString(this.dgv_TMRailMark.Rows[e.RowIndex].Cells[e.ColumnIndex].EditedFormattedValue), out iKM))
+                        {
+                            iKM = int.MaxValue;
+                        }
                         // Accepted marks are -99999 to 99999, which fits the column's 6-character
                         // limit (a sign plus five digits). Any other value becomes 0.
                         if (iKM > 99999 || iKM < -99999)
