@@ -63,6 +63,7 @@ namespace MiteDor.UserControls
 
                 dgv_TMTRcvGID.Columns[3].Width = 140;
                 dgv_TMTRcvGID.Columns[3].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
+                InitTMTRcvGIDPara();
             }
         }
         #endregion
@@ -95,7 +96,7 @@ namespace MiteDor.UserControls
 
             String tmpString = Convert.ToString(dgv_TMTRcvGID.Rows[pos].Cells[tmp_cellno++].EditedFormattedValue);
 
-            tmpChar = tmpString.ToCharArray();
+            tmpChar = (tmpString + "\0").ToCharArray();
             // The ID cell holds decimal digits; the DLL turns them into the packed numeric ID
             // stored in the struct. tmpType and tmpIG receive outputs that are not used here.
             d_tm_pdt_rcvgid_struct.ID = DailingRule_PDT_Str_Hex_Dll(tmpChar, tmpType, tmpIG);
@@ -110,8 +111,8 @@ namespace MiteDor.UserControls
                 else if (Convert.ToString(dgv_TMTRcvGID.Rows[pos].Cells[tmp_cellno].EditedFormattedValue) == "Response")
                 {
                     // Only bits are ORed in here, never cleared, so the type depends on what
-                    // IDBitCtrl already held. In UpdateToxmlTMTRcvGID the struct is freshly
-                    // constructed, so it starts from its default value.
+                    // IDBitCtrl already held. In UpdateToxmlTMTRcvGID the struct starts from the
+                    // loaded control bits with bits 6-7 cleared, or from its default value.
                     d_tm_pdt_rcvgid_struct.IDBitCtrl |= 0x40;
                 }
                 else if (Convert.ToString(dgv_TMTRcvGID.Rows[pos].Cells[tmp_cellno].EditedFormattedValue) == "Background")
@@ -164,6 +165,11 @@ namespace MiteDor.UserControls
                 {
                     XmlDal.D_TM_PDT_RcvGIDGroup_Struct.D_TM_PDT_RcvGID_Struct tmp_D_TM_PDT_RcvGIDGroup_Struct_0 =
                         new XmlDal.D_TM_PDT_RcvGIDGroup_Struct.D_TM_PDT_RcvGID_Struct();
+                    if (dgv_TMTRcvGID.Rows[i].Tag is XmlDal.D_TM_PDT_RcvGIDGroup_Struct.D_TM_PDT_RcvGID_Struct)
+                    {
+                        tmp_D_TM_PDT_RcvGIDGroup_Struct_0.IDBitCtrl = ((XmlDal.D_TM_PDT_RcvGIDGroup_Struct.D_TM_PDT_RcvGID_Struct)dgv_TMTRcvGID.Rows[i].Tag).IDBitCtrl;
+                        tmp_D_TM_PDT_RcvGIDGroup_Struct_0.IDBitCtrl &= 0x3f;
+                    }
 
                     this.SetTMTRcvGIDStruct(i, ref tmp_D_TM_PDT_RcvGIDGroup_Struct_0);
                     xmlTMTRcvGID.D_TM_PDT_RcvGIDGroup_Struct_0.D_TM_PDT_RcvGID_Structs.Add(tmp_D_TM_PDT_RcvGIDGroup_Struct_0);
@@ -182,6 +188,7 @@ namespace MiteDor.UserControls
             dgv_TMTRcvGID.Rows.Add();
 
             dgv_TMTRcvGID.Rows[tmpNum].Cells[i++].Value = String.Format("{0}", tmpNum + 1);
+            dgv_TMTRcvGID.Rows[tmpNum].Tag = d_tm_pdt_rcvgid_struct;
             Byte[] tmpIDstr = new Byte[100];
             // 0x03 is the same I/G value that CellLeave requires from the string-to-hex direction,
             // so both directions use the same group number form.
@@ -363,11 +370,9 @@ namespace MiteDor.UserControls
             }
             else
             {
-                // The scan lists are fixed and committed while row indices still refer to the old
-                // table, and only then is the grid row removed.
+                // References to the deleted row are removed from the scan lists first; the
+                // background check and commit run once the table matches the grid.
                 JudgeTheGrpIsExistInGrpList(tmpNum);
-                JudgeTheGrpIsAllBackgroundGrp();
-                this.commit_tm_pdt_rcvgidlists_all();
 
                 // The last grid row is never removed, but the scan lists above have already been
                 // adjusted for its deletion.
@@ -383,6 +388,8 @@ namespace MiteDor.UserControls
 
                     RightClickIndex = 0;
                 }
+                JudgeTheGrpIsAllBackgroundGrp();
+                this.commit_tm_pdt_rcvgidlists_all();
             }
         }
 
@@ -476,7 +483,7 @@ namespace MiteDor.UserControls
                 }
                 else
                 {
-                    LeftClickIndex = 0;
+                    LeftClickIndex = 1;
                     dgv_TMTRcvGID.Rows[0].Cells[0].Selected = true;
                 }
             }
@@ -630,17 +637,28 @@ namespace MiteDor.UserControls
         }
 
         /// <summary>
-        /// Sorting changes row order. The index column is renumbered and the table rewritten, but
-        /// scan-list indices are not remapped.
+        /// Sorting changes row order. The index column is renumbered, the table rewritten and
+        /// scan-list indices remapped from the old index column values.
         /// </summary>
         private void dgv_TMTRcvGID_Sorted(object sender, EventArgs e)
         {
+            Int32[] tmpMap = new Int32[dgv_TMTRcvGID.Rows.Count];
             for (int i = 0; i < dgv_TMTRcvGID.Rows.Count; i++)
             {
+                tmpMap[Convert.ToInt32(dgv_TMTRcvGID.Rows[i].Cells[0].Value) - 1] = i;
                 dgv_TMTRcvGID.Rows[i].Cells[0].Value = String.Format("{0}", i + 1);
             }
 
             UpdateToxmlTMTRcvGID();
+
+            for (int tmpGrpListCnt = 0; tmpGrpListCnt < xmlTMTRcvGID.D_TM_PDT_RcvGIDListGroup_Structs_0.GIDListNum; tmpGrpListCnt++)
+            {
+                for (int k = 0; k < xmlTMTRcvGID.D_TM_PDT_RcvGIDListGroup_Structs_0.D_TM_PDT_RcvGIDList_Structs[tmpGrpListCnt].ListNum; k++)
+                {
+                    xmlTMTRcvGID.D_TM_PDT_RcvGIDListGroup_Structs_0.D_TM_PDT_RcvGIDList_Structs[tmpGrpListCnt].Lists[k] = tmpMap[xmlTMTRcvGID.D_TM_PDT_RcvGIDListGroup_Structs_0.D_TM_PDT_RcvGIDList_Structs[tmpGrpListCnt].Lists[k]];
+                }
+            }
+            this.commit_tm_pdt_rcvgidlists_all();
         }
 
         private void btn_Add_Click(object sender, EventArgs e)
@@ -758,7 +776,7 @@ namespace MiteDor.UserControls
                         else
                         {
                             tmpString = Convert.ToString(dgv_TMTRcvGID.Rows[e.RowIndex].Cells[e.ColumnIndex].EditedFormattedValue);
-                            tmpChar = tmpString.ToCharArray();
+                            tmpChar = (tmpString + "\0").ToCharArray();
                             // An ID is rejected when the DLL returns 0 or reports an I/G value
                             // other than 3. The cell then resets to the base ID 61534900.
                             if (DailingRule_PDT_Str_Hex_Dll(tmpChar, tmpType, tmpIG) == 0 || tmpIG[0] != 3)
