@@ -406,7 +406,6 @@ namespace MiteDor.UserControls
         {
             if (lvw_ValidGIDList.SelectedItems.Count != 0)
             {
-                this.xmlTMTRcvGIDLists.D_TM_PDT_RcvGIDListGroup_Structs_0.D_TM_PDT_RcvGIDList_Structs[LocalGIDListIndex].ListNum++;
                 this.SelValidGIDListIndex = this.lvw_ValidGIDList.SelectedItems[0].Index;
 
                 for (int i = 0; i < this.xmlTMTRcvGIDLists.D_TM_PDT_RcvGIDGroup_Struct_0.GIDNum; i++)
@@ -415,6 +414,7 @@ namespace MiteDor.UserControls
                     // sharing a name are all added at once.
                     if (this.xmlTMTRcvGIDLists.D_TM_PDT_RcvGIDGroup_Struct_0.D_TM_PDT_RcvGID_Structs[i].Name == this.lvw_ValidGIDList.SelectedItems[0].Text)
                     {
+                        this.xmlTMTRcvGIDLists.D_TM_PDT_RcvGIDListGroup_Structs_0.D_TM_PDT_RcvGIDList_Structs[LocalGIDListIndex].ListNum++;
                         this.xmlTMTRcvGIDLists.D_TM_PDT_RcvGIDListGroup_Structs_0.D_TM_PDT_RcvGIDList_Structs[LocalGIDListIndex].Lists.Add(i);
                     }
                 }
@@ -509,6 +509,7 @@ namespace MiteDor.UserControls
                 // The moved member now sits at 0-based index i - 2, one row above its old place.
                 this.lvw_CurrGIDList.Items[i - 2].Selected = true;
                 this.lvw_CurrGIDList.EnsureVisible(i - 2);
+                commit_tm_pdt_rcvgidlists_all();
             }
         }
 
@@ -542,12 +543,13 @@ namespace MiteDor.UserControls
                 this.lvw_CurrGIDList.Focus();
                 this.lvw_CurrGIDList.Items[i].Selected = true;
                 this.lvw_CurrGIDList.EnsureVisible(i);
+                commit_tm_pdt_rcvgidlists_all();
             }
         }
 
         private void lvw_ValidGIDList_MouseUp(object sender, MouseEventArgs e)
         {
-            if ((this.lvw_ValidGIDList.SelectedItems.Count == 0) && (this.lvw_ValidGIDList.Items.Count > 0))
+            if ((this.lvw_ValidGIDList.SelectedItems.Count == 0) && (this.lvw_ValidGIDList.Items.Count > 0) && (this.lvw_ValidGIDList.FocusedItem != null))
             {
                 // A click on empty space clears the selection, so the focused item is selected
                 // again to keep one row always selected.
@@ -557,7 +559,7 @@ namespace MiteDor.UserControls
 
         private void lvw_CurrGIDList_MouseUp(object sender, MouseEventArgs e)
         {
-            if ((this.lvw_CurrGIDList.SelectedItems.Count == 0) && (this.lvw_CurrGIDList.Items.Count > 0))
+            if ((this.lvw_CurrGIDList.SelectedItems.Count == 0) && (this.lvw_CurrGIDList.Items.Count > 0) && (this.lvw_CurrGIDList.FocusedItem != null))
             {
                 this.lvw_CurrGIDList.FocusedItem.Selected = true;
             }
@@ -572,7 +574,7 @@ namespace MiteDor.UserControls
                 if (Convert.ToByte(lvw_CurrGIDList.SelectedItems[0].Text) == 1)
                 {
                     this.btn_GIDUp.Enabled = false;
-                    this.btn_GIDDown.Enabled = true;
+                    this.btn_GIDDown.Enabled = this.lvw_CurrGIDList.Items.Count > 1;
                 }
                 else if (Convert.ToByte(lvw_CurrGIDList.SelectedItems[0].Text) == this.lvw_CurrGIDList.Items.Count)
                 {
