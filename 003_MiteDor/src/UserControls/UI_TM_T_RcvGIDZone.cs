@@ -178,7 +178,7 @@ namespace MiteDor.UserControls
                 ListViewItem lvi = new ListViewItem();
 
                 lvi.Text = string.Format("{0}", i + 1);                                //序号
-                z = (int)this.xmlTMTRcvGIDZone.D_TM_PDT_GIDZoneGroup_Structs.D_TM_PDT_GIDZone_Structs[LocalGIDZoneIndex].Lists[i];
+                z = (int)this.xmlTMTRcvGIDZone.D_TM_PDT_GIDZoneGroup_Structs.D_TM_PDT_GIDZone_Structs[LocalGIDZoneIndex].Lists[i] - 1;
                 lvi.SubItems.Add(this.xmlTMTRcvGIDZone.D_TM_PDT_RcvGIDListGroup_Structs_0.D_TM_PDT_RcvGIDList_Structs[z].Name);  //名称
 
                 this.lvw_CurrGIDZone.Items.Add(lvi);
@@ -567,7 +567,7 @@ namespace MiteDor.UserControls
         {
             // Clicking empty space clears the selection, so the focused item is reselected. This
             // way the add, delete and move handlers keep a selected row.
-            if (lvw_ValidGIDZone.SelectedItems.Count == 0 && lvw_ValidGIDZone.Items.Count > 0)
+            if (lvw_ValidGIDZone.SelectedItems.Count == 0 && lvw_ValidGIDZone.Items.Count > 0 && lvw_ValidGIDZone.FocusedItem != null)
             {
                 //设置选中焦点值
                 this.lvw_ValidGIDZone.FocusedItem.Selected = true;
@@ -576,7 +576,7 @@ namespace MiteDor.UserControls
 
         private void lvw_CurrGIDZone_MouseUp(object sender, MouseEventArgs e)
         {
-            if (lvw_CurrGIDZone.SelectedItems.Count == 0 && lvw_CurrGIDZone.Items.Count > 0)
+            if (lvw_CurrGIDZone.SelectedItems.Count == 0 && lvw_CurrGIDZone.Items.Count > 0 && lvw_CurrGIDZone.FocusedItem != null)
             {
                 //设置选中焦点值
                 this.lvw_CurrGIDZone.FocusedItem.Selected = true;
@@ -600,7 +600,7 @@ namespace MiteDor.UserControls
                 if (Convert.ToByte(this.lvw_CurrGIDZone.SelectedItems[0].Text) == 1)
                 {
                     this.btn_GIDUp.Enabled = false;
-                    this.btn_GIDDown.Enabled = true;
+                    this.btn_GIDDown.Enabled = this.lvw_CurrGIDZone.Items.Count > 1;
                 }
                 else if (Convert.ToByte(this.lvw_CurrGIDZone.SelectedItems[0].Text) == this.lvw_CurrGIDZone.Items.Count)
                 {
