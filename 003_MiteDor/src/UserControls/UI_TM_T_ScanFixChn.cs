@@ -124,6 +124,7 @@ namespace MiteDor.UserControls
                     {
                         xmlTMTScanFixChn.D_TM_PDT_ScanTeam_Structs.D_TM_PDT_ScanTeam_List_Structs[i].ChnNum--;
                         xmlTMTScanFixChn.D_TM_PDT_ScanTeam_Structs.D_TM_PDT_ScanTeam_List_Structs[i].ChnList.RemoveAt(j);
+                        j--;
                     }
 
                     // A team is never left empty. It falls back to the first fixed-list channel,
@@ -218,6 +219,10 @@ namespace MiteDor.UserControls
             dgv_ScanList.Rows[row].Cells[i++].Value = string.Format("{0}", chn);
             dgv_ScanList.Rows[row].Cells[i++].Value = ((xmlTMTScanFixChn.D_TM_PDT_Base_Structs.D_TM_ScanSet.D_ScanFix_Struct.RxBaseFreq + chn * 12500) / 1000000.0).ToString("0.000000");
             dgv_ScanList.Rows[row].Cells[i++].Value = ((xmlTMTScanFixChn.D_TM_PDT_Base_Structs.D_TM_ScanSet.D_ScanFix_Struct.TxBaseFreq + chn * 12500) / 1000000.0).ToString("0.000000");
+            for (int k = row + 1; k < dgv_ScanList.Rows.Count; k++)
+            {
+                dgv_ScanList.Rows[k].Cells[0].Value = string.Format("{0}", k + 1);
+            }
 
             // The new row is saved immediately, so the stored list and the grid stay the same
             // length.
@@ -812,7 +817,8 @@ namespace MiteDor.UserControls
             {
                 // MHz text is converted to whole Hz by truncation. For example, "410.0125" becomes
                 // 410012500.
-                int Freq = (int)(Convert.ToDouble(tbx_Rx_RefFreq.Text) * 1000000.00);
+                double inFreq;
+                int Freq = double.TryParse(tbx_Rx_RefFreq.Text, out inFreq) ? (int)(inFreq * 1000000.00) : xmlTMTScanFixChn.D_TM_PDT_Base_Structs.D_TM_ScanSet.D_ScanFix_Struct.RxBaseFreq;
 
                 if (cmn_DailingRule.isFreqValid(Freq, xmlTMTScanFixChn.D_Dev_MEI_Structs.s_Freq_Range, xmlTMTScanFixChn.D_Dev_MEI_Structs.BaseType) != 0)
                 {
@@ -889,7 +895,8 @@ namespace MiteDor.UserControls
             else
             {
                 // Transmit uses the same MHz-to-Hz truncation and the same checks as receive.
-                int Freq = (int)(Convert.ToDouble(tbx_Tx_RefFreq.Text) * 1000000.00);
+                double inFreq;
+                int Freq = double.TryParse(tbx_Tx_RefFreq.Text, out inFreq) ? (int)(inFreq * 1000000.00) : xmlTMTScanFixChn.D_TM_PDT_Base_Structs.D_TM_ScanSet.D_ScanFix_Struct.TxBaseFreq;
 
                 if (cmn_DailingRule.isFreqValid(Freq, xmlTMTScanFixChn.D_Dev_MEI_Structs.s_Freq_Range, xmlTMTScanFixChn.D_Dev_MEI_Structs.BaseType) != 0)
                 {
