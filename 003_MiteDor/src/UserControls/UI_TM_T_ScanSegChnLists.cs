@@ -102,6 +102,10 @@ namespace MiteDor.UserControls
             {
                 xmlTMTScanSegChnLists.D_TM_PDT_Base_Structs.D_TM_ScanSet.D_ScanFix_Struct.ScanMode = 1;
             }
+            else if (xmlTMTScanSegChnLists.D_TM_PDT_Base_Structs.D_TM_ScanSet.D_ScanFix_Struct.ScanMode > index + 2)
+            {
+                xmlTMTScanSegChnLists.D_TM_PDT_Base_Structs.D_TM_ScanSet.D_ScanFix_Struct.ScanMode--;
+            }
         }
 
         /// <summary>
@@ -453,7 +457,7 @@ namespace MiteDor.UserControls
             // row always selected for the buttons, which read SelectedItems[0].
             if (lvw_ValidChnList.SelectedItems.Count == 0)
             {
-                if (lvw_ValidChnList.Items.Count > 0)
+                if (lvw_ValidChnList.Items.Count > 0 && lvw_ValidChnList.FocusedItem != null)
                 {
                     lvw_ValidChnList.FocusedItem.Selected = true;
                 }
@@ -464,7 +468,7 @@ namespace MiteDor.UserControls
         {
             if (lvw_SegChnList.SelectedItems.Count == 0)
             {
-                if (lvw_SegChnList.Items.Count > 0)
+                if (lvw_SegChnList.Items.Count > 0 && lvw_SegChnList.FocusedItem != null)
                 {
                     lvw_SegChnList.FocusedItem.Selected = true;
                 }
@@ -479,7 +483,7 @@ namespace MiteDor.UserControls
             if (Convert.ToByte(lvw_SegChnList.SelectedItems[0].Text) == 1)
             {
                 btn_ChnUp.Enabled = false;
-                btn_ChnDown.Enabled = true;
+                btn_ChnDown.Enabled = lvw_SegChnList.Items.Count > 1;
             }
             //最大项
             else if (Convert.ToByte(lvw_SegChnList.SelectedItems[0].Text) == lvw_SegChnList.Items.Count)
