@@ -654,6 +654,7 @@ namespace MiteDor.UserControls
                 // fixed-channel table in order, so entry Break maps to table row Break - 1. For
                 // example, picking the third entry (Break = 2) stores the channel number of row 1.
                 xmlTMTScanSet.D_TM_PDT_Base_Structs.D_TM_ScanSet.HSChn_1 = xmlTMTScanSet.D_TM_PDT_ScanFixChn_Structs.D_TM_PDT_ScanFixChn_List_Structs[Break - 1].ChnNum;
+                AddHomeScanChn_2_List();
             }
         }
 
