@@ -401,7 +401,7 @@ namespace MiteDor.UserControls
                 char[] inNumbe = new char[100];
                 byte[] type = new byte[1];
                 byte[] IG = new byte[1];
-                inNumbe = tbx_AlarmNumber.Text.ToCharArray();
+                inNumbe = (tbx_AlarmNumber.Text + "\0").ToCharArray();
                 // The typed text is parsed back to a numeric number, and IG receives the call type
                 // the dialing rules infer from its format. The type and IG buffers must have at
                 // least one byte, because the library writes into them.
@@ -464,7 +464,7 @@ namespace MiteDor.UserControls
                 char[] inNumbe = new char[100];
                 byte[] type = new byte[1];
                 byte[] IG = new byte[1];
-                inNumbe = tbx_AlarmNumber.Text.ToCharArray();
+                inNumbe = (tbx_AlarmNumber.Text + "\0").ToCharArray();
                 Int32 ulNum = DailingRule_PDT_Str_Hex_Dll(inNumbe, type, IG);
                 // A parse result of 0 is treated as "does not satisfy the dialing rules". The user
                 // is told, focus is kept, and the previous valid number is restored. The stored
@@ -521,7 +521,10 @@ namespace MiteDor.UserControls
             {
                 // The range 1–127 is enforced here. Values outside it restore the stored code
                 // rather than clamping.
-                intTemp = System.Convert.ToInt32(tbx_AlarmStateCode.Text);
+                if (!int.TryParse(tbx_AlarmStateCode.Text, out intTemp))
+                {
+                    intTemp = 0;
+                }
                 if (intTemp >= 1 && intTemp <= 127)
                 {
                     // Re-formatting drops leading zeros, for example "007" becomes "7", before the
