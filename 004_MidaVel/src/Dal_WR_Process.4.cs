@@ -112,17 +112,18 @@ namespace MidaVel
         }
         /// <summary>
         /// Looks for idIndex in the first GIDListNum receive-group ID lists and removes matching
-        /// entries from ListData.
+        /// entries from ListData, lowering ListNum with each removal.
         /// </summary>
         public void Delete_DMR_IDList(int idIndex)
         {
             for(int i=0;i<xmlDalWRProcess.D_DM_DMR_RcvGIDListGroup_Structs.GIDListNum;i++)
             {
-                for(int j=0;j<xmlDalWRProcess.D_DM_DMR_RcvGIDListGroup_Structs.D_DM_DMR_RcvGIDList_Structs[i].ListNum;j++)
+                for(int j=xmlDalWRProcess.D_DM_DMR_RcvGIDListGroup_Structs.D_DM_DMR_RcvGIDList_Structs[i].ListNum-1;j>=0;j--)
                 {
                     if (xmlDalWRProcess.D_DM_DMR_RcvGIDListGroup_Structs.D_DM_DMR_RcvGIDList_Structs[i].ListData[j] == idIndex)
                     {
                         xmlDalWRProcess.D_DM_DMR_RcvGIDListGroup_Structs.D_DM_DMR_RcvGIDList_Structs[i].ListData.RemoveAt(j);
+                        xmlDalWRProcess.D_DM_DMR_RcvGIDListGroup_Structs.D_DM_DMR_RcvGIDList_Structs[i].ListNum--;
                     }
                 }
             }
