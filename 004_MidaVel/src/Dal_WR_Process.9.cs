@@ -11,8 +11,8 @@ namespace MidaVel
             // compared with its allowed range, and any value outside it is overwritten with a
             // fixed default. That default is not the nearest bound. For example,
             // FailsoftenPower_RD = 51 becomes 30, not 50. Values already in range are never
-            // changed. Here any nonzero value becomes 0, so 0 is the only value this switch keeps.
-            if (xmlDalWRProcess.D_DM_BaseGroupBuf_Structs.D_DM_SetUp.isFailsoften_RD > 0)
+            // changed. This switch accepts 0 or 1, and any other value becomes 0.
+            if (xmlDalWRProcess.D_DM_BaseGroupBuf_Structs.D_DM_SetUp.isFailsoften_RD > 1)
             {
                 xmlDalWRProcess.D_DM_BaseGroupBuf_Structs.D_DM_SetUp.isFailsoften_RD = 0;
             }
