@@ -460,7 +460,7 @@ namespace MiteDor.UserControls
                             {
                                 dgv_DMStateMess.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = (e.RowIndex + 1);
                             }
-                            else if (!int.TryParse(dgv_DMStateMess.Rows[e.RowIndex].Cells[e.ColumnIndex].EditedFormattedValue.ToString(), out code) || code > 64)
+                            else if (!int.TryParse(dgv_DMStateMess.Rows[e.RowIndex].Cells[e.ColumnIndex].EditedFormattedValue.ToString(), out code) || code < 0 || code > 64)
                             {
                                 if (xmlDMDStateMess.e_LangType == XmlDal.DalLangType.english)
                                 {
