@@ -234,7 +234,8 @@ namespace MiteDor.UserControls
             }
             else
             {
-                int Post = Convert.ToInt32(tbx_LocalID.Text);
+                int Post;
+                if (!int.TryParse(tbx_LocalID.Text, out Post)) Post = 0;
                 if (Post == 0)
                 {
                     tbx_LocalID.Focus();
@@ -279,7 +280,8 @@ namespace MiteDor.UserControls
             }
             else
             {
-                int temp = Convert.ToInt32(tbx_LimitBanDail.Text);
+                int temp;
+                if (!int.TryParse(tbx_LimitBanDail.Text, out temp)) temp = -1;
                 if (temp < 30 || temp > 180)
                 {
                     tbx_LimitBanDail.Focus();
@@ -305,7 +307,8 @@ namespace MiteDor.UserControls
             }
             else
             {
-                int temp = Convert.ToInt32(tbx_RecallTime.Text);
+                int temp;
+                if (!int.TryParse(tbx_RecallTime.Text, out temp)) temp = -1;
                 if (temp < 0 || temp > 10)
                 {
                     tbx_RecallTime.Focus();
@@ -382,7 +385,8 @@ namespace MiteDor.UserControls
         private void tbx_GpsReportFreq_Leave(object sender, EventArgs e)
         {
             double fdouble = xmlDMNBase.D_DM_NXDN_Base_Structs.GpsReportFreq / 1000000.0;
-            if (tbx_GpsReportFreq.Text == "")
+            double fInput;
+            if (!double.TryParse(tbx_GpsReportFreq.Text, out fInput))
             {
                 tbx_GpsReportFreq.Focus();
                 tbx_GpsReportFreq.Text = fdouble.ToString("#0.000000");
@@ -437,7 +441,8 @@ namespace MiteDor.UserControls
             }
             else
             {
-                int temp = Convert.ToInt32(tbx_GpsPopTime.Text);
+                int temp;
+                if (!int.TryParse(tbx_GpsPopTime.Text, out temp)) temp = -1;
                 if (temp < 5 || temp > 240)
                 {
                     tbx_GpsPopTime.Focus();
