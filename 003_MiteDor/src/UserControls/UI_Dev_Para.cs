@@ -1099,7 +1099,8 @@ namespace MiteDor.UserControls
 			}
 			else
 			{
-				int tmp = Convert.ToInt32(tbx_KeyLockDelay.Text);
+				int tmp;
+				if (!int.TryParse(tbx_KeyLockDelay.Text, out tmp)) tmp = -1;
 				if (tmp < 5 || tmp > 60)
 				{
 					tbx_KeyLockDelay.Focus();
@@ -1163,7 +1164,8 @@ namespace MiteDor.UserControls
 			}
 			else
 			{
-				int tmp = Convert.ToInt32(tbx_BackLightDelay.Text);
+				int tmp;
+				if (!int.TryParse(tbx_BackLightDelay.Text, out tmp)) tmp = -1;
 				if (tmp < 5 || tmp > 60)
 				{
 					tbx_BackLightDelay.Focus();
@@ -1365,7 +1367,8 @@ namespace MiteDor.UserControls
 			}
 			else
 			{
-				int tmp = Convert.ToInt32(tbx_FireCloseDelay.Text);
+				int tmp;
+				if (!int.TryParse(tbx_FireCloseDelay.Text, out tmp)) tmp = -1;
 				if (tmp < 0 || tmp > 60)
 				{
 					tbx_FireCloseDelay.Focus();
