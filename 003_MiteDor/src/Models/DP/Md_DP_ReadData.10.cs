@@ -62,6 +62,7 @@ namespace MiteDor.Models.DP
 
                 //20	1byte 扫描信道数
                 d_DM_ScanList_Struct.ChnNum = bytes[m++];
+                if (d_DM_ScanList_Struct.ChnNum > XmlDal.DM_SCANLISTGROUP_LEN) d_DM_ScanList_Struct.ChnNum = (byte)XmlDal.DM_SCANLISTGROUP_LEN;
 
 
 
@@ -194,6 +195,7 @@ namespace MiteDor.Models.DP
 
                 //20	1byte 信道数
                 d_DM_RoamList_Struct.ChnNum = bytes[m++];
+                if (d_DM_RoamList_Struct.ChnNum > XmlDal.DM_ZONECHNLISTS_LEN) d_DM_RoamList_Struct.ChnNum = (byte)XmlDal.DM_ZONECHNLISTS_LEN;
 
 
 
@@ -690,6 +692,7 @@ namespace MiteDor.Models.DP
 
                 //1byte 组个数
                 d_RcvGIDList.ListNum = bytes[m++];
+                if (d_RcvGIDList.ListNum > XmlDal.DM_DMR_RCVGID_LISTDATA_LEN) d_RcvGIDList.ListNum = (byte)XmlDal.DM_DMR_RCVGID_LISTDATA_LEN;
 
                 //每个组ID 4 bytes
                 d_RcvGIDList.ListData.Clear();
