@@ -512,6 +512,7 @@ namespace MiteDor.Models.DP
                 data.CurrChn = bytes[i++];
                 data.NextChn = bytes[i++];
                 data.ChnNum = bytes[i++];
+                if (data.ChnNum > MidaVel.XmlDal.TM_NXDN_STATION_CHNKIST_LEN) data.ChnNum = (byte)MidaVel.XmlDal.TM_NXDN_STATION_CHNKIST_LEN;
                 for (Int32 m = 0; m < data.ChnNum; m++)
                 {
                     data.ChnLists.Add(bytes[i++]);
@@ -555,6 +556,7 @@ namespace MiteDor.Models.DP
                 data.CurrChn = bytes[i++];
                 data.NextChn = bytes[i++];
                 data.ChnNum = bytes[i++];
+                if (data.ChnNum > MidaVel.XmlDal.TM_NXDN_STATION_CHNKIST_LEN) data.ChnNum = (byte)MidaVel.XmlDal.TM_NXDN_STATION_CHNKIST_LEN;
                 for (Int32 m = 0; m < data.ChnNum; m++)
                 {
                     data.ChnLists.Add(bytes[i++]);
@@ -594,6 +596,7 @@ namespace MiteDor.Models.DP
                 i += MidaVel.XmlDal.TM_NXDN_STAZONENAME_LEN;
                 data.StaZoneIndex = bytes[i++];
                 data.StaZoneNum = bytes[i++];
+                if (data.StaZoneNum > MidaVel.XmlDal.TM_NXDN_STAZONELIST_LEN) data.StaZoneNum = (byte)MidaVel.XmlDal.TM_NXDN_STAZONELIST_LEN;
                 for (Int32 m = 0; m < data.StaZoneNum; m++)
                 {
                     data.StaZoneInfo.Add(bytes[i++]);
