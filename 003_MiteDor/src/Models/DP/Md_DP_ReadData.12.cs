@@ -459,9 +459,10 @@ namespace MiteDor.Models.DP
                 // Each zone record is a fixed-width name, a current position byte, a count byte,
                 // TM_DMR_GIDZONELIST_LEN one-byte list entries and 12 trailing bytes.
                 GIDZone.CurPos = bytes[byteIndex++];
-                // ListNum is not range-checked here. The skip below assumes it does not exceed
-                // TM_DMR_GIDZONELIST_LEN, or the cursor would move backwards.
+                // ListNum is capped at TM_DMR_GIDZONELIST_LEN, so the skip below never moves the
+                // cursor backwards.
                 GIDZone.ListNum = bytes[byteIndex++];
+                if (GIDZone.ListNum > XmlDal.TM_DMR_GIDZONELIST_LEN) GIDZone.ListNum = (byte)XmlDal.TM_DMR_GIDZONELIST_LEN;
 
                 GIDZone.Lists.Clear();
                 for (int j = 0; j < GIDZone.ListNum; j++)
@@ -508,9 +509,10 @@ namespace MiteDor.Models.DP
                 for (int s = 0; s < 4; s++)  //清空
                     id[s] = 0;
                 GIDList.CurPos = bytes[byteIndex++];
-                // ListNum is not range-checked. The skip below assumes it does not exceed
-                // TM_DMR_RCVGID_LIST_GROUP_LEN.
+                // ListNum is capped at TM_DMR_RCVGID_LIST_GROUP_LEN, which the skip below
+                // assumes.
                 GIDList.ListNum = bytes[byteIndex++];
+                if (GIDList.ListNum > XmlDal.TM_DMR_RCVGID_LIST_GROUP_LEN) GIDList.ListNum = (byte)XmlDal.TM_DMR_RCVGID_LIST_GROUP_LEN;
 
                 GIDList.Lists.Clear();
                 for (int j = 0; j < GIDList.ListNum; j++)
@@ -560,6 +562,7 @@ namespace MiteDor.Models.DP
                     id[s] = 0;
                 GIDList.CurPos = bytes[byteIndex++];
                 GIDList.ListNum = bytes[byteIndex++];
+                if (GIDList.ListNum > XmlDal.TM_DMR_RCVGID_LIST_GROUP_LEN) GIDList.ListNum = (byte)XmlDal.TM_DMR_RCVGID_LIST_GROUP_LEN;
 
                 GIDList.Lists.Clear();
                 for (int j = 0; j < GIDList.ListNum; j++)
@@ -606,6 +609,7 @@ namespace MiteDor.Models.DP
                     id[s] = 0;
                 GIDList.CurPos = bytes[byteIndex++];
                 GIDList.ListNum = bytes[byteIndex++];
+                if (GIDList.ListNum > XmlDal.TM_DMR_RCVGID_LIST_GROUP_LEN) GIDList.ListNum = (byte)XmlDal.TM_DMR_RCVGID_LIST_GROUP_LEN;
 
                 GIDList.Lists.Clear();
                 for (int j = 0; j < GIDList.ListNum; j++)
