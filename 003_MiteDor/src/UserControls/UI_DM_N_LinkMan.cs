@@ -50,9 +50,8 @@ namespace MiteDor.UserControls
             this.dgv_DMLinkMan.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgv_DMLinkMan.RowHeadersWidthSizeMode = DataGridViewRowHeadersWidthSizeMode.DisableResizing;
 
-            // The grid is filled before InterLanguageSet runs and before the English column swap,
-            // so in English mode the call type cells filled here are lost when column 3 is
-            // removed.
+            // The grid is filled before InterLanguageSet runs and before the English column swap;
+            // in English mode it is filled again after the swap, so the new column 3 has values.
             InitDMLinkManPara();
 
             //界面多语言字符串显示
@@ -68,6 +67,7 @@ namespace MiteDor.UserControls
                 cbc.HeaderText = "Call type"; 
                 dgv_DMLinkMan.Columns.RemoveAt(3);
                 dgv_DMLinkMan.Columns.Add(cbc);
+                InitDMLinkManPara();
             }
             // Dialing rule type 1 hides the call type column; the read and write methods then skip
             // that column, and every stored type becomes 0.
@@ -498,6 +498,7 @@ namespace MiteDor.UserControls
             DeleteRow(RightClickIndex);
             // After a delete the selection goes back to the first row; DeleteRow never leaves the
             // grid empty.
+            LeftClickIndex = 1;
             dgv_DMLinkMan.Rows[0].Cells[0].Selected = true;  
         }
 
