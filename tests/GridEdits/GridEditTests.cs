@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using MidaVel;
@@ -28,6 +29,26 @@ namespace Tests.GridEdits
                 c.SetTMPreMessPara(dal);
                 Assert.Equal("typed", g.D_TM_DMR_PreSm_Structs[0].Data);
                 Assert.Equal(5, g.D_TM_DMR_PreSm_Structs[0].DataLen);
+            });
+        }
+
+        [Fact]
+        public void DmDPreMess_DeleteAfterContextDeleteOfAnotherRow()
+        {
+            var dal = new XmlDal();
+            var g = dal.D_DM_DMR_PreSmGroup_Structs;
+            g.PreSmNum = 3;
+            foreach (string m in new[] { "M0", "M1", "M2" }) g.D_DM_DMR_PreSm_Structs.Add(new XmlDal.D_DM_DMR_PreSmGroup_Struct.D_DM_DMR_PreSm_Struct { Data = m, DataLen = 2 });
+            Host.Run(() => new UI_DM_D_PreMess(dal), (c, h) =>
+            {
+                c.InitDMPreMessPara();
+                var dgv = h.Get<DataGridView>("dgv_DMPreMess");
+                var mouseDown = typeof(DataGridView).GetMethod("OnCellMouseDown", BindingFlags.NonPublic | BindingFlags.Instance);
+                mouseDown.Invoke(dgv, new object[] { new DataGridViewCellMouseEventArgs(0, 2, 1, 1, new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0)) });
+                mouseDown.Invoke(dgv, new object[] { new DataGridViewCellMouseEventArgs(0, 0, 1, 1, new MouseEventArgs(MouseButtons.Right, 1, 1, 1, 0)) });
+                h.Get<Button>("btn_DelAll").ContextMenuStrip.Items["删除快捷文本ToolStripMenuItem"].PerformClick();
+                h.Get<Button>("btn_Del").PerformClick();
+                Assert.Equal(new[] { "M1" }, g.D_DM_DMR_PreSm_Structs.Select(m => m.Data));
             });
         }
 

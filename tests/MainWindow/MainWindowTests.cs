@@ -1,6 +1,7 @@
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using System.Xml;
 using MiteDor.UserControls;
 using Tests.Screens;
 using Xunit;
@@ -67,6 +68,26 @@ namespace Tests.MainWindow
                 Assert.Equal(MainWindowHost.Sample, h.Field<string>("CurrentFilePath"));
                 Assert.Equal("X-550-T-U3-A-05000", h.Dal.DevMEI);
                 Assert.Equal("X550T", h.Dal.D_Dev_MEI_Structs.BaseType);
+            });
+        }
+
+        [Fact]
+        public void CutOffFileIsRefusedAndTheOpenFileKeptOrDroppedWhenGone()
+        {
+            MainWindowHost.Run("en", h =>
+            {
+                string bad = Path.Combine(h.Dir, "bad.qtd"), prev = Path.Combine(h.Dir, "prev.qtd");
+                File.WriteAllText(bad, File.ReadAllText(MainWindowHost.Sample).Substring(0, 2000));
+                h.Open(MainWindowHost.Sample);
+                h.Open(bad);
+                Assert.Equal(MainWindowHost.Sample, h.Field<string>("CurrentFilePath"));
+                Assert.NotNull(h.Field<XmlDocument>("_Doc").DocumentElement);
+
+                File.Copy(MainWindowHost.Sample, prev);
+                h.Open(prev);
+                File.Delete(prev);
+                h.Open(bad);
+                Assert.Null(h.Field<XmlDocument>("_Doc"));
             });
         }
 

@@ -107,5 +107,23 @@ namespace MiteDorTests
             Assert.Equal("AT+SW_QNDP_H?75", sent[sent.Count - 1]);
             Assert.True(readDone);
         }
+
+        [Fact]
+        public void LastPackWithWrongChecksumAsksForTheBlockAgain()
+        {
+            byte[] head = Encoding.ASCII.GetBytes("+AD_QNDP_D:2,3,");
+            byte[] frame = new byte[head.Length + 3 + 3];
+            head.CopyTo(frame, 0);
+            frame[head.Length + 3] = (byte)'*';
+            Encoding.ASCII.GetBytes((new Cmn_ChkSum().ChkSum(frame, head.Length + 3) ^ 0xFF).ToString("X2")).CopyTo(frame, head.Length + 4);
+            xmlDal.e_CfgType = XmlDal.DalCfgType.Flash_DM_Zone;
+            xmlDal.ReadDataPackIndex = 2;
+            xmlDal.ReadDataPackSum = 2;
+
+            dataProcess.ReceiveData_byte(Frame(frame));
+
+            Assert.Equal(new[] { "AT+SW_QNDP_H?3" }, sent);
+            Assert.Equal(2, xmlDal.ReadDataPackIndex);
+        }
     }
 }

@@ -273,5 +273,58 @@ namespace Tests.Screens
                 Assert.Equal(12, keys.ShortPress_OP_TK);
             });
         }
+
+        [Fact]
+        public void DmChnGroupAna_InsertKeepsZoneAndScanReferences()
+        {
+            var dal = new XmlDal();
+            var chns = dal.D_DM_ChnGroup_Structs_0;
+            chns.ChnNum = 3;
+            for (int k = 1; k <= 3; k++) chns.D_DM_Chn_Structs.Add(new XmlDal.D_DM_ChnGroup_Struct.D_DM_Chn_Struct { ChnID = k, ChnMode = 2 });
+            dal.D_DM_ZoneGroup_Structs_1.ZoneNum = 1;
+            var zone = new XmlDal.D_DM_ZoneGroup_Struct.D_DM_Zone_Struct { ZoneChnNum = 2 };
+            zone.ZoneChnLists.AddRange(new[] { 1, 3 });
+            dal.D_DM_ZoneGroup_Structs_1.D_DM_Zone_Structs.Add(zone);
+            dal.D_DM_ScanListGroup_Structs.ScanListNum = 1;
+            var scan = new XmlDal.D_DM_ScanListGroup_Struct.D_DM_ScanList_Struct { ChnNum = 1, AppointChn = 3, PrioChn_1 = 3, PrioChn_2 = 2 };
+            scan.ChnLists.Add(3);
+            dal.D_DM_ScanListGroup_Structs.D_DM_ScanList_Structs.Add(scan);
+            Host.Run(() => new UI_DM_ChnGroup_Ana(dal), (c, h) =>
+            {
+                c.commit_dm_chn_group_all += () => { };
+                c.AddPointChn(1);
+                Assert.Equal(new[] { 1, 4 }, zone.ZoneChnLists);
+                Assert.Equal(new[] { 4 }, scan.ChnLists);
+                Assert.Equal(new[] { 4, 4, 3 }, new[] { scan.AppointChn, scan.PrioChn_1, scan.PrioChn_2 });
+            });
+        }
+
+        [Fact]
+        public void DmChnGroupAna_FrequencyWithTwoPointsIsRestored()
+        {
+            var dal = new XmlDal();
+            dal.D_DM_ChnGroup_Structs_0.ChnNum = 1;
+            dal.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs.Add(new XmlDal.D_DM_ChnGroup_Struct.D_DM_Chn_Struct { ChnID = 1, ChnMode = 2, RcvFreq = 410012500 });
+            Host.Run(() => new UI_DM_ChnGroup_Ana(dal), (c, h) =>
+            {
+                c.commit_dm_chn_group_all += () => { };
+                c.InitDMChnGroupAna(1);
+                h.Type("tbx_Rcv_Freq", "410..0125");
+                Assert.Equal("410.012500", h.Get<TextBox>("tbx_Rcv_Freq").Text);
+                Assert.Equal(410012500, dal.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs[0].RcvFreq);
+                Assert.Equal(0, h.Boxes);
+            });
+        }
+
+        [Fact]
+        public void ProgressStepsStopAtALoweredMaximum()
+        {
+            Host.Run(() => new MiteDor.FormProgress { TopLevel = false }, (f, h) =>
+            {
+                f.SetMaxStep(100);
+                for (int k = 0; k < 104; k++) f.SetProgressStep(1);
+                Assert.Equal(100, h.Get<ProgressBar>("pgb_ParaControl").Value);
+            });
+        }
     }
 }
