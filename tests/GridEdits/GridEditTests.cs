@@ -53,6 +53,43 @@ namespace Tests.GridEdits
         }
 
         [Fact]
+        public void TmNPreMess_DeleteAfterAShorterReloadRemovesTheSelectedFirstRow()
+        {
+            var dal = new XmlDal();
+            var g = dal.D_TM_NXDN_PreSmGroup_Structs;
+            g.PreSmNum = 3;
+            foreach (string m in new[] { "A", "B", "C" }) g.D_TM_NXDN_PreSm_Structs.Add(new XmlDal.D_TM_NXDN_PreSmGroup_Struct.D_TM_NXDN_PreSm_Struct { Data = m, DataLen = 1 });
+            var shorter = new XmlDal();
+            var g2 = shorter.D_TM_NXDN_PreSmGroup_Structs;
+            g2.PreSmNum = 2;
+            foreach (string m in new[] { "A", "B" }) g2.D_TM_NXDN_PreSm_Structs.Add(new XmlDal.D_TM_NXDN_PreSmGroup_Struct.D_TM_NXDN_PreSm_Struct { Data = m, DataLen = 1 });
+            Host.Run(() => new UI_TM_N_PreMess(dal), (c, h) =>
+            {
+                c.SetTMPreMessPara(shorter);
+                h.Get<Button>("btn_Del").PerformClick();
+                Assert.Equal(new[] { "B" }, g2.D_TM_NXDN_PreSm_Structs.Select(m => m.Data));
+            });
+        }
+
+        [Fact]
+        public void TmNLinkMan_ButtonDeleteAfterMenuDeleteRemovesTheFirstRow()
+        {
+            var dal = new XmlDal();
+            var g = dal.D_TM_NXDN_IDGroup_Structs;
+            g.LinkManNum = 5;
+            for (int k = 0; k < 5; k++) g.D_TM_NXDN_ID_Structs.Add(new XmlDal.D_TM_NXDN_IDGroup_Struct.D_TM_NXDN_ID_Struct { IDNumber = 7001 + k, IDName = "C" + k });
+            Host.Run(() => new UI_TM_N_LinkMan(dal), (c, h) =>
+            {
+                var dgv = h.Get<DataGridView>("dgv_TMLinkMan");
+                Host.MouseDown(dgv, 4, MouseButtons.Left);
+                Host.MouseDown(dgv, 2, MouseButtons.Right);
+                h.Get<Button>("btn_DelAll").ContextMenuStrip.Items["删除联系人ToolStripMenuItem"].PerformClick();
+                h.Get<Button>("btn_Del").PerformClick();
+                Assert.Equal(new[] { 7002, 7004, 7005 }, g.D_TM_NXDN_ID_Structs.Select(x => x.IDNumber));
+            });
+        }
+
+        [Fact]
         public void TmNBase_TypedValuesInBothGridsReachTheLists()
         {
             var dal = new XmlDal();
@@ -73,6 +110,28 @@ namespace Tests.GridEdits
                 c.SetTMBasePara(dal);
                 Assert.Equal(7123, b.D_TM_Group_Structs[0].Group_ID);
                 Assert.Equal(2, b.D_TM_Scan_Structs[0].ScanNum);
+            });
+        }
+
+        [Fact]
+        public void TmNBase_GroupMenuDeleteAfterAScanRowRightClickDeletesAGroup()
+        {
+            var dal = new XmlDal();
+            var b = dal.D_TM_NXDN_Base_Structs;
+            b.GroupListNum = 2;
+            b.D_TM_Group_Structs.Add(new XmlDal.D_TM_NXDN_Base_Struct.D_TM_Group_Struct { Group_ID = 7001 });
+            b.D_TM_Group_Structs.Add(new XmlDal.D_TM_NXDN_Base_Struct.D_TM_Group_Struct { Group_ID = 7002 });
+            var chn = dal.D_TM_NXDN_ChnGroup_Structs;
+            chn.ChnNum = 1;
+            chn.D_TM_NXDN_Chn_Structs.Add(new XmlDal.D_TM_NXDN_ChnGroup_Struct.D_TM_NXDN_Chn_Struct { ChanID = 1 });
+            b.ScanListChnNum = 5;
+            for (int k = 0; k < 5; k++) b.D_TM_Scan_Structs.Add(new XmlDal.D_TM_NXDN_Base_Struct.D_TM_Scan_Struct { ScanNum = 1 });
+            Host.Run(() => new UI_TM_N_Base(dal), (c, h) =>
+            {
+                Host.MouseDown(h.Get<DataGridView>("dgv_ScanList"), 4, MouseButtons.Right);
+                h.Get<DataGridView>("dgv_GroupID").ContextMenuStrip.Items["删除归属组ToolStripMenuItem"].PerformClick();
+                Assert.Equal(1, b.GroupListNum);
+                Assert.Equal(5, b.ScanListChnNum);
             });
         }
 

@@ -57,6 +57,13 @@ namespace Tests.Screens
             dgv.EditingControl.Text = text;
         }
 
+        /// <summary>Presses a mouse button on a grid row the way the user does.</summary>
+        public static void MouseDown(DataGridView dgv, int row, MouseButtons button)
+        {
+            typeof(DataGridView).GetMethod("OnCellMouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(dgv, new object[] { new DataGridViewCellMouseEventArgs(0, row, 1, 1, new MouseEventArgs(button, 1, 1, 1, 0)) });
+        }
+
         /// <summary>Types into a text box and leaves it.</summary>
         public void Type(string name, string text)
         {
@@ -313,6 +320,43 @@ namespace Tests.Screens
                 Assert.Equal("410.012500", h.Get<TextBox>("tbx_Rcv_Freq").Text);
                 Assert.Equal(410012500, dal.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs[0].RcvFreq);
                 Assert.Equal(0, h.Boxes);
+            });
+        }
+
+        [Fact]
+        public void TmDRcvGID_DeletingAGroupLeavesEachListANonBackgroundGroup()
+        {
+            var dal = new XmlDal();
+            var g = dal.D_TM_DMR_RcvGIDGroup_Struct_0;
+            g.GIDNum = 4;
+            byte[] bits = { 0, 0x80, 0, 0x80 };
+            for (int k = 0; k < 4; k++) g.D_TM_DMR_RcvGID_Structs.Add(new XmlDal.D_TM_DMR_RcvGIDGroup_Struct.D_TM_DMR_RcvGID_Struct { ID = 1188901 + k, Name = "G" + k, IDBitCtrl = bits[k] });
+            var list = new XmlDal.D_TM_DMR_RcvGIDListGroup_Struct.D_TM_DMR_RcvGIDList_Struct { Name = "L1", ListNum = 2 };
+            list.Lists.AddRange(new[] { 3, 2 });
+            dal.D_TM_DMR_RcvGIDListGroup_Structs_0.GIDListNum = 1;
+            dal.D_TM_DMR_RcvGIDListGroup_Structs_0.D_TM_DMR_RcvGIDList_Structs.Add(list);
+            Host.Run(() => new UI_TM_D_RcvGID(dal), (c, h) =>
+            {
+                c.commit_tm_dmr_rcvgid_all += () => { };
+                c.commit_tm_dmr_rcvgidlists_all += () => { };
+                Host.MouseDown(h.Get<DataGridView>("dgv_TMDRcvGID"), 2, MouseButtons.Left);
+                h.Get<Button>("btn_Del").PerformClick();
+                Assert.Equal(3, g.GIDNum);
+                Assert.Contains(list.Lists, k => (g.D_TM_DMR_RcvGID_Structs[k].IDBitCtrl >> 6) != 2);
+            });
+        }
+
+        [Fact]
+        public void TmDBase_PastedTextInRxFrequencyIsRefused()
+        {
+            var dal = new XmlDal();
+            dal.D_Dev_MEI_Structs.s_Freq_Range = "U1";
+            Host.Run(() => new UI_TM_D_Base(dal), (c, h) =>
+            {
+                c.Init_TM_D_Base();
+                int before = dal.D_TM_DMR_Base_Structs.BaiscRxFreqz;
+                h.Type("tbx_Rx_RefFreq", "1.2.3");
+                Assert.Equal(before, dal.D_TM_DMR_Base_Structs.BaiscRxFreqz);
             });
         }
 
