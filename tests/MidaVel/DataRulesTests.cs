@@ -35,6 +35,15 @@ namespace Tests.MidaVelTests
         }
 
         [Fact]
+        public void FailsoftSwitchedOnStaysOn()
+        {
+            var dal = Opened(out var proc);
+            dal.D_DM_BaseGroupBuf_Structs.D_DM_SetUp.isFailsoften_RD = 1;
+            proc.InitParameterAll();
+            Assert.Equal(1, dal.D_DM_BaseGroupBuf_Structs.D_DM_SetUp.isFailsoften_RD);
+        }
+
+        [Fact]
         public void AnInvalidLocalIdGetsTheDefaultOfTheDialRule()
         {
             var dal = Opened(out var proc);
