@@ -41,6 +41,24 @@ namespace Tests.Native
             });
         }
 
+        [Fact]
+        public void TmTLinkMan_RefusedIdOnTheAllCallContactRestoresItsDialString()
+        {
+            var dal = new XmlDal();
+            var g = dal.D_TM_PDT_IDGroup_Structs;
+            g.LinkManNum = 1;
+            g.D_TM_PDT_ID_Structs.Add(new XmlDal.D_TM_PDT_IDGroup_Struct.D_TM_PDT_ID_Struct { IDNumber = 16777215, IDName = "All", IDType = 9 });
+            Host.Run(() => new UI_TM_T_LinkMan(dal), (c, h) =>
+            {
+                var dgv = h.Get<DataGridView>("dgv_TMLinkMan");
+                Host.Edit(dgv, 0, 1, "12");
+                c.RefreshControl();
+                Assert.Equal(1, h.Boxes);
+                Assert.StartsWith("*1987", (string)dgv.Rows[0].Cells[1].Value);
+                Assert.Equal(16777215, g.D_TM_PDT_ID_Structs[0].IDNumber);
+            });
+        }
+
         [DllImport("__Internal")]
         static extern int mono_runtime_set_main_args(int argc, string[] argv);
 
