@@ -1,4 +1,4 @@
-// Stand-in for IceInternal.BasicStream of the ZeroC Ice runtime: the marshalling calls 002_com makes, in this replacement's
+// Stand-in for IceInternal.BasicStream of the ZeroC Ice runtime: the marshalling calls com/ makes, in this replacement's
 // own little-endian format (size: 1 byte, or 255 and an int32; strings UTF-8; an encapsulation is an int32 size that counts
 // itself, then its bytes).
 namespace IceInternal

@@ -1,6 +1,6 @@
 // Stand-in for the ZeroC Ice runtime's entry points (Ice.Util, Properties, InitializationData, Communicator), its identity and
 // request types (Identity, Current, OperationMode, DispatchStatus) and the callback types of the asynchronous calls, written
-// from the calls in 002_com.
+// from the calls in com/.
 namespace Ice
 {
 	public enum OperationMode

@@ -1,5 +1,5 @@
 // Stand-in for the request machinery of the ZeroC Ice runtime (IceInternal.OutgoingAsyncBase, OutgoingAsync,
-// TwowayOutgoingAsync<T>, OnewayOutgoingAsync<T> and a TCP connection), written from the calls in 002_com. Wire format (this
+// TwowayOutgoingAsync<T>, OnewayOutgoingAsync<T> and a TCP connection), written from the calls in com/. Wire format (this
 // replacement's own): a frame is an int32 length, then kind byte, int32 request id and the body. A request body is identity,
 // facet, operation, mode byte, context and the parameter encapsulation; a reply body is a status byte and the result
 // encapsulation (status 0) or a string.

@@ -1,4 +1,4 @@
-// Stand-in for the exception types of the ZeroC Ice runtime (namespaces Ice and IceInternal), written from the calls in 002_com.
+// Stand-in for the exception types of the ZeroC Ice runtime (namespaces Ice and IceInternal), written from the calls in com/.
 namespace Ice
 {
 	public abstract class Exception : System.Exception

@@ -1,5 +1,5 @@
 // Stand-in for the proxy side of the ZeroC Ice runtime (Ice.ObjectPrx, ObjectPrxHelperBase, the delegate bases and the
-// synchronous IceInternal.RequestHandler/Outgoing), written from the calls in 002_com.
+// synchronous IceInternal.RequestHandler/Outgoing), written from the calls in com/.
 namespace Ice
 {
 	public interface ObjectPrx

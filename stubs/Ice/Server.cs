@@ -1,5 +1,5 @@
 // Stand-in for the server side of the ZeroC Ice runtime (Ice.Object, ObjectImpl, ObjectAdapter, IceInternal.Incoming), the
-// collocation shell IceInternal.Direct and the IceUtilInternal helpers, written from the calls in 002_com. The object adapter
+// collocation shell IceInternal.Direct and the IceUtilInternal helpers, written from the calls in com/. The object adapter
 // accepts TCP connections and hands each request to the servant's generated dispatch__.
 namespace Ice
 {

@@ -1,6 +1,6 @@
 /*
  * Stand-in for Bootloader_Dll.dll (firmware update, "Update base"), built as libBootloader_Dll.so.
- * Called by QTUserSystem (003_MiteDor, StdCall): Bootloader_Inita takes three int(void) callbacks;
+ * Called by QTUserSystem (MiteDor, StdCall): Bootloader_Inita takes three int(void) callbacks;
  * Bootloader_Process runs the whole update on the caller's (UI) thread: each line to send is
  * announced through the CommTx callback, and the program fetches it with Bootloader_Read_CommTx and
  * writes it to the port. The device's answers arrive on the port's receive thread through

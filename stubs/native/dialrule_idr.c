@@ -1,6 +1,6 @@
 /*
  * Stand-in for IDR_DailingRule_Dll_vc.dll (IDR dial rule), built as libIDR_DailingRule_Dll_vc.so.
- * Called by UI_TM_D_Base, UI_TM_D_LinkMan, UI_TM_D_RcvGID (003_MiteDor, Cdecl) and 004_MidaVel.
+ * Called by UI_TM_D_Base, UI_TM_D_LinkMan, UI_TM_D_RcvGID (MiteDor, Cdecl) and MidaVel.
  *
  * The real number plan is not known; this is a reversible plan of the stand-in's own within the
  * ID ranges the callers name (individual 700001-900000, group 900001-16777213, all call 16777214)

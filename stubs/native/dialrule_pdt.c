@@ -1,6 +1,6 @@
 /*
  * Stand-in for PDT_DailingRule_Dll_vc.dll (PDT dial rule), built as libPDT_DailingRule_Dll_vc.so.
- * Called by the UserControls of 003_MiteDor (DllImport, Cdecl) and by 004_MidaVel's Dal_WR_Process.
+ * Called by the UserControls of MiteDor (DllImport, Cdecl) and by MidaVel's Dal_WR_Process.
  *
  * The real number plan is not known; this is a reversible plan of the stand-in's own that keeps the
  * pairs the program uses ("61534201" <-> 10462794 individual, "61534900" <-> 10454393 group):

@@ -1,6 +1,6 @@
 /*
  * Stand-in for G729_vc_dll.dll (G.729A vocoder), built as libG729_vc_dll.so.
- * Called by UI_DM_CWID (003_MiteDor, Cdecl): one frame is 10 ms = 80 samples of 8 kHz 16-bit PCM
+ * Called by UI_DM_CWID (MiteDor, Cdecl): one frame is 10 ms = 80 samples of 8 kHz 16-bit PCM
  * <-> 10 bytes of G.729A code, handed over as 5 Int16. The coding is done by Debian's libbcg729.
  */
 #include <stdint.h>

@@ -1,6 +1,6 @@
 /*
  * Stand-in for HIDdll.dll (the USB HID driver of the radio link), built as libHIDdll.so.
- * Called by Models/Md_USB.cs (003_MiteDor, StdCall). Instead of a HID device it carries the bytes
+ * Called by Models/Md_USB.cs (MiteDor, StdCall). Instead of a HID device it carries the bytes
  * to and from the serial device named by the environment variable HIDDLL_DEVICE (e.g. the
  * stand-in radio's pseudo-terminal), read at CT24_inita. Like a plugged-in device, the link comes
  * up as soon as that path can be opened and goes down when it goes away; each change calls the

@@ -1,6 +1,6 @@
 /*
  * Stand-in for MotoDriverDll.dll (the "MotoDriver" link driver), built as libMotoDriverDll.so.
- * Called by Models/Md_MotoDriver.cs (003_MiteDor, StdCall). It carries the bytes to and from the
+ * Called by Models/Md_MotoDriver.cs (MiteDor, StdCall). It carries the bytes to and from the
  * serial device named by the environment variable MOTODRIVERDLL_DEVICE (e.g. the stand-in radio's
  * pseudo-terminal), read at MDriver_inita; MDriver_connect opens it, MDriver_disconnect closes it,
  * and each change of the link calls the connect callback. Without the variable MDriver_connect

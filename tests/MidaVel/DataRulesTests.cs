@@ -11,9 +11,9 @@ namespace Tests.MidaVelTests
         static XmlDal Opened(out Dal_WR_Process proc)
         {
             string dir = Directory.GetCurrentDirectory();
-            while (!Directory.Exists(Path.Combine(dir, "003_MiteDor"))) dir = Path.GetDirectoryName(dir);
+            while (!Directory.Exists(Path.Combine(dir, "MiteDor", "DataFile"))) dir = Path.GetDirectoryName(dir);
             var doc = new XmlDocument();
-            doc.Load(Path.Combine(dir, "003_MiteDor", "DataFile", "X-550-T-U3.qtd"));
+            doc.Load(Path.Combine(dir, "MiteDor", "DataFile", "X-550-T-U3.qtd"));
             var dal = new XmlDal();
             proc = new Dal_WR_Process(dal);
             proc.UpdateData(doc);

@@ -12,8 +12,8 @@ namespace Tests.Qtd
         static string SamplePath()
         {
             string dir = System.AppContext.BaseDirectory;
-            while (!Directory.Exists(Path.Combine(dir, "003_MiteDor"))) dir = Path.GetDirectoryName(dir.TrimEnd('/', '\\'));
-            return Path.Combine(dir, "003_MiteDor", "DataFile", "X-550-T-U3.qtd");
+            while (!Directory.Exists(Path.Combine(dir, "MiteDor", "DataFile"))) dir = Path.GetDirectoryName(dir.TrimEnd('/', '\\'));
+            return Path.Combine(dir, "MiteDor", "DataFile", "X-550-T-U3.qtd");
         }
 
         [Fact]
