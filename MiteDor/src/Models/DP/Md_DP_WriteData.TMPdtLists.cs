@@ -16,7 +16,7 @@ namespace MiteDor.Models.DP
         public void Flash_TM_PDT_ScanFixChn_Init()
         {
             int offset = 0;
-            byte[] Tranace = new byte[4];
+            byte[] tempBuff = new byte[4];
 
             // Each buffer is sized two bytes short of its *_SIZE constant, and the same holds for
             // every method here. The count byte goes at index 0 and the record area follows it.
@@ -42,13 +42,13 @@ namespace MiteDor.Models.DP
 
                 // Multi-byte values are written high byte first, from the little-endian
                 // BitConverter result. For example, a StaNum of 0x0102 is written as 0x01, 0x02.
-                Tranace = BitConverter.GetBytes(List.StaNum);
-                xmlMdWriteData.DalFlashOutBuff[offset++] = Tranace[1];
-                xmlMdWriteData.DalFlashOutBuff[offset++] = Tranace[0];
+                tempBuff = BitConverter.GetBytes(List.StaNum);
+                xmlMdWriteData.DalFlashOutBuff[offset++] = tempBuff[1];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = tempBuff[0];
 
-                Tranace = BitConverter.GetBytes(List.ChnNum);
-                xmlMdWriteData.DalFlashOutBuff[offset++] = Tranace[1];
-                xmlMdWriteData.DalFlashOutBuff[offset++] = Tranace[0];
+                tempBuff = BitConverter.GetBytes(List.ChnNum);
+                xmlMdWriteData.DalFlashOutBuff[offset++] = tempBuff[1];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = tempBuff[0];
 
                 cmn_Common.DebugOutput(string.Format("Flash_TM_PDT_ScanFixChn_Init:{0}, {1}, {2}, {3}", i, List.StaName, List.StaNum, List.ChnNum));
             }
@@ -58,7 +58,7 @@ namespace MiteDor.Models.DP
         public void Flash_TM_PDT_ScanFlexChn_Init()
         {
             int offset = 0;
-            byte[] Tranace = new byte[4];
+            byte[] tempBuff = new byte[4];
 
             xmlMdWriteData.DalFlashOutBuff = new byte[XmlDal.TM_PDT_SCAN_FLEXCHN_SIZE - 2];
 
@@ -76,31 +76,31 @@ namespace MiteDor.Models.DP
                 FlashOutBuff_16_Init(List.StaName, offset);
                 offset += XmlDal.TM_PDT_SCAN_FLEXCHN_NAME_LEN;
 
-                Tranace = BitConverter.GetBytes(List.StaNum);
-                xmlMdWriteData.DalFlashOutBuff[offset++] = Tranace[1];
-                xmlMdWriteData.DalFlashOutBuff[offset++] = Tranace[0];
+                tempBuff = BitConverter.GetBytes(List.StaNum);
+                xmlMdWriteData.DalFlashOutBuff[offset++] = tempBuff[1];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = tempBuff[0];
 
-                Tranace = BitConverter.GetBytes(List.ChnNum);
-                xmlMdWriteData.DalFlashOutBuff[offset++] = Tranace[1];
-                xmlMdWriteData.DalFlashOutBuff[offset++] = Tranace[0];
+                tempBuff = BitConverter.GetBytes(List.ChnNum);
+                xmlMdWriteData.DalFlashOutBuff[offset++] = tempBuff[1];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = tempBuff[0];
 
-                Tranace = BitConverter.GetBytes(List.SysCode);
-                xmlMdWriteData.DalFlashOutBuff[offset++] = Tranace[1];
-                xmlMdWriteData.DalFlashOutBuff[offset++] = Tranace[0];
+                tempBuff = BitConverter.GetBytes(List.SysCode);
+                xmlMdWriteData.DalFlashOutBuff[offset++] = tempBuff[1];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = tempBuff[0];
 
                 // The frequencies take four bytes each and are written most significant byte
                 // first. For example, 0x12345678 is written as 12 34 56 78.
-                Tranace = BitConverter.GetBytes(List.RxFreq);
-                xmlMdWriteData.DalFlashOutBuff[offset++] = Tranace[3];
-                xmlMdWriteData.DalFlashOutBuff[offset++] = Tranace[2];
-                xmlMdWriteData.DalFlashOutBuff[offset++] = Tranace[1];
-                xmlMdWriteData.DalFlashOutBuff[offset++] = Tranace[0];
+                tempBuff = BitConverter.GetBytes(List.RxFreq);
+                xmlMdWriteData.DalFlashOutBuff[offset++] = tempBuff[3];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = tempBuff[2];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = tempBuff[1];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = tempBuff[0];
 
-                Tranace = BitConverter.GetBytes(List.TxFreq);
-                xmlMdWriteData.DalFlashOutBuff[offset++] = Tranace[3];
-                xmlMdWriteData.DalFlashOutBuff[offset++] = Tranace[2];
-                xmlMdWriteData.DalFlashOutBuff[offset++] = Tranace[1];
-                xmlMdWriteData.DalFlashOutBuff[offset++] = Tranace[0];
+                tempBuff = BitConverter.GetBytes(List.TxFreq);
+                xmlMdWriteData.DalFlashOutBuff[offset++] = tempBuff[3];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = tempBuff[2];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = tempBuff[1];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = tempBuff[0];
 
                 // Each record ends with 10 trailing bytes that are skipped and left zero. The next
                 // record then starts a fixed stride after this one, whatever the field values
@@ -113,7 +113,7 @@ namespace MiteDor.Models.DP
         public void Flash_TM_PDT_ScanTeam_Init()
         {
             int offset = 0;
-            byte[] Tranace = new byte[4];
+            byte[] tempBuff = new byte[4];
 
             xmlMdWriteData.DalFlashOutBuff = new byte[XmlDal.TM_PDT_SCANTEAM_SIZE - 2];
 
@@ -141,9 +141,9 @@ namespace MiteDor.Models.DP
                 // that many. Each entry is two bytes, high byte first.
                 for (int j = 0; j < List.ChnNum; j++)
                 {
-                    Tranace = BitConverter.GetBytes(List.ChnList[j]);
-                    xmlMdWriteData.DalFlashOutBuff[offset++] = Tranace[1];
-                    xmlMdWriteData.DalFlashOutBuff[offset++] = Tranace[0];
+                    tempBuff = BitConverter.GetBytes(List.ChnList[j]);
+                    xmlMdWriteData.DalFlashOutBuff[offset++] = tempBuff[1];
+                    xmlMdWriteData.DalFlashOutBuff[offset++] = tempBuff[0];
                 }
 
                 // The unused slots are padded up to TM_PDT_SCANTEAM_LIST_LEN, so the channel list
@@ -165,7 +165,7 @@ namespace MiteDor.Models.DP
         public void Flash_TM_PDT_IDGroup_Init()
         {
             int offset = 0;
-            byte[] Tranace = new byte[4];
+            byte[] tempBuff = new byte[4];
 
             xmlMdWriteData.DalFlashOutBuff = new byte[XmlDal.TM_PDT_IDGROUP_SIZE - 2];
 
@@ -180,11 +180,11 @@ namespace MiteDor.Models.DP
 
                 // The 32-bit ID is written before the name, high byte first. The record is laid
                 // out as ID(4), name(IDNAME_LEN), type(1), reserve(1).
-                Tranace = BitConverter.GetBytes(ID_Struct.IDNumber);
-                xmlMdWriteData.DalFlashOutBuff[offset++] = Tranace[3];
-                xmlMdWriteData.DalFlashOutBuff[offset++] = Tranace[2];
-                xmlMdWriteData.DalFlashOutBuff[offset++] = Tranace[1];
-                xmlMdWriteData.DalFlashOutBuff[offset++] = Tranace[0];
+                tempBuff = BitConverter.GetBytes(ID_Struct.IDNumber);
+                xmlMdWriteData.DalFlashOutBuff[offset++] = tempBuff[3];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = tempBuff[2];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = tempBuff[1];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = tempBuff[0];
                 FlashOutBuff_16_Init(ID_Struct.IDName, offset);
                 offset += XmlDal.TM_PDT_IDNAME_LEN;
                 xmlMdWriteData.DalFlashOutBuff[offset++] = ID_Struct.IDType;
@@ -260,7 +260,7 @@ namespace MiteDor.Models.DP
         public void Flash_TM_PDT_GIDZoneGroup_Init()
         {
             int offset = 0;
-            byte[] Tranace = new byte[4];
+            byte[] tempBuff = new byte[4];
 
             xmlMdWriteData.DalFlashOutBuff = new byte[XmlDal.TM_PDT_GIDZONE_SIZE - 2];
 
@@ -301,7 +301,7 @@ namespace MiteDor.Models.DP
         public void Flash_TM_PDT_RcvGIDListGroup_1_Init()
         {
             int offset = 0;
-            byte[] Tranace = new byte[4];
+            byte[] tempBuff = new byte[4];
 
             // All three receive-list groups use this same layout and size. Only the source struct
             // differs (_1, _2, _3).
@@ -325,9 +325,9 @@ namespace MiteDor.Models.DP
                 // zero pairs up to TM_PDT_RCVGID_LIST_GROUP_LEN.
                 for (int j = 0; j < List.ListNum; j++)
                 {
-                    Tranace = BitConverter.GetBytes(List.Lists[j]);
-                    xmlMdWriteData.DalFlashOutBuff[offset++] = Tranace[1];
-                    xmlMdWriteData.DalFlashOutBuff[offset++] = Tranace[0];
+                    tempBuff = BitConverter.GetBytes(List.Lists[j]);
+                    xmlMdWriteData.DalFlashOutBuff[offset++] = tempBuff[1];
+                    xmlMdWriteData.DalFlashOutBuff[offset++] = tempBuff[0];
                 }
 
                 for (int j = List.ListNum; j < XmlDal.TM_PDT_RCVGID_LIST_GROUP_LEN; j++)
@@ -346,7 +346,7 @@ namespace MiteDor.Models.DP
         public void Flash_TM_PDT_RcvGIDListGroup_2_Init()
         {
             int offset = 0;
-            byte[] Tranace = new byte[4];
+            byte[] tempBuff = new byte[4];
 
             // The layout is identical to Flash_TM_PDT_RcvGIDListGroup_1_Init, but the data comes
             // from the second group.
@@ -368,9 +368,9 @@ namespace MiteDor.Models.DP
 
                 for (int j = 0; j < List.ListNum; j++)
                 {
-                    Tranace = BitConverter.GetBytes(List.Lists[j]);
-                    xmlMdWriteData.DalFlashOutBuff[offset++] = Tranace[1];
-                    xmlMdWriteData.DalFlashOutBuff[offset++] = Tranace[0];
+                    tempBuff = BitConverter.GetBytes(List.Lists[j]);
+                    xmlMdWriteData.DalFlashOutBuff[offset++] = tempBuff[1];
+                    xmlMdWriteData.DalFlashOutBuff[offset++] = tempBuff[0];
                 }
 
                 for (int j = List.ListNum; j < XmlDal.TM_PDT_RCVGID_LIST_GROUP_LEN; j++)
@@ -387,7 +387,7 @@ namespace MiteDor.Models.DP
         public void Flash_TM_PDT_RcvGIDListGroup_3_Init()
         {
             int offset = 0;
-            byte[] Tranace = new byte[4];
+            byte[] tempBuff = new byte[4];
 
             // The layout is identical to Flash_TM_PDT_RcvGIDListGroup_1_Init, but the data comes
             // from the third group.
@@ -409,9 +409,9 @@ namespace MiteDor.Models.DP
 
                 for (int j = 0; j < List.ListNum; j++)
                 {
-                    Tranace = BitConverter.GetBytes(List.Lists[j]);
-                    xmlMdWriteData.DalFlashOutBuff[offset++] = Tranace[1];
-                    xmlMdWriteData.DalFlashOutBuff[offset++] = Tranace[0];
+                    tempBuff = BitConverter.GetBytes(List.Lists[j]);
+                    xmlMdWriteData.DalFlashOutBuff[offset++] = tempBuff[1];
+                    xmlMdWriteData.DalFlashOutBuff[offset++] = tempBuff[0];
                 }
 
                 for (int j = List.ListNum; j < XmlDal.TM_PDT_RCVGID_LIST_GROUP_LEN; j++)
@@ -428,7 +428,7 @@ namespace MiteDor.Models.DP
         public void Flash_TM_PDT_RcvGIDGroup_1_Init()
         {
             int offset = 0;
-            byte[] Tranace = new byte[4];
+            byte[] tempBuff = new byte[4];
 
             xmlMdWriteData.DalFlashOutBuff = new byte[XmlDal.TM_PDT_RCVGID_SIZE - 2];
 
@@ -448,11 +448,11 @@ namespace MiteDor.Models.DP
                 FlashOutBuff_16_Init(GID_Struct.Name, offset);
                 offset += XmlDal.TM_PDT_RCVGID_NAME_LEN;
 
-                Tranace = BitConverter.GetBytes(GID_Struct.ID);
-                xmlMdWriteData.DalFlashOutBuff[offset++] = Tranace[3];
-                xmlMdWriteData.DalFlashOutBuff[offset++] = Tranace[2];
-                xmlMdWriteData.DalFlashOutBuff[offset++] = Tranace[1];
-                xmlMdWriteData.DalFlashOutBuff[offset++] = Tranace[0];
+                tempBuff = BitConverter.GetBytes(GID_Struct.ID);
+                xmlMdWriteData.DalFlashOutBuff[offset++] = tempBuff[3];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = tempBuff[2];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = tempBuff[1];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = tempBuff[0];
 
                 xmlMdWriteData.DalFlashOutBuff[offset++] = GID_Struct.IDType;
                 xmlMdWriteData.DalFlashOutBuff[offset++] = GID_Struct.IDBitCtrl;
@@ -463,7 +463,7 @@ namespace MiteDor.Models.DP
         public void Flash_TM_PDT_RcvGIDGroup_2_Init()
         {
             int offset = 0;
-            byte[] Tranace = new byte[4];
+            byte[] tempBuff = new byte[4];
 
             xmlMdWriteData.DalFlashOutBuff = new byte[XmlDal.TM_PDT_RCVGID_SIZE - 2];
 
@@ -478,11 +478,11 @@ namespace MiteDor.Models.DP
                 FlashOutBuff_16_Init(GID_Struct.Name, offset);
                 offset += XmlDal.TM_PDT_RCVGID_NAME_LEN;
 
-                Tranace = BitConverter.GetBytes(GID_Struct.ID);
-                xmlMdWriteData.DalFlashOutBuff[offset++] = Tranace[3];
-                xmlMdWriteData.DalFlashOutBuff[offset++] = Tranace[2];
-                xmlMdWriteData.DalFlashOutBuff[offset++] = Tranace[1];
-                xmlMdWriteData.DalFlashOutBuff[offset++] = Tranace[0];
+                tempBuff = BitConverter.GetBytes(GID_Struct.ID);
+                xmlMdWriteData.DalFlashOutBuff[offset++] = tempBuff[3];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = tempBuff[2];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = tempBuff[1];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = tempBuff[0];
 
                 xmlMdWriteData.DalFlashOutBuff[offset++] = GID_Struct.IDType;
                 xmlMdWriteData.DalFlashOutBuff[offset++] = GID_Struct.IDBitCtrl;
@@ -493,7 +493,7 @@ namespace MiteDor.Models.DP
         public void Flash_TM_PDT_RcvGIDGroup_3_Init()
         {
             int offset = 0;
-            byte[] Tranace = new byte[4];
+            byte[] tempBuff = new byte[4];
 
             xmlMdWriteData.DalFlashOutBuff = new byte[XmlDal.TM_PDT_RCVGID_SIZE - 2];
 
@@ -510,11 +510,11 @@ namespace MiteDor.Models.DP
                 // record stride here follows that constant.
                 offset += XmlDal.TM_PDT_RCVGID_NAME_LEN;
 
-                Tranace = BitConverter.GetBytes(GID_Struct.ID);
-                xmlMdWriteData.DalFlashOutBuff[offset++] = Tranace[3];
-                xmlMdWriteData.DalFlashOutBuff[offset++] = Tranace[2];
-                xmlMdWriteData.DalFlashOutBuff[offset++] = Tranace[1];
-                xmlMdWriteData.DalFlashOutBuff[offset++] = Tranace[0];
+                tempBuff = BitConverter.GetBytes(GID_Struct.ID);
+                xmlMdWriteData.DalFlashOutBuff[offset++] = tempBuff[3];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = tempBuff[2];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = tempBuff[1];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = tempBuff[0];
 
                 xmlMdWriteData.DalFlashOutBuff[offset++] = GID_Struct.IDType;
                 xmlMdWriteData.DalFlashOutBuff[offset++] = GID_Struct.IDBitCtrl;
@@ -525,7 +525,7 @@ namespace MiteDor.Models.DP
         public void Flash_TM_PDT_RailMark_Init()
         {
             int offset = 0;
-            byte[] Tranace = new byte[4];
+            byte[] tempBuff = new byte[4];
 
             // The line-mark layout uses a one-byte count. Each line record is LineID(1),
             // isCheck(1), GLB_Val(4, high byte first), then the display name.
@@ -540,11 +540,11 @@ namespace MiteDor.Models.DP
 
                 xmlMdWriteData.DalFlashOutBuff[offset++] = LineStruct.LineID;
                 xmlMdWriteData.DalFlashOutBuff[offset++] = LineStruct.isCheck;
-                Tranace = BitConverter.GetBytes(LineStruct.GLB_Val);
-                xmlMdWriteData.DalFlashOutBuff[offset++] = Tranace[3];
-                xmlMdWriteData.DalFlashOutBuff[offset++] = Tranace[2];
-                xmlMdWriteData.DalFlashOutBuff[offset++] = Tranace[1];
-                xmlMdWriteData.DalFlashOutBuff[offset++] = Tranace[0];
+                tempBuff = BitConverter.GetBytes(LineStruct.GLB_Val);
+                xmlMdWriteData.DalFlashOutBuff[offset++] = tempBuff[3];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = tempBuff[2];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = tempBuff[1];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = tempBuff[0];
                 FlashOutBuff_16_Init(LineStruct.LineDispName, offset);
                 offset += XmlDal.TM_PDT_CDB_LINE_NAME_LEN;
                 // Each line record ends with 12 skipped bytes after the name. The stride is 6 +
