@@ -228,9 +228,9 @@ namespace MiteDor.UserControls
 
                         // The native call fills type and ig through their one-byte arrays. Only
                         // its return value is stored, as the list entry for this row.
-                        int sfdtmwj = DailingRule_PDT_Str_Hex_Dll(pcb, type, ig);     //函数-转化成5位制的值
+                        int num = DailingRule_PDT_Str_Hex_Dll(pcb, type, ig);     //函数-转化成5位制的值
 
-                        xmlDMDRcvGID_1.D_DM_DMR_RcvGIDListGroup_Structs.D_DM_DMR_RcvGIDList_Structs[LocalRcvGIDIndex].ListData.Add(sfdtmwj);
+                        xmlDMDRcvGID_1.D_DM_DMR_RcvGIDListGroup_Structs.D_DM_DMR_RcvGIDList_Structs[LocalRcvGIDIndex].ListData.Add(num);
                     }
                     else
                     {
@@ -749,10 +749,10 @@ namespace MiteDor.UserControls
 
                                     pcbtmp = (dgv_DM_D_RcvGID.Rows[e.RowIndex].Cells[e.ColumnIndex].EditedFormattedValue.ToString() + "\0").ToCharArray();
                                     
-                                    int sfdtmwj = DailingRule_PDT_Str_Hex_Dll(pcbtmp, type, ig);     //函数-转化成5位制的值
+                                    int num = DailingRule_PDT_Str_Hex_Dll(pcbtmp, type, ig);     //函数-转化成5位制的值
                                     // A zero from the native call means the input is not a valid
                                     // number under this dialing rule.
-                                    if (sfdtmwj == 0)
+                                    if (num == 0)
                                     {
                                         if (xmlDMDRcvGID_1.e_LangType == XmlDal.DalLangType.english)
                                         {
