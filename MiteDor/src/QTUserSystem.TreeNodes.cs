@@ -219,11 +219,11 @@ namespace MiteDor
 
                 this.xmlDal.D_DM_DMR_IDGroup_Structs.D_DM_DMR_ID_Structs.Clear();
                 this.xmlDal.D_DM_DMR_IDGroup_Structs.LinkManNum = 1;
-                XmlDal.D_DM_DMR_IDGroup_Struct.D_DM_DMR_ID_Struct Struxt = new XmlDal.D_DM_DMR_IDGroup_Struct.D_DM_DMR_ID_Struct();
-                Struxt.IDNumber = 16777215;
-                Struxt.IDName = "全呼";
-                Struxt.IDType = 9;
-                this.xmlDal.D_DM_DMR_IDGroup_Structs.D_DM_DMR_ID_Structs.Add(Struxt);
+                XmlDal.D_DM_DMR_IDGroup_Struct.D_DM_DMR_ID_Struct Struct = new XmlDal.D_DM_DMR_IDGroup_Struct.D_DM_DMR_ID_Struct();
+                Struct.IDNumber = 16777215;
+                Struct.IDName = "全呼";
+                Struct.IDType = 9;
+                this.xmlDal.D_DM_DMR_IDGroup_Structs.D_DM_DMR_ID_Structs.Add(Struct);
 
                 for (int i = 0; i < this.xmlDal.D_DM_DMR_RcvGIDListGroup_Structs.GIDListNum; i++)
                 {
