@@ -281,18 +281,18 @@ namespace com
                     checkMode__(Ice.OperationMode.Normal, current__.mode);
                     IceInternal.BasicStream is__ = inS__.istr();
                     is__.startReadEncaps();
-                    string iE_ClientGuid;
-                    iE_ClientGuid = is__.readString();
-                    com.PelviLio.iDasDataType.ClientUpdateInfo iE_Info;
-                    iE_Info = null;
-                    if(iE_Info == null)
+                    string iceP_ClientGuid;
+                    iceP_ClientGuid = is__.readString();
+                    com.PelviLio.iDasDataType.ClientUpdateInfo iceP_Info;
+                    iceP_Info = null;
+                    if(iceP_Info == null)
                     {
-                        iE_Info = new com.PelviLio.iDasDataType.ClientUpdateInfo();
+                        iceP_Info = new com.PelviLio.iDasDataType.ClientUpdateInfo();
                     }
-                    iE_Info.read__(is__);
+                    iceP_Info.read__(is__);
                     is__.endReadEncaps();
                     IceInternal.BasicStream os__ = inS__.ostr();
-                    bool ret__ = obj__.SDKOTAUpdate(iE_ClientGuid, iE_Info, current__);
+                    bool ret__ = obj__.SDKOTAUpdate(iceP_ClientGuid, iceP_Info, current__);
                     os__.writeBool(ret__);
                     return Ice.DispatchStatus.DispatchOK;
                 }
@@ -302,15 +302,15 @@ namespace com
                     checkMode__(Ice.OperationMode.Normal, current__.mode);
                     IceInternal.BasicStream is__ = inS__.istr();
                     is__.startReadEncaps();
-                    string iE_ClientGuid;
-                    iE_ClientGuid = is__.readString();
-                    int iE_msgType;
-                    iE_msgType = is__.readInt();
-                    string iE_context;
-                    iE_context = is__.readString();
+                    string iceP_ClientGuid;
+                    iceP_ClientGuid = is__.readString();
+                    int iceP_msgType;
+                    iceP_msgType = is__.readInt();
+                    string iceP_context;
+                    iceP_context = is__.readString();
                     is__.endReadEncaps();
                     IceInternal.BasicStream os__ = inS__.ostr();
-                    bool ret__ = obj__.SDKErrorCallback(iE_ClientGuid, iE_msgType, iE_context, current__);
+                    bool ret__ = obj__.SDKErrorCallback(iceP_ClientGuid, iceP_msgType, iceP_context, current__);
                     os__.writeBool(ret__);
                     return Ice.DispatchStatus.DispatchOK;
                 }
@@ -320,22 +320,22 @@ namespace com
                     checkMode__(Ice.OperationMode.Normal, current__.mode);
                     IceInternal.BasicStream is__ = inS__.istr();
                     is__.startReadEncaps();
-                    string iE_ClientGuid;
-                    iE_ClientGuid = is__.readString();
-                    int iE_DeviceID;
-                    iE_DeviceID = is__.readInt();
-                    com.PelviLio.iDasDataType.VideoCapInfo iE_VideoSetting;
-                    iE_VideoSetting = null;
-                    if(iE_VideoSetting == null)
+                    string iceP_ClientGuid;
+                    iceP_ClientGuid = is__.readString();
+                    int iceP_DeviceID;
+                    iceP_DeviceID = is__.readInt();
+                    com.PelviLio.iDasDataType.VideoCapInfo iceP_VideoSetting;
+                    iceP_VideoSetting = null;
+                    if(iceP_VideoSetting == null)
                     {
-                        iE_VideoSetting = new com.PelviLio.iDasDataType.VideoCapInfo();
+                        iceP_VideoSetting = new com.PelviLio.iDasDataType.VideoCapInfo();
                     }
-                    iE_VideoSetting.read__(is__);
-                    string iE_VideoSession;
-                    iE_VideoSession = is__.readString();
+                    iceP_VideoSetting.read__(is__);
+                    string iceP_VideoSession;
+                    iceP_VideoSession = is__.readString();
                     is__.endReadEncaps();
                     IceInternal.BasicStream os__ = inS__.ostr();
-                    bool ret__ = obj__.SDKStartVideo(iE_ClientGuid, iE_DeviceID, iE_VideoSetting, iE_VideoSession, current__);
+                    bool ret__ = obj__.SDKStartVideo(iceP_ClientGuid, iceP_DeviceID, iceP_VideoSetting, iceP_VideoSession, current__);
                     os__.writeBool(ret__);
                     return Ice.DispatchStatus.DispatchOK;
                 }
@@ -345,13 +345,13 @@ namespace com
                     checkMode__(Ice.OperationMode.Normal, current__.mode);
                     IceInternal.BasicStream is__ = inS__.istr();
                     is__.startReadEncaps();
-                    string iE_ClientGuid;
-                    iE_ClientGuid = is__.readString();
-                    string iE_VideoSession;
-                    iE_VideoSession = is__.readString();
+                    string iceP_ClientGuid;
+                    iceP_ClientGuid = is__.readString();
+                    string iceP_VideoSession;
+                    iceP_VideoSession = is__.readString();
                     is__.endReadEncaps();
                     IceInternal.BasicStream os__ = inS__.ostr();
-                    bool ret__ = obj__.SDKStopVideo(iE_ClientGuid, iE_VideoSession, current__);
+                    bool ret__ = obj__.SDKStopVideo(iceP_ClientGuid, iceP_VideoSession, current__);
                     os__.writeBool(ret__);
                     return Ice.DispatchStatus.DispatchOK;
                 }
@@ -361,18 +361,18 @@ namespace com
                     checkMode__(Ice.OperationMode.Normal, current__.mode);
                     IceInternal.BasicStream is__ = inS__.istr();
                     is__.startReadEncaps();
-                    string iE_ClientGuid;
-                    iE_ClientGuid = is__.readString();
-                    int iE_DeviceID;
-                    iE_DeviceID = is__.readInt();
-                    int iE_CallerID;
-                    iE_CallerID = is__.readInt();
-                    bool iE_Result;
-                    iE_Result = is__.readBool();
-                    int iE_fromRepeator;
-                    iE_fromRepeator = is__.readInt();
+                    string iceP_ClientGuid;
+                    iceP_ClientGuid = is__.readString();
+                    int iceP_DeviceID;
+                    iceP_DeviceID = is__.readInt();
+                    int iceP_CallerID;
+                    iceP_CallerID = is__.readInt();
+                    bool iceP_Result;
+                    iceP_Result = is__.readBool();
+                    int iceP_fromRepeator;
+                    iceP_fromRepeator = is__.readInt();
                     is__.endReadEncaps();
-                    obj__.SDKDeviceSingleCallResponse(iE_ClientGuid, iE_DeviceID, iE_CallerID, iE_Result, iE_fromRepeator, current__);
+                    obj__.SDKDeviceSingleCallResponse(iceP_ClientGuid, iceP_DeviceID, iceP_CallerID, iceP_Result, iceP_fromRepeator, current__);
                     return Ice.DispatchStatus.DispatchOK;
                 }
     
@@ -381,17 +381,17 @@ namespace com
                     checkMode__(Ice.OperationMode.Normal, current__.mode);
                     IceInternal.BasicStream is__ = inS__.istr();
                     is__.startReadEncaps();
-                    string iE_ClientGuid;
-                    iE_ClientGuid = is__.readString();
-                    int iE_DeviceID;
-                    iE_DeviceID = is__.readInt();
-                    int iE_ListenTime;
-                    iE_ListenTime = is__.readInt();
-                    int iE_ChannelID;
-                    iE_ChannelID = is__.readInt();
+                    string iceP_ClientGuid;
+                    iceP_ClientGuid = is__.readString();
+                    int iceP_DeviceID;
+                    iceP_DeviceID = is__.readInt();
+                    int iceP_ListenTime;
+                    iceP_ListenTime = is__.readInt();
+                    int iceP_ChannelID;
+                    iceP_ChannelID = is__.readInt();
                     is__.endReadEncaps();
                     IceInternal.BasicStream os__ = inS__.ostr();
-                    bool ret__ = obj__.SDKListenDevice(iE_ClientGuid, iE_DeviceID, iE_ListenTime, iE_ChannelID, current__);
+                    bool ret__ = obj__.SDKListenDevice(iceP_ClientGuid, iceP_DeviceID, iceP_ListenTime, iceP_ChannelID, current__);
                     os__.writeBool(ret__);
                     return Ice.DispatchStatus.DispatchOK;
                 }
@@ -401,17 +401,17 @@ namespace com
                     checkMode__(Ice.OperationMode.Normal, current__.mode);
                     IceInternal.BasicStream is__ = inS__.istr();
                     is__.startReadEncaps();
-                    string iE_ClientGuid;
-                    iE_ClientGuid = is__.readString();
-                    int iE_ChannelID;
-                    iE_ChannelID = is__.readInt();
-                    int iE_ListenTime;
-                    iE_ListenTime = is__.readInt();
-                    string iE_SiteName;
-                    iE_SiteName = is__.readString();
+                    string iceP_ClientGuid;
+                    iceP_ClientGuid = is__.readString();
+                    int iceP_ChannelID;
+                    iceP_ChannelID = is__.readInt();
+                    int iceP_ListenTime;
+                    iceP_ListenTime = is__.readInt();
+                    string iceP_SiteName;
+                    iceP_SiteName = is__.readString();
                     is__.endReadEncaps();
                     IceInternal.BasicStream os__ = inS__.ostr();
-                    bool ret__ = obj__.SDKListenChannel(iE_ClientGuid, iE_ChannelID, iE_ListenTime, iE_SiteName, current__);
+                    bool ret__ = obj__.SDKListenChannel(iceP_ClientGuid, iceP_ChannelID, iceP_ListenTime, iceP_SiteName, current__);
                     os__.writeBool(ret__);
                     return Ice.DispatchStatus.DispatchOK;
                 }
@@ -421,17 +421,17 @@ namespace com
                     checkMode__(Ice.OperationMode.Normal, current__.mode);
                     IceInternal.BasicStream is__ = inS__.istr();
                     is__.startReadEncaps();
-                    int[] iE_DeviceID;
-                    iE_DeviceID = is__.readIntSeq();
-                    int iE_DeviceCount;
-                    iE_DeviceCount = is__.readInt();
-                    string iE_Message;
-                    iE_Message = is__.readString();
-                    int iE_length;
-                    iE_length = is__.readInt();
+                    int[] iceP_DeviceID;
+                    iceP_DeviceID = is__.readIntSeq();
+                    int iceP_DeviceCount;
+                    iceP_DeviceCount = is__.readInt();
+                    string iceP_Message;
+                    iceP_Message = is__.readString();
+                    int iceP_length;
+                    iceP_length = is__.readInt();
                     is__.endReadEncaps();
                     IceInternal.BasicStream os__ = inS__.ostr();
-                    bool ret__ = obj__.SDKSendMessage(iE_DeviceID, iE_DeviceCount, iE_Message, iE_length, current__);
+                    bool ret__ = obj__.SDKSendMessage(iceP_DeviceID, iceP_DeviceCount, iceP_Message, iceP_length, current__);
                     os__.writeBool(ret__);
                     return Ice.DispatchStatus.DispatchOK;
                 }
@@ -441,11 +441,11 @@ namespace com
                     checkMode__(Ice.OperationMode.Normal, current__.mode);
                     IceInternal.BasicStream is__ = inS__.istr();
                     is__.startReadEncaps();
-                    int[] iE_DeviceID;
-                    iE_DeviceID = is__.readIntSeq();
+                    int[] iceP_DeviceID;
+                    iceP_DeviceID = is__.readIntSeq();
                     is__.endReadEncaps();
                     IceInternal.BasicStream os__ = inS__.ostr();
-                    bool ret__ = obj__.SDKRequestDeviceGPS(iE_DeviceID, current__);
+                    bool ret__ = obj__.SDKRequestDeviceGPS(iceP_DeviceID, current__);
                     os__.writeBool(ret__);
                     return Ice.DispatchStatus.DispatchOK;
                 }
@@ -455,11 +455,11 @@ namespace com
                     checkMode__(Ice.OperationMode.Normal, current__.mode);
                     IceInternal.BasicStream is__ = inS__.istr();
                     is__.startReadEncaps();
-                    string iE_SessionID;
-                    iE_SessionID = is__.readString();
+                    string iceP_SessionID;
+                    iceP_SessionID = is__.readString();
                     is__.endReadEncaps();
                     IceInternal.BasicStream os__ = inS__.ostr();
-                    bool ret__ = obj__.SDKRestartSite(iE_SessionID, current__);
+                    bool ret__ = obj__.SDKRestartSite(iceP_SessionID, current__);
                     os__.writeBool(ret__);
                     return Ice.DispatchStatus.DispatchOK;
                 }
@@ -469,23 +469,23 @@ namespace com
                     checkMode__(Ice.OperationMode.Normal, current__.mode);
                     IceInternal.BasicStream is__ = inS__.istr();
                     is__.startReadEncaps();
-                    int iE_DeviceID;
-                    iE_DeviceID = is__.readInt();
-                    int iE_CallerID;
-                    iE_CallerID = is__.readInt();
-                    int iE_timeout;
-                    iE_timeout = is__.readInt();
-                    string iE_SessionID;
-                    iE_SessionID = is__.readString();
-                    int iE_fromRepeator;
-                    iE_fromRepeator = is__.readInt();
-                    bool iE_SipCall;
-                    iE_SipCall = is__.readBool();
-                    bool iE_AutoAcepte;
-                    iE_AutoAcepte = is__.readBool();
+                    int iceP_DeviceID;
+                    iceP_DeviceID = is__.readInt();
+                    int iceP_CallerID;
+                    iceP_CallerID = is__.readInt();
+                    int iceP_timeout;
+                    iceP_timeout = is__.readInt();
+                    string iceP_SessionID;
+                    iceP_SessionID = is__.readString();
+                    int iceP_fromRepeator;
+                    iceP_fromRepeator = is__.readInt();
+                    bool iceP_SipCall;
+                    iceP_SipCall = is__.readBool();
+                    bool iceP_AutoAcepte;
+                    iceP_AutoAcepte = is__.readBool();
                     is__.endReadEncaps();
                     IceInternal.BasicStream os__ = inS__.ostr();
-                    bool ret__ = obj__.SDKDeviceSingleCallRequest(iE_DeviceID, iE_CallerID, iE_timeout, iE_SessionID, iE_fromRepeator, iE_SipCall, iE_AutoAcepte, current__);
+                    bool ret__ = obj__.SDKDeviceSingleCallRequest(iceP_DeviceID, iceP_CallerID, iceP_timeout, iceP_SessionID, iceP_fromRepeator, iceP_SipCall, iceP_AutoAcepte, current__);
                     os__.writeBool(ret__);
                     return Ice.DispatchStatus.DispatchOK;
                 }
@@ -495,10 +495,10 @@ namespace com
                     checkMode__(Ice.OperationMode.Normal, current__.mode);
                     IceInternal.BasicStream is__ = inS__.istr();
                     is__.startReadEncaps();
-                    string iE_ClientGuid;
-                    iE_ClientGuid = is__.readString();
+                    string iceP_ClientGuid;
+                    iceP_ClientGuid = is__.readString();
                     is__.endReadEncaps();
-                    obj__.SDKHeartbeatRegist(iE_ClientGuid, current__);
+                    obj__.SDKHeartbeatRegist(iceP_ClientGuid, current__);
                     return Ice.DispatchStatus.DispatchOK;
                 }
     
@@ -507,18 +507,18 @@ namespace com
                     checkMode__(Ice.OperationMode.Normal, current__.mode);
                     IceInternal.BasicStream is__ = inS__.istr();
                     is__.startReadEncaps();
-                    com.PelviLio.iDasDataType.iDasDeviceInfo[] iE_deviceInfo;
+                    com.PelviLio.iDasDataType.iDasDeviceInfo[] iceP_deviceInfo;
                     {
                         int sz = is__.readAndCheckSeqSize(27);
-                        iE_deviceInfo = new com.PelviLio.iDasDataType.iDasDeviceInfo[sz];
+                        iceP_deviceInfo = new com.PelviLio.iDasDataType.iDasDeviceInfo[sz];
                         for(int ix = 0; ix < sz; ix++)
                         {
-                            iE_deviceInfo[ix] = new com.PelviLio.iDasDataType.iDasDeviceInfo();
-                            iE_deviceInfo[ix].read__(is__);
+                            iceP_deviceInfo[ix] = new com.PelviLio.iDasDataType.iDasDeviceInfo();
+                            iceP_deviceInfo[ix].read__(is__);
                         }
                     }
                     is__.endReadEncaps();
-                    obj__.SDKDeviceUpdate(iE_deviceInfo, current__);
+                    obj__.SDKDeviceUpdate(iceP_deviceInfo, current__);
                     return Ice.DispatchStatus.DispatchOK;
                 }
     
@@ -527,15 +527,15 @@ namespace com
                     checkMode__(Ice.OperationMode.Normal, current__.mode);
                     IceInternal.BasicStream is__ = inS__.istr();
                     is__.startReadEncaps();
-                    com.PelviLio.iDasDataType.iDasChannelInfo iE_deviceInfo;
-                    iE_deviceInfo = null;
-                    if(iE_deviceInfo == null)
+                    com.PelviLio.iDasDataType.iDasChannelInfo iceP_deviceInfo;
+                    iceP_deviceInfo = null;
+                    if(iceP_deviceInfo == null)
                     {
-                        iE_deviceInfo = new com.PelviLio.iDasDataType.iDasChannelInfo();
+                        iceP_deviceInfo = new com.PelviLio.iDasDataType.iDasChannelInfo();
                     }
-                    iE_deviceInfo.read__(is__);
+                    iceP_deviceInfo.read__(is__);
                     is__.endReadEncaps();
-                    obj__.SDKChannelUpdate(iE_deviceInfo, current__);
+                    obj__.SDKChannelUpdate(iceP_deviceInfo, current__);
                     return Ice.DispatchStatus.DispatchOK;
                 }
     
@@ -544,14 +544,14 @@ namespace com
                     checkMode__(Ice.OperationMode.Normal, current__.mode);
                     IceInternal.BasicStream is__ = inS__.istr();
                     is__.startReadEncaps();
-                    int iE_DeviceID;
-                    iE_DeviceID = is__.readInt();
-                    com.PelviLio.iDasDataType.iDasDeviceType iE_DeviceType;
-                    iE_DeviceType = (com.PelviLio.iDasDataType.iDasDeviceType)is__.readByte(13);
-                    com.PelviLio.iDasDataType.iDasDeviceStatues iE_Statue;
-                    iE_Statue = (com.PelviLio.iDasDataType.iDasDeviceStatues)is__.readByte(12);
+                    int iceP_DeviceID;
+                    iceP_DeviceID = is__.readInt();
+                    com.PelviLio.iDasDataType.iDasDeviceType iceP_DeviceType;
+                    iceP_DeviceType = (com.PelviLio.iDasDataType.iDasDeviceType)is__.readByte(13);
+                    com.PelviLio.iDasDataType.iDasDeviceStatues iceP_Statue;
+                    iceP_Statue = (com.PelviLio.iDasDataType.iDasDeviceStatues)is__.readByte(12);
                     is__.endReadEncaps();
-                    obj__.SDKDeviceStatue(iE_DeviceID, iE_DeviceType, iE_Statue, current__);
+                    obj__.SDKDeviceStatue(iceP_DeviceID, iceP_DeviceType, iceP_Statue, current__);
                     return Ice.DispatchStatus.DispatchOK;
                 }
     
@@ -560,11 +560,11 @@ namespace com
                     checkMode__(Ice.OperationMode.Normal, current__.mode);
                     IceInternal.BasicStream is__ = inS__.istr();
                     is__.startReadEncaps();
-                    int iE_ChannelID;
-                    iE_ChannelID = is__.readInt();
+                    int iceP_ChannelID;
+                    iceP_ChannelID = is__.readInt();
                     is__.endReadEncaps();
                     IceInternal.BasicStream os__ = inS__.ostr();
-                    bool ret__ = obj__.SDKUnLockChannel(iE_ChannelID, current__);
+                    bool ret__ = obj__.SDKUnLockChannel(iceP_ChannelID, current__);
                     os__.writeBool(ret__);
                     return Ice.DispatchStatus.DispatchOK;
                 }
@@ -574,17 +574,17 @@ namespace com
                     checkMode__(Ice.OperationMode.Normal, current__.mode);
                     IceInternal.BasicStream is__ = inS__.istr();
                     is__.startReadEncaps();
-                    int iE_ChannelID;
-                    iE_ChannelID = is__.readInt();
-                    int iE_LockTime;
-                    iE_LockTime = is__.readInt();
-                    int iE_CallerID;
-                    iE_CallerID = is__.readInt();
-                    int iE_CallID;
-                    iE_CallID = is__.readInt();
+                    int iceP_ChannelID;
+                    iceP_ChannelID = is__.readInt();
+                    int iceP_LockTime;
+                    iceP_LockTime = is__.readInt();
+                    int iceP_CallerID;
+                    iceP_CallerID = is__.readInt();
+                    int iceP_CallID;
+                    iceP_CallID = is__.readInt();
                     is__.endReadEncaps();
                     IceInternal.BasicStream os__ = inS__.ostr();
-                    bool ret__ = obj__.SDKLockChannel(iE_ChannelID, iE_LockTime, iE_CallerID, iE_CallID, current__);
+                    bool ret__ = obj__.SDKLockChannel(iceP_ChannelID, iceP_LockTime, iceP_CallerID, iceP_CallID, current__);
                     os__.writeBool(ret__);
                     return Ice.DispatchStatus.DispatchOK;
                 }
@@ -594,15 +594,15 @@ namespace com
                     checkMode__(Ice.OperationMode.Normal, current__.mode);
                     IceInternal.BasicStream is__ = inS__.istr();
                     is__.startReadEncaps();
-                    int[] iE_DeviceIDs;
-                    iE_DeviceIDs = is__.readIntSeq();
-                    int iE_ChannelID;
-                    iE_ChannelID = is__.readInt();
-                    int iE_ChannelNum;
-                    iE_ChannelNum = is__.readInt();
+                    int[] iceP_DeviceIDs;
+                    iceP_DeviceIDs = is__.readIntSeq();
+                    int iceP_ChannelID;
+                    iceP_ChannelID = is__.readInt();
+                    int iceP_ChannelNum;
+                    iceP_ChannelNum = is__.readInt();
                     is__.endReadEncaps();
                     IceInternal.BasicStream os__ = inS__.ostr();
-                    bool ret__ = obj__.SDKSetDeviceChannel(iE_DeviceIDs, iE_ChannelID, iE_ChannelNum, current__);
+                    bool ret__ = obj__.SDKSetDeviceChannel(iceP_DeviceIDs, iceP_ChannelID, iceP_ChannelNum, current__);
                     os__.writeBool(ret__);
                     return Ice.DispatchStatus.DispatchOK;
                 }
@@ -612,11 +612,11 @@ namespace com
                     checkMode__(Ice.OperationMode.Normal, current__.mode);
                     IceInternal.BasicStream is__ = inS__.istr();
                     is__.startReadEncaps();
-                    int iE_DeviceID;
-                    iE_DeviceID = is__.readInt();
+                    int iceP_DeviceID;
+                    iceP_DeviceID = is__.readInt();
                     is__.endReadEncaps();
                     IceInternal.BasicStream os__ = inS__.ostr();
-                    bool ret__ = obj__.SDKKillDevice(iE_DeviceID, current__);
+                    bool ret__ = obj__.SDKKillDevice(iceP_DeviceID, current__);
                     os__.writeBool(ret__);
                     return Ice.DispatchStatus.DispatchOK;
                 }
@@ -626,19 +626,19 @@ namespace com
                     checkMode__(Ice.OperationMode.Normal, current__.mode);
                     IceInternal.BasicStream is__ = inS__.istr();
                     is__.startReadEncaps();
-                    string iE_ClientGuid;
-                    iE_ClientGuid = is__.readString();
-                    int[] iE_DeviceID;
-                    iE_DeviceID = is__.readIntSeq();
-                    int iE_CallerID;
-                    iE_CallerID = is__.readInt();
-                    int iE_LimitTime;
-                    iE_LimitTime = is__.readInt();
-                    bool iE_Emergency;
-                    iE_Emergency = is__.readBool();
+                    string iceP_ClientGuid;
+                    iceP_ClientGuid = is__.readString();
+                    int[] iceP_DeviceID;
+                    iceP_DeviceID = is__.readIntSeq();
+                    int iceP_CallerID;
+                    iceP_CallerID = is__.readInt();
+                    int iceP_LimitTime;
+                    iceP_LimitTime = is__.readInt();
+                    bool iceP_Emergency;
+                    iceP_Emergency = is__.readBool();
                     is__.endReadEncaps();
                     IceInternal.BasicStream os__ = inS__.ostr();
-                    int ret__ = obj__.SDKCreateDynamicGroup(iE_ClientGuid, iE_DeviceID, iE_CallerID, iE_LimitTime, iE_Emergency, current__);
+                    int ret__ = obj__.SDKCreateDynamicGroup(iceP_ClientGuid, iceP_DeviceID, iceP_CallerID, iceP_LimitTime, iceP_Emergency, current__);
                     os__.writeInt(ret__);
                     return Ice.DispatchStatus.DispatchOK;
                 }
@@ -648,13 +648,13 @@ namespace com
                     checkMode__(Ice.OperationMode.Normal, current__.mode);
                     IceInternal.BasicStream is__ = inS__.istr();
                     is__.startReadEncaps();
-                    string iE_ClientGuid;
-                    iE_ClientGuid = is__.readString();
-                    int iE_GroupID;
-                    iE_GroupID = is__.readInt();
+                    string iceP_ClientGuid;
+                    iceP_ClientGuid = is__.readString();
+                    int iceP_GroupID;
+                    iceP_GroupID = is__.readInt();
                     is__.endReadEncaps();
                     IceInternal.BasicStream os__ = inS__.ostr();
-                    bool ret__ = obj__.SDKRemoveDynamicGroup(iE_ClientGuid, iE_GroupID, current__);
+                    bool ret__ = obj__.SDKRemoveDynamicGroup(iceP_ClientGuid, iceP_GroupID, current__);
                     os__.writeBool(ret__);
                     return Ice.DispatchStatus.DispatchOK;
                 }
@@ -664,12 +664,12 @@ namespace com
                     checkMode__(Ice.OperationMode.Normal, current__.mode);
                     IceInternal.BasicStream is__ = inS__.istr();
                     is__.skipEmptyEncaps();
-                    string iE_SiteConfig;
-                    string iE_UcfrConfig;
+                    string iceP_SiteConfig;
+                    string iceP_UcfrConfig;
                     IceInternal.BasicStream os__ = inS__.ostr();
-                    bool ret__ = obj__.SDKLoadSiteConfig(out iE_SiteConfig, out iE_UcfrConfig, current__);
-                    os__.writeString(iE_SiteConfig);
-                    os__.writeString(iE_UcfrConfig);
+                    bool ret__ = obj__.SDKLoadSiteConfig(out iceP_SiteConfig, out iceP_UcfrConfig, current__);
+                    os__.writeString(iceP_SiteConfig);
+                    os__.writeString(iceP_UcfrConfig);
                     os__.writeBool(ret__);
                     return Ice.DispatchStatus.DispatchOK;
                 }
@@ -679,13 +679,13 @@ namespace com
                     checkMode__(Ice.OperationMode.Normal, current__.mode);
                     IceInternal.BasicStream is__ = inS__.istr();
                     is__.startReadEncaps();
-                    string iE_SiteConfig;
-                    iE_SiteConfig = is__.readString();
-                    string iE_UcfrConfig;
-                    iE_UcfrConfig = is__.readString();
+                    string iceP_SiteConfig;
+                    iceP_SiteConfig = is__.readString();
+                    string iceP_UcfrConfig;
+                    iceP_UcfrConfig = is__.readString();
                     is__.endReadEncaps();
                     IceInternal.BasicStream os__ = inS__.ostr();
-                    bool ret__ = obj__.SDKSaveSiteConfig(iE_SiteConfig, iE_UcfrConfig, current__);
+                    bool ret__ = obj__.SDKSaveSiteConfig(iceP_SiteConfig, iceP_UcfrConfig, current__);
                     os__.writeBool(ret__);
                     return Ice.DispatchStatus.DispatchOK;
                 }
@@ -695,11 +695,11 @@ namespace com
                     checkMode__(Ice.OperationMode.Normal, current__.mode);
                     IceInternal.BasicStream is__ = inS__.istr();
                     is__.startReadEncaps();
-                    int iE_DeviceID;
-                    iE_DeviceID = is__.readInt();
+                    int iceP_DeviceID;
+                    iceP_DeviceID = is__.readInt();
                     is__.endReadEncaps();
                     IceInternal.BasicStream os__ = inS__.ostr();
-                    bool ret__ = obj__.SDKRevivalDevice(iE_DeviceID, current__);
+                    bool ret__ = obj__.SDKRevivalDevice(iceP_DeviceID, current__);
                     os__.writeBool(ret__);
                     return Ice.DispatchStatus.DispatchOK;
                 }
@@ -709,22 +709,22 @@ namespace com
                     checkMode__(Ice.OperationMode.Normal, current__.mode);
                     IceInternal.BasicStream is__ = inS__.istr();
                     is__.startReadEncaps();
-                    string iE_ClientGuid;
-                    iE_ClientGuid = is__.readString();
-                    int iE_DeviceID;
-                    iE_DeviceID = is__.readInt();
-                    com.PelviLio.iDasDataType.iDasGPSInfo[] iE_GInfoList;
+                    string iceP_ClientGuid;
+                    iceP_ClientGuid = is__.readString();
+                    int iceP_DeviceID;
+                    iceP_DeviceID = is__.readInt();
+                    com.PelviLio.iDasDataType.iDasGPSInfo[] iceP_GInfoList;
                     {
                         int sz = is__.readAndCheckSeqSize(69);
-                        iE_GInfoList = new com.PelviLio.iDasDataType.iDasGPSInfo[sz];
+                        iceP_GInfoList = new com.PelviLio.iDasDataType.iDasGPSInfo[sz];
                         for(int ix = 0; ix < sz; ix++)
                         {
-                            iE_GInfoList[ix] = new com.PelviLio.iDasDataType.iDasGPSInfo();
-                            iE_GInfoList[ix].read__(is__);
+                            iceP_GInfoList[ix] = new com.PelviLio.iDasDataType.iDasGPSInfo();
+                            iceP_GInfoList[ix].read__(is__);
                         }
                     }
                     is__.endReadEncaps();
-                    obj__.SDKGPSUpdate(iE_ClientGuid, iE_DeviceID, iE_GInfoList, current__);
+                    obj__.SDKGPSUpdate(iceP_ClientGuid, iceP_DeviceID, iceP_GInfoList, current__);
                     return Ice.DispatchStatus.DispatchOK;
                 }
     
@@ -733,19 +733,19 @@ namespace com
                     checkMode__(Ice.OperationMode.Normal, current__.mode);
                     IceInternal.BasicStream is__ = inS__.istr();
                     is__.startReadEncaps();
-                    int iE_SourChannelID;
-                    iE_SourChannelID = is__.readInt();
-                    string iE_DirectIP;
-                    iE_DirectIP = is__.readString();
-                    int iE_Port;
-                    iE_Port = is__.readInt();
-                    int iE_DescChannelID;
-                    iE_DescChannelID = is__.readInt();
-                    int iE_DirectType;
-                    iE_DirectType = is__.readInt();
+                    int iceP_SourChannelID;
+                    iceP_SourChannelID = is__.readInt();
+                    string iceP_DirectIP;
+                    iceP_DirectIP = is__.readString();
+                    int iceP_Port;
+                    iceP_Port = is__.readInt();
+                    int iceP_DescChannelID;
+                    iceP_DescChannelID = is__.readInt();
+                    int iceP_DirectType;
+                    iceP_DirectType = is__.readInt();
                     is__.endReadEncaps();
                     IceInternal.BasicStream os__ = inS__.ostr();
-                    bool ret__ = obj__.SDKAddDirectTalk(iE_SourChannelID, iE_DirectIP, iE_Port, iE_DescChannelID, iE_DirectType, current__);
+                    bool ret__ = obj__.SDKAddDirectTalk(iceP_SourChannelID, iceP_DirectIP, iceP_Port, iceP_DescChannelID, iceP_DirectType, current__);
                     os__.writeBool(ret__);
                     return Ice.DispatchStatus.DispatchOK;
                 }
@@ -755,19 +755,19 @@ namespace com
                     checkMode__(Ice.OperationMode.Normal, current__.mode);
                     IceInternal.BasicStream is__ = inS__.istr();
                     is__.startReadEncaps();
-                    int iE_SourChannelID;
-                    iE_SourChannelID = is__.readInt();
-                    string iE_DirectIP;
-                    iE_DirectIP = is__.readString();
-                    int iE_Port;
-                    iE_Port = is__.readInt();
-                    int iE_DescChannelID;
-                    iE_DescChannelID = is__.readInt();
-                    int iE_DirectType;
-                    iE_DirectType = is__.readInt();
+                    int iceP_SourChannelID;
+                    iceP_SourChannelID = is__.readInt();
+                    string iceP_DirectIP;
+                    iceP_DirectIP = is__.readString();
+                    int iceP_Port;
+                    iceP_Port = is__.readInt();
+                    int iceP_DescChannelID;
+                    iceP_DescChannelID = is__.readInt();
+                    int iceP_DirectType;
+                    iceP_DirectType = is__.readInt();
                     is__.endReadEncaps();
                     IceInternal.BasicStream os__ = inS__.ostr();
-                    bool ret__ = obj__.SDKRemoveDirectTalk(iE_SourChannelID, iE_DirectIP, iE_Port, iE_DescChannelID, iE_DirectType, current__);
+                    bool ret__ = obj__.SDKRemoveDirectTalk(iceP_SourChannelID, iceP_DirectIP, iceP_Port, iceP_DescChannelID, iceP_DirectType, current__);
                     os__.writeBool(ret__);
                     return Ice.DispatchStatus.DispatchOK;
                 }
@@ -777,13 +777,13 @@ namespace com
                     checkMode__(Ice.OperationMode.Normal, current__.mode);
                     IceInternal.BasicStream is__ = inS__.istr();
                     is__.startReadEncaps();
-                    int iE_SourceChannelID;
-                    iE_SourceChannelID = is__.readInt();
-                    int iE_DeviceID;
-                    iE_DeviceID = is__.readInt();
+                    int iceP_SourceChannelID;
+                    iceP_SourceChannelID = is__.readInt();
+                    int iceP_DeviceID;
+                    iceP_DeviceID = is__.readInt();
                     is__.endReadEncaps();
                     IceInternal.BasicStream os__ = inS__.ostr();
-                    bool ret__ = obj__.SDKDisableDirectTalkFromRepeator(iE_SourceChannelID, iE_DeviceID, current__);
+                    bool ret__ = obj__.SDKDisableDirectTalkFromRepeator(iceP_SourceChannelID, iceP_DeviceID, current__);
                     os__.writeBool(ret__);
                     return Ice.DispatchStatus.DispatchOK;
                 }
@@ -793,15 +793,15 @@ namespace com
                     checkMode__(Ice.OperationMode.Normal, current__.mode);
                     IceInternal.BasicStream is__ = inS__.istr();
                     is__.startReadEncaps();
-                    string iE_ClientGuid;
-                    iE_ClientGuid = is__.readString();
-                    string iE_CommandType;
-                    iE_CommandType = is__.readString();
-                    string iE_Parameter;
-                    iE_Parameter = is__.readString();
+                    string iceP_ClientGuid;
+                    iceP_ClientGuid = is__.readString();
+                    string iceP_CommandType;
+                    iceP_CommandType = is__.readString();
+                    string iceP_Parameter;
+                    iceP_Parameter = is__.readString();
                     is__.endReadEncaps();
                     IceInternal.BasicStream os__ = inS__.ostr();
-                    bool ret__ = obj__.SDKCommonParameterTras(iE_ClientGuid, iE_CommandType, iE_Parameter, current__);
+                    bool ret__ = obj__.SDKCommonParameterTras(iceP_ClientGuid, iceP_CommandType, iceP_Parameter, current__);
                     os__.writeBool(ret__);
                     return Ice.DispatchStatus.DispatchOK;
                 }
@@ -811,17 +811,17 @@ namespace com
                     checkMode__(Ice.OperationMode.Normal, current__.mode);
                     IceInternal.BasicStream is__ = inS__.istr();
                     is__.startReadEncaps();
-                    int[] iE_CallID;
-                    iE_CallID = is__.readIntSeq();
-                    int iE_CallerID;
-                    iE_CallerID = is__.readInt();
-                    string iE_SessionID;
-                    iE_SessionID = is__.readString();
-                    int iE_ChannelID;
-                    iE_ChannelID = is__.readInt();
+                    int[] iceP_CallID;
+                    iceP_CallID = is__.readIntSeq();
+                    int iceP_CallerID;
+                    iceP_CallerID = is__.readInt();
+                    string iceP_SessionID;
+                    iceP_SessionID = is__.readString();
+                    int iceP_ChannelID;
+                    iceP_ChannelID = is__.readInt();
                     is__.endReadEncaps();
                     IceInternal.BasicStream os__ = inS__.ostr();
-                    bool ret__ = obj__.SDKDirectTalkCallRequest(iE_CallID, iE_CallerID, iE_SessionID, iE_ChannelID, current__);
+                    bool ret__ = obj__.SDKDirectTalkCallRequest(iceP_CallID, iceP_CallerID, iceP_SessionID, iceP_ChannelID, current__);
                     os__.writeBool(ret__);
                     return Ice.DispatchStatus.DispatchOK;
                 }
@@ -831,19 +831,19 @@ namespace com
                     checkMode__(Ice.OperationMode.Normal, current__.mode);
                     IceInternal.BasicStream is__ = inS__.istr();
                     is__.startReadEncaps();
-                    int[] iE_CallID;
-                    iE_CallID = is__.readIntSeq();
-                    int iE_CallerID;
-                    iE_CallerID = is__.readInt();
-                    string iE_SessionID;
-                    iE_SessionID = is__.readString();
-                    bool iE_Result;
-                    iE_Result = is__.readBool();
-                    int iE_ChannelID;
-                    iE_ChannelID = is__.readInt();
+                    int[] iceP_CallID;
+                    iceP_CallID = is__.readIntSeq();
+                    int iceP_CallerID;
+                    iceP_CallerID = is__.readInt();
+                    string iceP_SessionID;
+                    iceP_SessionID = is__.readString();
+                    bool iceP_Result;
+                    iceP_Result = is__.readBool();
+                    int iceP_ChannelID;
+                    iceP_ChannelID = is__.readInt();
                     is__.endReadEncaps();
                     IceInternal.BasicStream os__ = inS__.ostr();
-                    bool ret__ = obj__.SDKDirectTalkCallResponse(iE_CallID, iE_CallerID, iE_SessionID, iE_Result, iE_ChannelID, current__);
+                    bool ret__ = obj__.SDKDirectTalkCallResponse(iceP_CallID, iceP_CallerID, iceP_SessionID, iceP_Result, iceP_ChannelID, current__);
                     os__.writeBool(ret__);
                     return Ice.DispatchStatus.DispatchOK;
                 }
