@@ -529,8 +529,8 @@ namespace com.PelviLio.iDasProtocol
             iDasSiteInfo ret__ = obj__.iDasGetSiteInfoBySiteName(iceP_ClientGuid, iceP_SiteName, current__);
             if(ret__ == null)
             {
-                com.PelviLio.iDasDataType.iDasSiteInfo spret__ = new com.PelviLio.iDasDataType.iDasSiteInfo();
-                spret__.write__(os__);
+                com.PelviLio.iDasDataType.iDasSiteInfo tmp__ = new com.PelviLio.iDasDataType.iDasSiteInfo();
+                tmp__.write__(os__);
             }
             else
             {
@@ -553,8 +553,8 @@ namespace com.PelviLio.iDasProtocol
             iDasSiteInfo ret__ = obj__.iDasGetSiteInfoByType(iceP_ClientGuid, iceP_SiteType, current__);
             if(ret__ == null)
             {
-                com.PelviLio.iDasDataType.iDasSiteInfo spret__ = new com.PelviLio.iDasDataType.iDasSiteInfo();
-                spret__.write__(os__);
+                com.PelviLio.iDasDataType.iDasSiteInfo tmp__ = new com.PelviLio.iDasDataType.iDasSiteInfo();
+                tmp__.write__(os__);
             }
             else
             {
@@ -590,8 +590,8 @@ namespace com.PelviLio.iDasProtocol
                 {
                     if(ret__[ix__] == null)
                     {
-                        com.PelviLio.iDasDataType.iDasChannelInfo spret__ = new com.PelviLio.iDasDataType.iDasChannelInfo();
-                        spret__.write__(os__);
+                        com.PelviLio.iDasDataType.iDasChannelInfo tmp__ = new com.PelviLio.iDasDataType.iDasChannelInfo();
+                        tmp__.write__(os__);
                     }
                     else
                     {
@@ -627,8 +627,8 @@ namespace com.PelviLio.iDasProtocol
                 {
                     if(ret__[ix__] == null)
                     {
-                        com.PelviLio.iDasDataType.iDasDeviceInfo spret__ = new com.PelviLio.iDasDataType.iDasDeviceInfo();
-                        spret__.write__(os__);
+                        com.PelviLio.iDasDataType.iDasDeviceInfo tmp__ = new com.PelviLio.iDasDataType.iDasDeviceInfo();
+                        tmp__.write__(os__);
                     }
                     else
                     {
@@ -664,8 +664,8 @@ namespace com.PelviLio.iDasProtocol
                 {
                     if(ret__[ix__] == null)
                     {
-                        com.PelviLio.iDasDataType.iDasSiteInfo spret__ = new com.PelviLio.iDasDataType.iDasSiteInfo();
-                        spret__.write__(os__);
+                        com.PelviLio.iDasDataType.iDasSiteInfo tmp__ = new com.PelviLio.iDasDataType.iDasSiteInfo();
+                        tmp__.write__(os__);
                     }
                     else
                     {
@@ -699,8 +699,8 @@ namespace com.PelviLio.iDasProtocol
                 {
                     if(ret__[ix__] == null)
                     {
-                        com.PelviLio.iDasDataType.iDasDeviceInfo spret__ = new com.PelviLio.iDasDataType.iDasDeviceInfo();
-                        spret__.write__(os__);
+                        com.PelviLio.iDasDataType.iDasDeviceInfo tmp__ = new com.PelviLio.iDasDataType.iDasDeviceInfo();
+                        tmp__.write__(os__);
                     }
                     else
                     {
@@ -732,8 +732,8 @@ namespace com.PelviLio.iDasProtocol
                 {
                     if (ret__[ix__] == null)
                     {
-                        com.PelviLio.iDasDataType.iDasDeviceInfo spret__ = new com.PelviLio.iDasDataType.iDasDeviceInfo();
-                        spret__.write__(os__);
+                        com.PelviLio.iDasDataType.iDasDeviceInfo tmp__ = new com.PelviLio.iDasDataType.iDasDeviceInfo();
+                        tmp__.write__(os__);
                     }
                     else
                     {
@@ -769,8 +769,8 @@ namespace com.PelviLio.iDasProtocol
                 {
                     if(ret__[ix__] == null)
                     {
-                        com.PelviLio.iDasDataType.iDasGroupInfo spret__ = new com.PelviLio.iDasDataType.iDasGroupInfo();
-                        spret__.write__(os__);
+                        com.PelviLio.iDasDataType.iDasGroupInfo tmp__ = new com.PelviLio.iDasDataType.iDasGroupInfo();
+                        tmp__.write__(os__);
                     }
                     else
                     {
@@ -795,8 +795,8 @@ namespace com.PelviLio.iDasProtocol
             iDasGroupInfo ret__ = obj__.iDasGetGroupInfoByGroupID(iceP_ClientGuid, iceP_GroupID, current__);
             if(ret__ == null)
             {
-                com.PelviLio.iDasDataType.iDasGroupInfo spret__ = new com.PelviLio.iDasDataType.iDasGroupInfo();
-                spret__.write__(os__);
+                com.PelviLio.iDasDataType.iDasGroupInfo tmp__ = new com.PelviLio.iDasDataType.iDasGroupInfo();
+                tmp__.write__(os__);
             }
             else
             {
@@ -832,8 +832,8 @@ namespace com.PelviLio.iDasProtocol
                 {
                     if(ret__[ix__] == null)
                     {
-                        com.PelviLio.iDasDataType.iDasGroupInfo spret__ = new com.PelviLio.iDasDataType.iDasGroupInfo();
-                        spret__.write__(os__);
+                        com.PelviLio.iDasDataType.iDasGroupInfo tmp__ = new com.PelviLio.iDasDataType.iDasGroupInfo();
+                        tmp__.write__(os__);
                     }
                     else
                     {
@@ -869,8 +869,8 @@ namespace com.PelviLio.iDasProtocol
                 {
                     if(ret__[ix__] == null)
                     {
-                        com.PelviLio.iDasDataType.iDasDepartment spret__ = new com.PelviLio.iDasDataType.iDasDepartment();
-                        spret__.write__(os__);
+                        com.PelviLio.iDasDataType.iDasDepartment tmp__ = new com.PelviLio.iDasDataType.iDasDepartment();
+                        tmp__.write__(os__);
                     }
                     else
                     {
@@ -1328,8 +1328,8 @@ namespace com.PelviLio.iDasProtocol
                 {
                     if(ret__[ix__] == null)
                     {
-                        com.PelviLio.iDasDataType.iDasVoiceRecord spret__ = new com.PelviLio.iDasDataType.iDasVoiceRecord();
-                        spret__.write__(os__);
+                        com.PelviLio.iDasDataType.iDasVoiceRecord tmp__ = new com.PelviLio.iDasDataType.iDasVoiceRecord();
+                        tmp__.write__(os__);
                     }
                     else
                     {
@@ -1430,8 +1430,8 @@ namespace com.PelviLio.iDasProtocol
             bool ret__ = obj__.iDasGetOTAUpdateInfo(iceP_ClientGuid, iceP_DeviceType, iceP_LocalVersion, out iceP_Info, current__);
             if(iceP_Info == null)
             {
-                com.PelviLio.iDasDataType.ClientUpdateInfo spiceP_Info = new com.PelviLio.iDasDataType.ClientUpdateInfo();
-                spiceP_Info.write__(os__);
+                com.PelviLio.iDasDataType.ClientUpdateInfo tmp__ = new com.PelviLio.iDasDataType.ClientUpdateInfo();
+                tmp__.write__(os__);
             }
             else
             {
@@ -1464,8 +1464,8 @@ namespace com.PelviLio.iDasProtocol
                 {
                     if (ret__[ix__] == null)
                     {
-                        com.PelviLio.iDasDataType.iDasDirectTalkSession spret__ = new com.PelviLio.iDasDataType.iDasDirectTalkSession();
-                        spret__.write__(os__);
+                        com.PelviLio.iDasDataType.iDasDirectTalkSession tmp__ = new com.PelviLio.iDasDataType.iDasDirectTalkSession();
+                        tmp__.write__(os__);
                     }
                     else
                     {
@@ -1541,8 +1541,8 @@ namespace com.PelviLio.iDasProtocol
                 {
                     if (ret__[ix__] == null)
                     {
-                        com.PelviLio.iDasDataType.iDasGPSInfo spret__ = new com.PelviLio.iDasDataType.iDasGPSInfo();
-                        spret__.write__(os__);
+                        com.PelviLio.iDasDataType.iDasGPSInfo tmp__ = new com.PelviLio.iDasDataType.iDasGPSInfo();
+                        tmp__.write__(os__);
                     }
                     else
                     {
@@ -1570,8 +1570,8 @@ namespace com.PelviLio.iDasProtocol
                 {
                     if (ret__[ix__] == null)
                     {
-                        com.PelviLio.iDasDataType.iDasUserIDMapper spret__ = new com.PelviLio.iDasDataType.iDasUserIDMapper();
-                        spret__.write__(os__);
+                        com.PelviLio.iDasDataType.iDasUserIDMapper tmp__ = new com.PelviLio.iDasDataType.iDasUserIDMapper();
+                        tmp__.write__(os__);
                     }
                     else
                     {
@@ -1599,8 +1599,8 @@ namespace com.PelviLio.iDasProtocol
                 {
                     if (ret__[ix__] == null)
                     {
-                        com.PelviLio.iDasDataType.iDasFreqInfo spret__ = new com.PelviLio.iDasDataType.iDasFreqInfo();
-                        spret__.write__(os__);
+                        com.PelviLio.iDasDataType.iDasFreqInfo tmp__ = new com.PelviLio.iDasDataType.iDasFreqInfo();
+                        tmp__.write__(os__);
                     }
                     else
                     {
