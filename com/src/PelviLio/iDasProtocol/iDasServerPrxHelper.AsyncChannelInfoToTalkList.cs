@@ -40,12 +40,12 @@ namespace com.PelviLio.iDasProtocol
             // throws. A count of zero yields an empty array, never null.
             int szresult__ = is__.readAndCheckSeqSize(83);
             result__ = new com.PelviLio.iDasDataType.iDasChannelInfo[szresult__];
-            for(int ressult__index__ = 0; ressult__index__ < szresult__; ++ressult__index__)
+            for(int ix__ = 0; ix__ < szresult__; ++ix__)
             {
-                result__[ressult__index__] = new com.PelviLio.iDasDataType.iDasChannelInfo();
+                result__[ix__] = new com.PelviLio.iDasDataType.iDasChannelInfo();
                 // Each element reads its own fields from the stream, so the element type's field
                 // order must stay in step with the server's definition.
-                result__[ressult__index__].read__(is__);
+                result__[ix__].read__(is__);
             }
             // This closes the reply encapsulation. Ice checks that the elements consumed exactly
             // the encapsulated bytes.
@@ -220,10 +220,10 @@ namespace com.PelviLio.iDasProtocol
             // bytes before the array is allocated.
             int szresult__ = is__.readAndCheckSeqSize(22);
             result__ = new com.PelviLio.iDasDataType.iDasDepartment[szresult__];
-            for (int ressult__index__ = 0; ressult__index__ < szresult__; ++ressult__index__)
+            for (int ix__ = 0; ix__ < szresult__; ++ix__)
             {
-                result__[ressult__index__] = new com.PelviLio.iDasDataType.iDasDepartment();
-                result__[ressult__index__].read__(is__);
+                result__[ix__] = new com.PelviLio.iDasDataType.iDasDepartment();
+                result__[ix__].read__(is__);
             }
             is__.endReadEncaps();
             return result__;
@@ -363,10 +363,10 @@ namespace com.PelviLio.iDasProtocol
             // in the by-site query, because both return the same element type.
             int szresult__ = is__.readAndCheckSeqSize(27);
             result__ = new com.PelviLio.iDasDataType.iDasDeviceInfo[szresult__];
-            for (int ressult__index__ = 0; ressult__index__ < szresult__; ++ressult__index__)
+            for (int ix__ = 0; ix__ < szresult__; ++ix__)
             {
-                result__[ressult__index__] = new com.PelviLio.iDasDataType.iDasDeviceInfo();
-                result__[ressult__index__].read__(is__);
+                result__[ix__] = new com.PelviLio.iDasDataType.iDasDeviceInfo();
+                result__[ix__].read__(is__);
             }
             is__.endReadEncaps();
             return result__;
@@ -507,10 +507,10 @@ namespace com.PelviLio.iDasProtocol
             // it.
             var szresult__ = is__.readAndCheckSeqSize(27);
             result__ = new com.PelviLio.iDasDataType.iDasDeviceInfo[szresult__];
-            for (var ressult__index__ = 0; ressult__index__ < szresult__; ++ressult__index__)
+            for (var ix__ = 0; ix__ < szresult__; ++ix__)
             {
-                result__[ressult__index__] = new com.PelviLio.iDasDataType.iDasDeviceInfo();
-                result__[ressult__index__].read__(is__);
+                result__[ix__] = new com.PelviLio.iDasDataType.iDasDeviceInfo();
+                result__[ix__].read__(is__);
             }
             is__.endReadEncaps();
             return result__;
@@ -656,10 +656,10 @@ namespace com.PelviLio.iDasProtocol
             // before allocation.
             var szresult__ = is__.readAndCheckSeqSize(23);
             result__ = new com.PelviLio.iDasDataType.iDasDirectTalkSession[szresult__];
-            for (var ressult__index__ = 0; ressult__index__ < szresult__; ++ressult__index__)
+            for (var ix__ = 0; ix__ < szresult__; ++ix__)
             {
-                result__[ressult__index__] = new com.PelviLio.iDasDataType.iDasDirectTalkSession();
-                result__[ressult__index__].read__(is__);
+                result__[ix__] = new com.PelviLio.iDasDataType.iDasDirectTalkSession();
+                result__[ix__].read__(is__);
             }
             // The stream must end exactly after the last session element. Extra or missing bytes
             // make endReadEncaps throw.
