@@ -16,7 +16,7 @@ namespace MiteDor.Models.DP
         /// </summary>
         public void Flash_DM_ChnGroup_17_Init()
         {
-            int xishu = 0;
+            int offset = 0;
             byte[] convert = new byte[4];
 
 
@@ -26,7 +26,7 @@ namespace MiteDor.Models.DP
             xmlMdWriteData.DalFlashOutBuff = new byte[MidaVel.XmlDal.DM_CHN_SIZE - 2];
             // Only the low 8 bits of ChnNum fit in this byte, so the count matches the entries
             // that follow only while ChnNum is at most 255.
-            xmlMdWriteData.DalFlashOutBuff[xishu++] = (byte)xmlMdWriteData.D_DM_ChnGroup_Structs_17.ChnNum;
+            xmlMdWriteData.DalFlashOutBuff[offset++] = (byte)xmlMdWriteData.D_DM_ChnGroup_Structs_17.ChnNum;
 
             // With ChnNum 0, only the count byte is set and the rest stays 0. D_DM_Chn_Structs
             // must hold at least ChnNum entries.
@@ -40,46 +40,46 @@ namespace MiteDor.Models.DP
                 // 0x0102 into 01 02. Only the low two bytes are kept, so ChnID must fit in 16
                 // bits.
                 convert = BitConverter.GetBytes(chn.ChnID);
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[1];
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[0];
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.ChnMode;
-                // xishu is passed by value, so the name writer does not advance it; the next line
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[1];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[0];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.ChnMode;
+                // offset is passed by value, so the name writer does not advance it; the next line
                 // skips the name's 16 bytes (entry offsets 3 to 18).
-                FlashOutBuff_16_Init(chn.ChnName, xishu);
-                xishu += 16;
+                FlashOutBuff_16_Init(chn.ChnName, offset);
+                offset += 16;
                 // Four bytes, high first: 0x1A2B3C4D is written as 1A 2B 3C 4D at entry offsets 19
                 // to 22. SendFreq follows at 23 to 26, and BitCtrl at 27.
                 convert = BitConverter.GetBytes(chn.RcvFreq);
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[3];
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[2];
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[1];
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[0];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[3];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[2];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[1];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[0];
 
                 convert = BitConverter.GetBytes(chn.SendFreq);
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[3];
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[2];
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[1];
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[0];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[3];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[2];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[1];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[0];
 
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.BitCtrl;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.BitCtrl;
 
                 // Local ID takes entry offsets 28 to 31 and Group ID takes 32 to 35, both high
                 // byte first. RxCC, TxCC and the time zone byte follow at 36 to 38.
                 convert = BitConverter.GetBytes(chn.Dig_Local_ID);
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[3];
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[2];
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[1];
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[0];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[3];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[2];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[1];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[0];
 
                 convert = BitConverter.GetBytes(chn.Dig_Group_ID);
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[3];
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[2];
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[1];
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[0];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[3];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[2];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[1];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[0];
 
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Dig_RxCC;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Dig_TxCC;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Dig_BitTimeZone;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Dig_RxCC;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Dig_TxCC;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Dig_BitTimeZone;
 
                 // When isScan_Enable is false, bit 3 (mask 0x08) of Dig_isBitCtrl_1 is cleared
                 // before writing, so 0x0F becomes 0x07 and the other bits pass through. The check
@@ -91,56 +91,56 @@ namespace MiteDor.Models.DP
 
                 // The four Dig_isBitCtrl bytes sit at entry offsets 39 to 42, and the three list
                 // bytes follow at 43 to 45.
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Dig_isBitCtrl_1;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Dig_isBitCtrl_2;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Dig_isBitCtrl_3;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Dig_isBitCtrl_4;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Dig_RoamList;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Dig_RcvGroupList;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Dig_CallList;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Dig_isBitCtrl_1;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Dig_isBitCtrl_2;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Dig_isBitCtrl_3;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Dig_isBitCtrl_4;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Dig_RoamList;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Dig_RcvGroupList;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Dig_CallList;
 
                 // These two fields take two bytes each, high first, at entry offsets 46-47 and
                 // 48-49. As with ChnID, only the low 16 bits are kept.
                 convert = BitConverter.GetBytes(chn.Dig_GpsJumpChnList);
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[1];
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[0];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[1];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[0];
 
                 convert = BitConverter.GetBytes(chn.Dig_RRSJumpChnList);
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[1];
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[0];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[1];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[0];
 
                 // Alarm list, the two transmit bytes and the three encryption bytes fill entry
                 // offsets 50 to 55.
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Dig_AlarmList;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Dig_BitTxPara_1;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Dig_BitTxPara_2;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Dig_BitEncrypt_Base;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Dig_BitEncrypt_Time1;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Dig_BitEncrypt_Time2;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Dig_AlarmList;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Dig_BitTxPara_1;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Dig_BitTxPara_2;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Dig_BitEncrypt_Base;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Dig_BitEncrypt_Time1;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Dig_BitEncrypt_Time2;
                 // Entry offsets 56 to 64 are skipped and stay 0 from the allocation. The analog
                 // block must start at entry offset 65.
-                xishu += 9;
+                offset += 9;
 
 
 
                 // The analog block is 14 bytes at entry offsets 65 to 78, followed by ScanList at
                 // 79, which closes the 80-byte entry.
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Ana_BitAnaPara_1;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Ana_BitCmdType;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Ana_isBitCtrl_1;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Ana_isBitCtrl_2;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Ana_BitTRToneType;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Ana_RxToneCTCSS;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Ana_RxToneDCS;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Ana_TxToneCTCSS;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Ana_TxToneDCS;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Ana_BitRcvPara_1;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Ana_BitRcvPara_2;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Ana_RcvAutoResetTime;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Ana_BitTxPara;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Ana_AlarmList;
-                // Writing this last byte leaves xishu at the start of the next entry.
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.ScanList;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Ana_BitAnaPara_1;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Ana_BitCmdType;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Ana_isBitCtrl_1;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Ana_isBitCtrl_2;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Ana_BitTRToneType;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Ana_RxToneCTCSS;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Ana_RxToneDCS;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Ana_TxToneCTCSS;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Ana_TxToneDCS;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Ana_BitRcvPara_1;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Ana_BitRcvPara_2;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Ana_RcvAutoResetTime;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Ana_BitTxPara;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Ana_AlarmList;
+                // Writing this last byte leaves offset at the start of the next entry.
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.ScanList;
             }
         }
         /// <summary>
@@ -149,13 +149,13 @@ namespace MiteDor.Models.DP
         /// </summary>
         public void Flash_DM_ChnGroup_18_Init()
         {
-            int xishu = 0;
+            int offset = 0;
             byte[] convert = new byte[4];
 
 
             // 1 + 80 * ChnNum must not exceed DM_CHN_SIZE - 2.
             xmlMdWriteData.DalFlashOutBuff = new byte[MidaVel.XmlDal.DM_CHN_SIZE - 2];
-            xmlMdWriteData.DalFlashOutBuff[xishu++] = (byte)xmlMdWriteData.D_DM_ChnGroup_Structs_18.ChnNum;
+            xmlMdWriteData.DalFlashOutBuff[offset++] = (byte)xmlMdWriteData.D_DM_ChnGroup_Structs_18.ChnNum;
 
             for (int j = 0; j < xmlMdWriteData.D_DM_ChnGroup_Structs_18.ChnNum; j++)
             {
@@ -164,41 +164,41 @@ namespace MiteDor.Models.DP
 
                 // High byte first; only the low 16 bits of ChnID are kept.
                 convert = BitConverter.GetBytes(chn.ChnID);
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[1];
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[0];
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.ChnMode;
-                // xishu is passed by value, so the next line skips the 16 name bytes.
-                FlashOutBuff_16_Init(chn.ChnName, xishu);
-                xishu += 16;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[1];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[0];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.ChnMode;
+                // offset is passed by value, so the next line skips the 16 name bytes.
+                FlashOutBuff_16_Init(chn.ChnName, offset);
+                offset += 16;
                 convert = BitConverter.GetBytes(chn.RcvFreq);
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[3];
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[2];
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[1];
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[0];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[3];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[2];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[1];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[0];
 
                 convert = BitConverter.GetBytes(chn.SendFreq);
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[3];
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[2];
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[1];
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[0];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[3];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[2];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[1];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[0];
 
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.BitCtrl;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.BitCtrl;
 
                 convert = BitConverter.GetBytes(chn.Dig_Local_ID);
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[3];
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[2];
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[1];
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[0];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[3];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[2];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[1];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[0];
 
                 convert = BitConverter.GetBytes(chn.Dig_Group_ID);
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[3];
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[2];
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[1];
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[0];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[3];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[2];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[1];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[0];
 
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Dig_RxCC;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Dig_TxCC;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Dig_BitTimeZone;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Dig_RxCC;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Dig_TxCC;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Dig_BitTimeZone;
 
                 // Same scan rule as group 17: bit 3 of Dig_isBitCtrl_1 is cleared when
                 // isScan_Enable is false.
@@ -207,48 +207,48 @@ namespace MiteDor.Models.DP
                     chn.Dig_isBitCtrl_1 = (byte)(chn.Dig_isBitCtrl_1 & 0xF7);
                 }
 
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Dig_isBitCtrl_1;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Dig_isBitCtrl_2;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Dig_isBitCtrl_3;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Dig_isBitCtrl_4;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Dig_RoamList;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Dig_RcvGroupList;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Dig_CallList;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Dig_isBitCtrl_1;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Dig_isBitCtrl_2;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Dig_isBitCtrl_3;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Dig_isBitCtrl_4;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Dig_RoamList;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Dig_RcvGroupList;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Dig_CallList;
 
                 convert = BitConverter.GetBytes(chn.Dig_GpsJumpChnList);
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[1];
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[0];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[1];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[0];
 
                 convert = BitConverter.GetBytes(chn.Dig_RRSJumpChnList);
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[1];
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[0];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[1];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[0];
 
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Dig_AlarmList;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Dig_BitTxPara_1;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Dig_BitTxPara_2;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Dig_BitEncrypt_Base;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Dig_BitEncrypt_Time1;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Dig_BitEncrypt_Time2;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Dig_AlarmList;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Dig_BitTxPara_1;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Dig_BitTxPara_2;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Dig_BitEncrypt_Base;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Dig_BitEncrypt_Time1;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Dig_BitEncrypt_Time2;
                 // Entry offsets 56 to 64 stay 0, so the analog block starts at 65.
-                xishu += 9;
+                offset += 9;
 
 
 
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Ana_BitAnaPara_1;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Ana_BitCmdType;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Ana_isBitCtrl_1;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Ana_isBitCtrl_2;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Ana_BitTRToneType;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Ana_RxToneCTCSS;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Ana_RxToneDCS;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Ana_TxToneCTCSS;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Ana_TxToneDCS;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Ana_BitRcvPara_1;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Ana_BitRcvPara_2;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Ana_RcvAutoResetTime;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Ana_BitTxPara;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Ana_AlarmList;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.ScanList;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Ana_BitAnaPara_1;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Ana_BitCmdType;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Ana_isBitCtrl_1;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Ana_isBitCtrl_2;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Ana_BitTRToneType;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Ana_RxToneCTCSS;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Ana_RxToneDCS;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Ana_TxToneCTCSS;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Ana_TxToneDCS;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Ana_BitRcvPara_1;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Ana_BitRcvPara_2;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Ana_RcvAutoResetTime;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Ana_BitTxPara;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Ana_AlarmList;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.ScanList;
             }
         }
 
@@ -258,13 +258,13 @@ namespace MiteDor.Models.DP
         /// </summary>
         public void Flash_DM_ChnGroup_19_Init()
         {
-            int xishu = 0;
+            int offset = 0;
             byte[] convert = new byte[4];
 
 
             // 1 + 80 * ChnNum must not exceed DM_CHN_SIZE - 2.
             xmlMdWriteData.DalFlashOutBuff = new byte[MidaVel.XmlDal.DM_CHN_SIZE - 2];
-            xmlMdWriteData.DalFlashOutBuff[xishu++] = (byte)xmlMdWriteData.D_DM_ChnGroup_Structs_19.ChnNum;
+            xmlMdWriteData.DalFlashOutBuff[offset++] = (byte)xmlMdWriteData.D_DM_ChnGroup_Structs_19.ChnNum;
 
             for (int j = 0; j < xmlMdWriteData.D_DM_ChnGroup_Structs_19.ChnNum; j++)
             {
@@ -273,43 +273,43 @@ namespace MiteDor.Models.DP
 
                 // High byte first; only the low 16 bits of ChnID are kept.
                 convert = BitConverter.GetBytes(chn.ChnID);
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[1];
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[0];
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.ChnMode;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[1];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[0];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.ChnMode;
 
-                // xishu is passed by value, so the next line skips the 16 name bytes.
-                FlashOutBuff_16_Init(chn.ChnName, xishu);
-                xishu += 16;
+                // offset is passed by value, so the next line skips the 16 name bytes.
+                FlashOutBuff_16_Init(chn.ChnName, offset);
+                offset += 16;
 
                 convert = BitConverter.GetBytes(chn.RcvFreq);
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[3];
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[2];
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[1];
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[0];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[3];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[2];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[1];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[0];
 
                 convert = BitConverter.GetBytes(chn.SendFreq);
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[3];
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[2];
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[1];
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[0];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[3];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[2];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[1];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[0];
 
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.BitCtrl;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.BitCtrl;
 
                 convert = BitConverter.GetBytes(chn.Dig_Local_ID);
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[3];
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[2];
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[1];
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[0];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[3];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[2];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[1];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[0];
 
                 convert = BitConverter.GetBytes(chn.Dig_Group_ID);
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[3];
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[2];
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[1];
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[0];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[3];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[2];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[1];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[0];
 
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Dig_RxCC;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Dig_TxCC;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Dig_BitTimeZone;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Dig_RxCC;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Dig_TxCC;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Dig_BitTimeZone;
 
                 // Same scan rule as group 17: bit 3 of Dig_isBitCtrl_1 is cleared when
                 // isScan_Enable is false.
@@ -318,48 +318,48 @@ namespace MiteDor.Models.DP
                     chn.Dig_isBitCtrl_1 = (byte)(chn.Dig_isBitCtrl_1 & 0xF7);
                 }
 
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Dig_isBitCtrl_1;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Dig_isBitCtrl_2;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Dig_isBitCtrl_3;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Dig_isBitCtrl_4;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Dig_RoamList;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Dig_RcvGroupList;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Dig_CallList;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Dig_isBitCtrl_1;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Dig_isBitCtrl_2;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Dig_isBitCtrl_3;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Dig_isBitCtrl_4;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Dig_RoamList;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Dig_RcvGroupList;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Dig_CallList;
 
                 convert = BitConverter.GetBytes(chn.Dig_GpsJumpChnList);
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[1];
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[0];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[1];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[0];
 
                 convert = BitConverter.GetBytes(chn.Dig_RRSJumpChnList);
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[1];
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[0];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[1];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[0];
 
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Dig_AlarmList;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Dig_BitTxPara_1;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Dig_BitTxPara_2;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Dig_BitEncrypt_Base;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Dig_BitEncrypt_Time1;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Dig_BitEncrypt_Time2;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Dig_AlarmList;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Dig_BitTxPara_1;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Dig_BitTxPara_2;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Dig_BitEncrypt_Base;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Dig_BitEncrypt_Time1;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Dig_BitEncrypt_Time2;
                 // Entry offsets 56 to 64 stay 0, so the analog block starts at 65.
-                xishu += 9;
+                offset += 9;
 
 
 
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Ana_BitAnaPara_1;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Ana_BitCmdType;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Ana_isBitCtrl_1;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Ana_isBitCtrl_2;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Ana_BitTRToneType;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Ana_RxToneCTCSS;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Ana_RxToneDCS;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Ana_TxToneCTCSS;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Ana_TxToneDCS;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Ana_BitRcvPara_1;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Ana_BitRcvPara_2;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Ana_RcvAutoResetTime;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Ana_BitTxPara;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Ana_AlarmList;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.ScanList;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Ana_BitAnaPara_1;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Ana_BitCmdType;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Ana_isBitCtrl_1;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Ana_isBitCtrl_2;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Ana_BitTRToneType;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Ana_RxToneCTCSS;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Ana_RxToneDCS;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Ana_TxToneCTCSS;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Ana_TxToneDCS;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Ana_BitRcvPara_1;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Ana_BitRcvPara_2;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Ana_RcvAutoResetTime;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Ana_BitTxPara;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Ana_AlarmList;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.ScanList;
             }
         }
 
@@ -369,13 +369,13 @@ namespace MiteDor.Models.DP
         /// </summary>
         public void Flash_DM_ChnGroup_20_Init()
         {
-            int xishu = 0;
+            int offset = 0;
             byte[] convert = new byte[4];
 
 
             // 1 + 80 * ChnNum must not exceed DM_CHN_SIZE - 2.
             xmlMdWriteData.DalFlashOutBuff = new byte[MidaVel.XmlDal.DM_CHN_SIZE - 2];
-            xmlMdWriteData.DalFlashOutBuff[xishu++] = (byte)xmlMdWriteData.D_DM_ChnGroup_Structs_20.ChnNum;
+            xmlMdWriteData.DalFlashOutBuff[offset++] = (byte)xmlMdWriteData.D_DM_ChnGroup_Structs_20.ChnNum;
 
             for (int j = 0; j < xmlMdWriteData.D_DM_ChnGroup_Structs_20.ChnNum; j++)
             {
@@ -384,41 +384,41 @@ namespace MiteDor.Models.DP
 
                 // High byte first; only the low 16 bits of ChnID are kept.
                 convert = BitConverter.GetBytes(chn.ChnID);
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[1];
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[0];
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.ChnMode;
-                // xishu is passed by value, so the next line skips the 16 name bytes.
-                FlashOutBuff_16_Init(chn.ChnName, xishu);
-                xishu += 16;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[1];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[0];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.ChnMode;
+                // offset is passed by value, so the next line skips the 16 name bytes.
+                FlashOutBuff_16_Init(chn.ChnName, offset);
+                offset += 16;
                 convert = BitConverter.GetBytes(chn.RcvFreq);
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[3];
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[2];
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[1];
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[0];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[3];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[2];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[1];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[0];
 
                 convert = BitConverter.GetBytes(chn.SendFreq);
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[3];
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[2];
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[1];
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[0];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[3];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[2];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[1];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[0];
 
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.BitCtrl;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.BitCtrl;
 
                 convert = BitConverter.GetBytes(chn.Dig_Local_ID);
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[3];
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[2];
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[1];
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[0];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[3];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[2];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[1];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[0];
 
                 convert = BitConverter.GetBytes(chn.Dig_Group_ID);
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[3];
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[2];
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[1];
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[0];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[3];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[2];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[1];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[0];
 
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Dig_RxCC;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Dig_TxCC;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Dig_BitTimeZone;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Dig_RxCC;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Dig_TxCC;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Dig_BitTimeZone;
 
                 // Same scan rule as group 17: bit 3 of Dig_isBitCtrl_1 is cleared when
                 // isScan_Enable is false.
@@ -427,48 +427,48 @@ namespace MiteDor.Models.DP
                     chn.Dig_isBitCtrl_1 = (byte)(chn.Dig_isBitCtrl_1 & 0xF7);
                 }
 
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Dig_isBitCtrl_1;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Dig_isBitCtrl_2;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Dig_isBitCtrl_3;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Dig_isBitCtrl_4;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Dig_RoamList;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Dig_RcvGroupList;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Dig_CallList;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Dig_isBitCtrl_1;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Dig_isBitCtrl_2;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Dig_isBitCtrl_3;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Dig_isBitCtrl_4;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Dig_RoamList;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Dig_RcvGroupList;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Dig_CallList;
 
                 convert = BitConverter.GetBytes(chn.Dig_GpsJumpChnList);
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[1];
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[0];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[1];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[0];
 
                 convert = BitConverter.GetBytes(chn.Dig_RRSJumpChnList);
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[1];
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = convert[0];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[1];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = convert[0];
 
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Dig_AlarmList;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Dig_BitTxPara_1;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Dig_BitTxPara_2;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Dig_BitEncrypt_Base;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Dig_BitEncrypt_Time1;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Dig_BitEncrypt_Time2;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Dig_AlarmList;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Dig_BitTxPara_1;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Dig_BitTxPara_2;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Dig_BitEncrypt_Base;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Dig_BitEncrypt_Time1;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Dig_BitEncrypt_Time2;
                 // Entry offsets 56 to 64 stay 0, so the analog block starts at 65.
-                xishu += 9;
+                offset += 9;
 
 
 
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Ana_BitAnaPara_1;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Ana_BitCmdType;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Ana_isBitCtrl_1;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Ana_isBitCtrl_2;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Ana_BitTRToneType;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Ana_RxToneCTCSS;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Ana_RxToneDCS;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Ana_TxToneCTCSS;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Ana_TxToneDCS;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Ana_BitRcvPara_1;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Ana_BitRcvPara_2;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Ana_RcvAutoResetTime;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Ana_BitTxPara;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.Ana_AlarmList;
-                xmlMdWriteData.DalFlashOutBuff[xishu++] = chn.ScanList;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Ana_BitAnaPara_1;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Ana_BitCmdType;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Ana_isBitCtrl_1;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Ana_isBitCtrl_2;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Ana_BitTRToneType;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Ana_RxToneCTCSS;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Ana_RxToneDCS;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Ana_TxToneCTCSS;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Ana_TxToneDCS;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Ana_BitRcvPara_1;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Ana_BitRcvPara_2;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Ana_RcvAutoResetTime;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Ana_BitTxPara;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.Ana_AlarmList;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = chn.ScanList;
             }
         }
     }
