@@ -12,9 +12,9 @@ namespace MiteDor.Models.DP
         /// </summary>
         public void Flash_DM_ChnGroup_9_Init()
         {
-            // DMNum is the running write offset into the output buffer; every field advances it,
+            // offset is the running write offset into the output buffer; every field advances it,
             // so the order of the writes below is the on-flash layout.
-            int DMNum = 0;
+            int offset = 0;
             byte[] ByteTemp = new byte[4];
 
             // A fresh zero-filled buffer is allocated on every call, so anything not explicitly
@@ -24,7 +24,7 @@ namespace MiteDor.Models.DP
             xmlMdWriteData.DalFlashOutBuff = new byte[XmlDal.DM_CHN_SIZE - 2];
 
             // 前面应该没有使用两个字节，原因不知道
-            xmlMdWriteData.DalFlashOutBuff[DMNum++] =
+            xmlMdWriteData.DalFlashOutBuff[offset++] =
                 (byte)xmlMdWriteData.D_DM_ChnGroup_Structs_9.ChnNum;
 
             // Each pass emits one fixed-size channel record. With ChnNum of zero only the count
@@ -44,52 +44,52 @@ namespace MiteDor.Models.DP
                 // ChnID is written high byte first, taking only the low two bytes of
                 // BitConverter's little-endian output; e.g. 0x0102 becomes 01 02. Any bits above
                 // the low 16 are dropped.
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[1];
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[0];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[1];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[0];
 
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.ChnMode;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.ChnMode;
 
-                // The name fills a fixed 16-byte slot starting at DMNum; DMNum is advanced by hand
+                // The name fills a fixed 16-byte slot starting at offset; offset is advanced by hand
                 // afterwards, so the slot width here must match what FlashOutBuff_16_Init writes.
-                FlashOutBuff_16_Init(xmlData0.ChnName, DMNum);   //长字符串
-                DMNum += 16;
+                FlashOutBuff_16_Init(xmlData0.ChnName, offset);   //长字符串
+                offset += 16;
 
                 ByteTemp = BitConverter.GetBytes(xmlData0.RcvFreq);
                 // Frequencies go out big-endian (most significant byte first) by reversing
                 // BitConverter's little-endian bytes; e.g. 0x1A2B3C4D is written as 1A 2B 3C 4D.
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[3];
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[2];
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[1];
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[0];   //Rx
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[3];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[2];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[1];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[0];   //Rx
 
                 ByteTemp = BitConverter.GetBytes(xmlData0.SendFreq);
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[3];
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[2];
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[1];
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[0];  //Tx
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[3];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[2];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[1];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[0];  //Tx
 
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.BitCtrl;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.BitCtrl;
 
                 // 数字部分
                 ByteTemp = BitConverter.GetBytes(xmlData0.Dig_Local_ID);
                 // Local and group IDs are four bytes each, written most significant byte first
                 // like the frequencies.
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[3];
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[2];
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[1];
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[0];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[3];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[2];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[1];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[0];
 
                 ByteTemp = BitConverter.GetBytes(xmlData0.Dig_Group_ID);
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[3];
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[2];
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[1];
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[0];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[3];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[2];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[1];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[0];
 
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Dig_RxCC;
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Dig_TxCC;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Dig_RxCC;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Dig_TxCC;
 
 
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Dig_BitTimeZone;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Dig_BitTimeZone;
 
                 if (xmlMdWriteData.D_Dal_MEIDetail_Structs.isScan_Enable == false)
                 {
@@ -99,65 +99,65 @@ namespace MiteDor.Models.DP
                     // channel from a device without scanning.
                     xmlData0.Dig_isBitCtrl_1 &= 0xF7;        //强制扫描关闭
                 }
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Dig_isBitCtrl_1;
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Dig_isBitCtrl_2;
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Dig_isBitCtrl_3;
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Dig_isBitCtrl_4;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Dig_isBitCtrl_1;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Dig_isBitCtrl_2;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Dig_isBitCtrl_3;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Dig_isBitCtrl_4;
 
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Dig_RoamList;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Dig_RoamList;
 
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Dig_RcvGroupList;
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Dig_CallList;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Dig_RcvGroupList;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Dig_CallList;
 
                 ByteTemp = BitConverter.GetBytes(xmlData0.Dig_GpsJumpChnList);
                 // The jump-channel list values take two bytes each, high byte first; only the low
                 // 16 bits are kept.
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[1];
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[0];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[1];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[0];
 
                 ByteTemp = BitConverter.GetBytes(xmlData0.Dig_RRSJumpChnList);
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[1];
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[0];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[1];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[0];
 
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Dig_AlarmList;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Dig_AlarmList;
 
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Dig_BitTxPara_1;
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Dig_BitTxPara_2;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Dig_BitTxPara_1;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Dig_BitTxPara_2;
 
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Dig_BitEncrypt_Base;
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Dig_BitEncrypt_Time1;
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Dig_BitEncrypt_Time2;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Dig_BitEncrypt_Base;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Dig_BitEncrypt_Time1;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Dig_BitEncrypt_Time2;
 
                 // Nine bytes are skipped without being written, so they stay zero from the fresh
                 // buffer. The analog fields that follow sit at fixed offsets after this gap, so
                 // removing or resizing the skip shifts every later field in the record.
-                DMNum += 9;//子信道数字加密和信令跳频，暂不处理  ---存储
+                offset += 9;//子信道数字加密和信令跳频，暂不处理  ---存储
 
                 // 模拟部分
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Ana_BitAnaPara_1;
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Ana_BitCmdType;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Ana_BitAnaPara_1;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Ana_BitCmdType;
 
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Ana_isBitCtrl_1;
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Ana_isBitCtrl_2;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Ana_isBitCtrl_1;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Ana_isBitCtrl_2;
 
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Ana_BitTRToneType;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Ana_BitTRToneType;
 
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Ana_RxToneCTCSS;
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Ana_RxToneDCS;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Ana_RxToneCTCSS;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Ana_RxToneDCS;
 
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Ana_TxToneCTCSS;
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Ana_TxToneDCS;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Ana_TxToneCTCSS;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Ana_TxToneDCS;
 
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Ana_BitRcvPara_1;
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Ana_BitRcvPara_2;
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Ana_RcvAutoResetTime;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Ana_BitRcvPara_1;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Ana_BitRcvPara_2;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Ana_RcvAutoResetTime;
 
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Ana_BitTxPara;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Ana_BitTxPara;
 
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Ana_AlarmList;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Ana_AlarmList;
 
                 // ScanList is the last byte of the record; the next channel starts right after it.
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.ScanList;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.ScanList;
 
             }
         }
@@ -167,13 +167,13 @@ namespace MiteDor.Models.DP
         /// </summary>
         public void Flash_DM_ChnGroup_10_Init()
         {
-            int DMNum = 0;
+            int offset = 0;
             byte[] ByteTemp = new byte[4];
 
             xmlMdWriteData.DalFlashOutBuff = new byte[XmlDal.DM_CHN_SIZE - 2];
 
             // 前面应该没有使用两个字节，原因不知道
-            xmlMdWriteData.DalFlashOutBuff[DMNum++] =
+            xmlMdWriteData.DalFlashOutBuff[offset++] =
                 (byte)xmlMdWriteData.D_DM_ChnGroup_Structs_10.ChnNum;
 
             for (int i = 0; i < xmlMdWriteData.D_DM_ChnGroup_Structs_10.ChnNum; i++)
@@ -186,46 +186,46 @@ namespace MiteDor.Models.DP
                 //固定信道参数部分
 
                 ByteTemp = BitConverter.GetBytes(xmlData0.ChnID);
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[1];
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[0];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[1];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[0];
 
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.ChnMode;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.ChnMode;
 
-                FlashOutBuff_16_Init(xmlData0.ChnName, DMNum);   //长字符串
-                DMNum += 16;
+                FlashOutBuff_16_Init(xmlData0.ChnName, offset);   //长字符串
+                offset += 16;
 
                 ByteTemp = BitConverter.GetBytes(xmlData0.RcvFreq);
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[3];
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[2];
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[1];
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[0];   //Rx
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[3];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[2];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[1];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[0];   //Rx
 
                 ByteTemp = BitConverter.GetBytes(xmlData0.SendFreq);
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[3];
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[2];
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[1];
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[0];  //Tx
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[3];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[2];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[1];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[0];  //Tx
 
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.BitCtrl;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.BitCtrl;
 
                 // 数字部分
                 ByteTemp = BitConverter.GetBytes(xmlData0.Dig_Local_ID);
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[3];
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[2];
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[1];
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[0];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[3];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[2];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[1];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[0];
 
                 ByteTemp = BitConverter.GetBytes(xmlData0.Dig_Group_ID);
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[3];
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[2];
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[1];
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[0];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[3];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[2];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[1];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[0];
 
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Dig_RxCC;
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Dig_TxCC;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Dig_RxCC;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Dig_TxCC;
 
 
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Dig_BitTimeZone;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Dig_BitTimeZone;
 
                 if (xmlMdWriteData.D_Dal_MEIDetail_Structs.isScan_Enable == false)
                 {
@@ -233,60 +233,60 @@ namespace MiteDor.Models.DP
                     // the device.
                     xmlData0.Dig_isBitCtrl_1 &= 0xF7;        //强制扫描关闭
                 }
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Dig_isBitCtrl_1;
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Dig_isBitCtrl_2;
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Dig_isBitCtrl_3;
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Dig_isBitCtrl_4;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Dig_isBitCtrl_1;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Dig_isBitCtrl_2;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Dig_isBitCtrl_3;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Dig_isBitCtrl_4;
 
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Dig_RoamList;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Dig_RoamList;
 
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Dig_RcvGroupList;
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Dig_CallList;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Dig_RcvGroupList;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Dig_CallList;
 
                 ByteTemp = BitConverter.GetBytes(xmlData0.Dig_GpsJumpChnList);
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[1];
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[0];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[1];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[0];
 
                 ByteTemp = BitConverter.GetBytes(xmlData0.Dig_RRSJumpChnList);
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[1];
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[0];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[1];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[0];
 
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Dig_AlarmList;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Dig_AlarmList;
 
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Dig_BitTxPara_1;
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Dig_BitTxPara_2;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Dig_BitTxPara_1;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Dig_BitTxPara_2;
 
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Dig_BitEncrypt_Base;
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Dig_BitEncrypt_Time1;
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Dig_BitEncrypt_Time2;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Dig_BitEncrypt_Base;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Dig_BitEncrypt_Time1;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Dig_BitEncrypt_Time2;
 
                 // Same 9-byte unwritten gap as group 9; it keeps the analog offsets aligned.
-                DMNum += 9;//子信道数字加密和信令跳频，暂不处理  ---存储
+                offset += 9;//子信道数字加密和信令跳频，暂不处理  ---存储
 
                 // 模拟部分
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Ana_BitAnaPara_1;
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Ana_BitCmdType;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Ana_BitAnaPara_1;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Ana_BitCmdType;
 
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Ana_isBitCtrl_1;
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Ana_isBitCtrl_2;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Ana_isBitCtrl_1;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Ana_isBitCtrl_2;
 
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Ana_BitTRToneType;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Ana_BitTRToneType;
 
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Ana_RxToneCTCSS;
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Ana_RxToneDCS;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Ana_RxToneCTCSS;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Ana_RxToneDCS;
 
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Ana_TxToneCTCSS;
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Ana_TxToneDCS;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Ana_TxToneCTCSS;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Ana_TxToneDCS;
 
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Ana_BitRcvPara_1;
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Ana_BitRcvPara_2;
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Ana_RcvAutoResetTime;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Ana_BitRcvPara_1;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Ana_BitRcvPara_2;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Ana_RcvAutoResetTime;
 
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Ana_BitTxPara;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Ana_BitTxPara;
 
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Ana_AlarmList;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Ana_AlarmList;
 
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.ScanList;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.ScanList;
 
             }
         }
@@ -296,13 +296,13 @@ namespace MiteDor.Models.DP
         /// </summary>
         public void Flash_DM_ChnGroup_11_Init()
         {
-            int DMNum = 0;
+            int offset = 0;
             byte[] ByteTemp = new byte[4];
 
             xmlMdWriteData.DalFlashOutBuff = new byte[XmlDal.DM_CHN_SIZE - 2];
 
             // 前面应该没有使用两个字节，原因不知道
-            xmlMdWriteData.DalFlashOutBuff[DMNum++] =
+            xmlMdWriteData.DalFlashOutBuff[offset++] =
                 (byte)xmlMdWriteData.D_DM_ChnGroup_Structs_11.ChnNum;
 
             for (int i = 0; i < xmlMdWriteData.D_DM_ChnGroup_Structs_11.ChnNum; i++)
@@ -315,107 +315,107 @@ namespace MiteDor.Models.DP
                 //固定信道参数部分
 
                 ByteTemp = BitConverter.GetBytes(xmlData0.ChnID);
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[1];
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[0];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[1];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[0];
 
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.ChnMode;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.ChnMode;
 
-                FlashOutBuff_16_Init(xmlData0.ChnName, DMNum);   //长字符串
-                DMNum += 16;
+                FlashOutBuff_16_Init(xmlData0.ChnName, offset);   //长字符串
+                offset += 16;
 
                 ByteTemp = BitConverter.GetBytes(xmlData0.RcvFreq);
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[3];
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[2];
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[1];
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[0];   //Rx
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[3];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[2];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[1];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[0];   //Rx
 
                 ByteTemp = BitConverter.GetBytes(xmlData0.SendFreq);
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[3];
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[2];
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[1];
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[0];  //Tx
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[3];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[2];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[1];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[0];  //Tx
 
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.BitCtrl;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.BitCtrl;
 
                 // 数字部分
                 ByteTemp = BitConverter.GetBytes(xmlData0.Dig_Local_ID);
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[3];
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[2];
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[1];
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[0];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[3];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[2];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[1];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[0];
 
                 ByteTemp = BitConverter.GetBytes(xmlData0.Dig_Group_ID);
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[3];
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[2];
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[1];
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[0];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[3];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[2];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[1];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[0];
 
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Dig_RxCC;
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Dig_TxCC;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Dig_RxCC;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Dig_TxCC;
 
 
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Dig_BitTimeZone;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Dig_BitTimeZone;
 
                 if (xmlMdWriteData.D_Dal_MEIDetail_Structs.isScan_Enable == false)
                 {
                     // Bit 3 is cleared here too when the device cannot scan.
                     xmlData0.Dig_isBitCtrl_1 &= 0xF7;        //强制扫描关闭
                 }
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Dig_isBitCtrl_1;
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Dig_isBitCtrl_2;
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Dig_isBitCtrl_3;
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Dig_isBitCtrl_4;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Dig_isBitCtrl_1;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Dig_isBitCtrl_2;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Dig_isBitCtrl_3;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Dig_isBitCtrl_4;
 
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Dig_RoamList;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Dig_RoamList;
 
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Dig_RcvGroupList;
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Dig_CallList;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Dig_RcvGroupList;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Dig_CallList;
 
                 ByteTemp = BitConverter.GetBytes(xmlData0.Dig_GpsJumpChnList);
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[1];
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[0];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[1];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[0];
 
                 ByteTemp = BitConverter.GetBytes(xmlData0.Dig_RRSJumpChnList);
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[1];
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[0];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[1];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[0];
 
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Dig_AlarmList;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Dig_AlarmList;
 
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Dig_BitTxPara_1;
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Dig_BitTxPara_2;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Dig_BitTxPara_1;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Dig_BitTxPara_2;
 
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Dig_BitEncrypt_Base;
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Dig_BitEncrypt_Time1;
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Dig_BitEncrypt_Time2;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Dig_BitEncrypt_Base;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Dig_BitEncrypt_Time1;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Dig_BitEncrypt_Time2;
 
                 // The same 9-byte gap is kept so this group's records have the same size as the
                 // other groups.
-                DMNum += 9;//子信道数字加密和信令跳频，暂不处理  ---存储
+                offset += 9;//子信道数字加密和信令跳频，暂不处理  ---存储
 
                 // 模拟部分
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Ana_BitAnaPara_1;
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Ana_BitCmdType;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Ana_BitAnaPara_1;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Ana_BitCmdType;
 
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Ana_isBitCtrl_1;
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Ana_isBitCtrl_2;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Ana_isBitCtrl_1;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Ana_isBitCtrl_2;
 
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Ana_BitTRToneType;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Ana_BitTRToneType;
 
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Ana_RxToneCTCSS;
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Ana_RxToneDCS;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Ana_RxToneCTCSS;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Ana_RxToneDCS;
 
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Ana_TxToneCTCSS;
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Ana_TxToneDCS;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Ana_TxToneCTCSS;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Ana_TxToneDCS;
 
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Ana_BitRcvPara_1;
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Ana_BitRcvPara_2;
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Ana_RcvAutoResetTime;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Ana_BitRcvPara_1;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Ana_BitRcvPara_2;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Ana_RcvAutoResetTime;
 
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Ana_BitTxPara;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Ana_BitTxPara;
 
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Ana_AlarmList;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Ana_AlarmList;
 
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.ScanList;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.ScanList;
 
             }
         }
@@ -425,13 +425,13 @@ namespace MiteDor.Models.DP
         /// </summary>
         public void Flash_DM_ChnGroup_12_Init()
         {
-            int DMNum = 0;
+            int offset = 0;
             byte[] ByteTemp = new byte[4];
 
             xmlMdWriteData.DalFlashOutBuff = new byte[XmlDal.DM_CHN_SIZE - 2];
 
             // 前面应该没有使用两个字节，原因不知道
-            xmlMdWriteData.DalFlashOutBuff[DMNum++] =
+            xmlMdWriteData.DalFlashOutBuff[offset++] =
                 (byte)xmlMdWriteData.D_DM_ChnGroup_Structs_12.ChnNum;
 
             for (int i = 0; i < xmlMdWriteData.D_DM_ChnGroup_Structs_12.ChnNum; i++)
@@ -444,106 +444,106 @@ namespace MiteDor.Models.DP
                 //固定信道参数部分
 
                 ByteTemp = BitConverter.GetBytes(xmlData0.ChnID);
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[1];
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[0];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[1];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[0];
 
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.ChnMode;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.ChnMode;
 
-                FlashOutBuff_16_Init(xmlData0.ChnName, DMNum);   //长字符串
-                DMNum += 16;
+                FlashOutBuff_16_Init(xmlData0.ChnName, offset);   //长字符串
+                offset += 16;
 
                 ByteTemp = BitConverter.GetBytes(xmlData0.RcvFreq);
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[3];
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[2];
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[1];
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[0];   //Rx
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[3];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[2];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[1];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[0];   //Rx
 
                 ByteTemp = BitConverter.GetBytes(xmlData0.SendFreq);
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[3];
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[2];
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[1];
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[0];  //Tx
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[3];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[2];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[1];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[0];  //Tx
 
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.BitCtrl;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.BitCtrl;
 
                 // 数字部分
                 ByteTemp = BitConverter.GetBytes(xmlData0.Dig_Local_ID);
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[3];
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[2];
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[1];
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[0];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[3];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[2];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[1];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[0];
 
                 ByteTemp = BitConverter.GetBytes(xmlData0.Dig_Group_ID);
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[3];
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[2];
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[1];
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[0];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[3];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[2];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[1];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[0];
 
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Dig_RxCC;
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Dig_TxCC;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Dig_RxCC;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Dig_TxCC;
 
 
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Dig_BitTimeZone;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Dig_BitTimeZone;
 
                 if (xmlMdWriteData.D_Dal_MEIDetail_Structs.isScan_Enable == false)
                 {
                     // Bit 3 is cleared when scanning is unsupported, as in the other groups.
                     xmlData0.Dig_isBitCtrl_1 &= 0xF7;        //强制扫描关闭
                 }
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Dig_isBitCtrl_1;
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Dig_isBitCtrl_2;
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Dig_isBitCtrl_3;
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Dig_isBitCtrl_4;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Dig_isBitCtrl_1;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Dig_isBitCtrl_2;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Dig_isBitCtrl_3;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Dig_isBitCtrl_4;
 
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Dig_RoamList;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Dig_RoamList;
 
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Dig_RcvGroupList;
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Dig_CallList;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Dig_RcvGroupList;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Dig_CallList;
 
                 ByteTemp = BitConverter.GetBytes(xmlData0.Dig_GpsJumpChnList);
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[1];
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[0];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[1];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[0];
 
                 ByteTemp = BitConverter.GetBytes(xmlData0.Dig_RRSJumpChnList);
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[1];
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = ByteTemp[0];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[1];
+                xmlMdWriteData.DalFlashOutBuff[offset++] = ByteTemp[0];
 
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Dig_AlarmList;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Dig_AlarmList;
 
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Dig_BitTxPara_1;
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Dig_BitTxPara_2;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Dig_BitTxPara_1;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Dig_BitTxPara_2;
 
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Dig_BitEncrypt_Base;
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Dig_BitEncrypt_Time1;
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Dig_BitEncrypt_Time2;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Dig_BitEncrypt_Base;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Dig_BitEncrypt_Time1;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Dig_BitEncrypt_Time2;
 
                 // The same 9-byte unwritten gap, left as zero.
-                DMNum += 9;//子信道数字加密和信令跳频，暂不处理  ---存储
+                offset += 9;//子信道数字加密和信令跳频，暂不处理  ---存储
 
                 // 模拟部分
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Ana_BitAnaPara_1;
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Ana_BitCmdType;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Ana_BitAnaPara_1;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Ana_BitCmdType;
 
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Ana_isBitCtrl_1;
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Ana_isBitCtrl_2;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Ana_isBitCtrl_1;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Ana_isBitCtrl_2;
 
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Ana_BitTRToneType;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Ana_BitTRToneType;
 
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Ana_RxToneCTCSS;
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Ana_RxToneDCS;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Ana_RxToneCTCSS;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Ana_RxToneDCS;
 
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Ana_TxToneCTCSS;
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Ana_TxToneDCS;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Ana_TxToneCTCSS;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Ana_TxToneDCS;
 
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Ana_BitRcvPara_1;
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Ana_BitRcvPara_2;
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Ana_RcvAutoResetTime;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Ana_BitRcvPara_1;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Ana_BitRcvPara_2;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Ana_RcvAutoResetTime;
 
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Ana_BitTxPara;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Ana_BitTxPara;
 
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.Ana_AlarmList;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.Ana_AlarmList;
 
-                xmlMdWriteData.DalFlashOutBuff[DMNum++] = xmlData0.ScanList;
+                xmlMdWriteData.DalFlashOutBuff[offset++] = xmlData0.ScanList;
 
             }
         }
