@@ -48,13 +48,13 @@ namespace MiteDor.Models.DP
             //Flash[0x17]I数字接收增益调整
             xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.DigRxGain;
             //Flash[0x18]补足本端监听成品
-            xmlMdWriteData.DalFlashOutBuff[i++] = (byte)xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.isLocalMonitor_RD;
+            xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.isLocalMonitor_RD;
             //Flash[0x19]补足本端优先占用
-            xmlMdWriteData.DalFlashOutBuff[i++] = (byte)xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.isLocalPTTPrio_RD;
+            xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.isLocalPTTPrio_RD;
             //Flash[0x1A]菜单语言
             xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.Language;
             //Flash[0x1B]语音广播语言
-            xmlMdWriteData.DalFlashOutBuff[i++] = (byte)xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.VoiceBroadLanguage;
+            xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.VoiceBroadLanguage;
             //Flash[0x1C]模拟信道默认工作方式
             xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.WorkMode_MD;
             //Flash[0x1D]数字PXXX信道默认工作方式
@@ -66,13 +66,13 @@ namespace MiteDor.Models.DP
             //Flash[0x20]礼貌用语
             xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.PoliteType;
             //Flash[0x21]无线静默
-            xmlMdWriteData.DalFlashOutBuff[i++] = (byte)xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.isRadioSilent;
+            xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.isRadioSilent;
             //Flash[0x22]按键音
-            xmlMdWriteData.DalFlashOutBuff[i++] = (byte)xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.isKeyTone;
+            xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.isKeyTone;
             //Flash[0x23]消息音
-            xmlMdWriteData.DalFlashOutBuff[i++] = (byte)xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.isMessTone;
+            xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.isMessTone;
             //Flash[0x24]呼叫音
-            xmlMdWriteData.DalFlashOutBuff[i++] = (byte)xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.isCallTone;
+            xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.isCallTone;
             //Flash[0x25]GPS串口速率
             xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.GpsCommRate;
             //Flash[0x26]调试串口速率BPS值
@@ -95,7 +95,7 @@ namespace MiteDor.Models.DP
             //Flash[0x2D]启动回显
             xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.StartEchoInfo;
             //Flash[0x2E]整机密码使能
-            xmlMdWriteData.DalFlashOutBuff[i++] = (byte)xmlMdWriteData.D_Dev_GroupBuf_Structs_Clone.D_Dev_BasePara.isDevPassword;
+            xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs_Clone.D_Dev_BasePara.isDevPassword;
             //Flash[0x2F]整机密码
             FlashOutBuff_16_Init(xmlMdWriteData.D_Dev_GroupBuf_Structs_Clone.D_Dev_BasePara.DevPassword, i);
             // The password fields advance i by only 6 even though they are filled by the same
@@ -103,21 +103,21 @@ namespace MiteDor.Models.DP
             // so the following field sits six bytes on.
             i += 6;
             //Flash[0x35]程控改写密码使能
-            xmlMdWriteData.DalFlashOutBuff[i++] = (byte)xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.isWriteParaPassword;
+            xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.isWriteParaPassword;
             //Flash[0x36]程控改写密码
             FlashOutBuff_16_Init(xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.WriteParaPassword, i);
             i += 6;
             //Flash[0x3C]密码试探次数
             xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.WriteParaWrongTime;
             //Flash[0x3D]程控读取密码使能
-            xmlMdWriteData.DalFlashOutBuff[i++] = (byte)xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.isReadParaPassword;
+            xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.isReadParaPassword;
             //Flash[0x3E]程控读取密码
             FlashOutBuff_16_Init(xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.ReadParaPassword, i);
             i += 6;
             //Flash[0x44]密码试探次数
             xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.ReadParaWrongTime;
             //Flash[0x45]带密码开关机使能
-            xmlMdWriteData.DalFlashOutBuff[i++] = (byte)xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.isPhoneLock;
+            xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.isPhoneLock;
             //Flash[0x46]制作日期
             xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.ProgrameDate.Remove(0);
             // The date string is built with the machine's current culture, so its length and
@@ -141,13 +141,13 @@ namespace MiteDor.Models.DP
             //Flash[0x63] 备用
             xmlMdWriteData.DalFlashOutBuff[i++] = 0;
             //Flash[0x64] 数字语音FEC10表功能 1有效，0无效
-            xmlMdWriteData.DalFlashOutBuff[i++] = (byte)xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.isVoiceFECEnable_RD;
+            xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.isVoiceFECEnable_RD;
             //Flash[0x65] 数字强制校验
             xmlMdWriteData.DalFlashOutBuff[i++] = 0;
             //Flash[0x66]键精呼叫键
             xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.CallKeySet;
             //Flash[0x67]走直连信令
-            xmlMdWriteData.DalFlashOutBuff[i++] = (byte)xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.isMessWithMoto;
+            xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.isMessWithMoto;
             //Flash[0x68]本机IP地址
             us_temp = BitConverter.GetBytes(xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.Local_IP);
             // IPv4 addresses are written most significant byte first. If Local_IP holds
@@ -181,15 +181,15 @@ namespace MiteDor.Models.DP
             //Flash[0x78]定位器协议类型
             xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.LocationMode;
             //Flash[0x79]基站应用
-            xmlMdWriteData.DalFlashOutBuff[i++] = (byte)xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.isBaseStation;
+            xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.isBaseStation;
             //Flash[0x7A]DM拨打规则
-            xmlMdWriteData.DalFlashOutBuff[i++] = (byte)xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.DMDialRule;
+            xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.DMDialRule;
             //Flash[0x7B]DM消息发送方式
-            xmlMdWriteData.DalFlashOutBuff[i++] = (byte)xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.isTMMessType;
+            xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.isTMMessType;
             //Flash[0x7C]BID与Tail端序
             xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.isBidEndian;
             //Flash[0x7D]CRC校验
-            xmlMdWriteData.DalFlashOutBuff[i++] = (byte)xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.CRCCheck;
+            xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.CRCCheck;
             //Flash[0x7E]CPS查看码
             for (int z = 0; z < 16; z++)
             {
@@ -198,57 +198,57 @@ namespace MiteDor.Models.DP
                 xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.CPSCode[z];
             }
             //Flash[0x8E]录音回放使能
-            xmlMdWriteData.DalFlashOutBuff[i++] = (byte)xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.isRecord;
+            xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.isRecord;
             //Flash[0x8F]语音广播使能
-            xmlMdWriteData.DalFlashOutBuff[i++] = (byte)xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.isVoiceBro;
+            xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.isVoiceBro;
             //Flash[0x90]空闲扫描
-            xmlMdWriteData.DalFlashOutBuff[i++] = (byte)xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.isIdleShark;
+            xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.isIdleShark;
             //Flash[0x91]信令提示音使能
-            xmlMdWriteData.DalFlashOutBuff[i++] = (byte)xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.isServerTone;
+            xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.isServerTone;
             //Flash[0x92]静音功能
-            xmlMdWriteData.DalFlashOutBuff[i++] = (byte)xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.isBDOnly;
+            xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_BasePara.isBDOnly;
             // Skips from 0x93 to 0xCB (0x93 + 56 = 0xCB). The skipped bytes keep the zero value of
             // the newly created buffer. The encryption block has to start exactly at 0xCB.
             i += 56;
             //加密与组呼
             //Flash[0xCB]加扰 
-            xmlMdWriteData.DalFlashOutBuff[i++] = (byte)xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_FuncCtrl.isScramble;
+            xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_FuncCtrl.isScramble;
             //Flash[0xCC]基本加密
-            xmlMdWriteData.DalFlashOutBuff[i++] = (byte)xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_FuncCtrl.isBasicEncrypt;
+            xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_FuncCtrl.isBasicEncrypt;
             //Flash[0xCD]高级加密QT
-            xmlMdWriteData.DalFlashOutBuff[i++] = (byte)xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_FuncCtrl.isSeniorEncryptQT;
+            xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_FuncCtrl.isSeniorEncryptQT;
             //Flash[0xCE]高级加密DMRA
-            xmlMdWriteData.DalFlashOutBuff[i++] = (byte)xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_FuncCtrl.isSeniorEncryptDMRA;
+            xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_FuncCtrl.isSeniorEncryptDMRA;
             //Flash[0xCF]漫游
-            xmlMdWriteData.DalFlashOutBuff[i++] = (byte)xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_FuncCtrl.isRoam;
+            xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_FuncCtrl.isRoam;
             //Flash[0xD0]优先打断
-            xmlMdWriteData.DalFlashOutBuff[i++] = (byte)xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_FuncCtrl.isPrioInterupt;
+            xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_FuncCtrl.isPrioInterupt;
             //Flash[0xD1]远程监听
-            xmlMdWriteData.DalFlashOutBuff[i++] = (byte)xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_FuncCtrl.isRemoteMonitor;
+            xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_FuncCtrl.isRemoteMonitor;
             //Flash[0xD2]
             xmlMdWriteData.DalFlashOutBuff[i++] = 0;
             //Flash[0xD3]旋钮关机
-            xmlMdWriteData.DalFlashOutBuff[i++] = (byte)xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_FuncCtrl.isBanKnobShutdown;
+            xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_FuncCtrl.isBanKnobShutdown;
             // These seven writes continue from 0xD4 with no address comments. The order shown is
             // the layout, ending at 0xDA.
-            xmlMdWriteData.DalFlashOutBuff[i++] = (byte)xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_FuncCtrl.isNarrowBandOnly;
-            xmlMdWriteData.DalFlashOutBuff[i++] = (byte)xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_FuncCtrl.isIPLink_RD;
-            xmlMdWriteData.DalFlashOutBuff[i++] = (byte)xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_FuncCtrl.isScramble_RD;
-            xmlMdWriteData.DalFlashOutBuff[i++] = (byte)xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_FuncCtrl.isBasicEncrypt_RD;
-            xmlMdWriteData.DalFlashOutBuff[i++] = (byte)xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_FuncCtrl.isSeniorEncryptQT_RD;
-            xmlMdWriteData.DalFlashOutBuff[i++] = (byte)xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_FuncCtrl.isSeniorEncryptDMRA_RD;
+            xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_FuncCtrl.isNarrowBandOnly;
+            xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_FuncCtrl.isIPLink_RD;
+            xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_FuncCtrl.isScramble_RD;
+            xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_FuncCtrl.isBasicEncrypt_RD;
+            xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_FuncCtrl.isSeniorEncryptQT_RD;
+            xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_FuncCtrl.isSeniorEncryptDMRA_RD;
             // The _RD writes above end at 0xDA. Adding 100 brings i to 0x13E, the first
             // microphone/AGC address.
             i += 100;
             //发射相关
             //Flash[0x13E]动态内置话筒AGC
-            xmlMdWriteData.DalFlashOutBuff[i++] = (byte)xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_MIC_VC.isDigMicAGC;
+            xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_MIC_VC.isDigMicAGC;
             //Flash[0x13F]模拟内置话筒AGC
-            xmlMdWriteData.DalFlashOutBuff[i++] = (byte)xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_MIC_VC.isAnaMicAGC;
+            xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_MIC_VC.isAnaMicAGC;
             //Flash[0x140]声音反馈
-            xmlMdWriteData.DalFlashOutBuff[i++] = (byte)xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_MIC_VC.isSoundFeedBackCtrl;
+            xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_MIC_VC.isSoundFeedBackCtrl;
             //Flash[0x141]话柄插入开话筒
-            xmlMdWriteData.DalFlashOutBuff[i++] = (byte)xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_MIC_VC.isMicSoundOut_MD;
+            xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_MIC_VC.isMicSoundOut_MD;
             //Flash[0x142]AGC动态范围 Min
             xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_MIC_VC.AGCDynmRankMin;
             //Flash[0x143]AGC动态范围 Max
@@ -312,9 +312,9 @@ namespace MiteDor.Models.DP
             //Flash[0x1B4]外置扬声器最大提示音增益
             xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_UICtrl.OutlayMaxTipsVolumeGain;
             //Flash[0x1B5]音质增强
-            xmlMdWriteData.DalFlashOutBuff[i++] = (byte)xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_UICtrl.isTrebleEnhance;
+            xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_UICtrl.isTrebleEnhance;
             //Flash[0x1B6]音质优化
-            xmlMdWriteData.DalFlashOutBuff[i++] = (byte)xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_UICtrl.isToneQualityOptimize;
+            xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_UICtrl.isToneQualityOptimize;
             //Flash[0x1B7]音质优化最大音量
             xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_UICtrl.ToneQualityOptimizeMaxV;
             //Flash[0x1B8]隐藏模式使能
@@ -330,21 +330,21 @@ namespace MiteDor.Models.DP
             //Flash[0x1BD]按键锁功能
             xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_UICtrl.isKeyLock;
             //Flash[0x1BE]锁TK
-            xmlMdWriteData.DalFlashOutBuff[i++] = (byte)xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_UICtrl.isLockTK_KL;
+            xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_UICtrl.isLockTK_KL;
             //Flash[0x1BF]锁P1键
-            xmlMdWriteData.DalFlashOutBuff[i++] = (byte)xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_UICtrl.isLockP1_KL;
+            xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_UICtrl.isLockP1_KL;
             //Flash[0x1C0]锁P2键
-            xmlMdWriteData.DalFlashOutBuff[i++] = (byte)xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_UICtrl.isLockP2_KL;
+            xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_UICtrl.isLockP2_KL;
             //Flash[0x1C1]锁SK1
-            xmlMdWriteData.DalFlashOutBuff[i++] = (byte)xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_UICtrl.isLockSK1_KL;
+            xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_UICtrl.isLockSK1_KL;
             //Flash[0x1C2]锁SK2
-            xmlMdWriteData.DalFlashOutBuff[i++] = (byte)xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_UICtrl.isLockSK2_KL;
+            xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_UICtrl.isLockSK2_KL;
             //Flash[0x1C3]锁发射
-            xmlMdWriteData.DalFlashOutBuff[i++] = (byte)xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_UICtrl.isLockPTT_KL;
+            xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_UICtrl.isLockPTT_KL;
             //Flash[0x1C4]锁信道
-            xmlMdWriteData.DalFlashOutBuff[i++] = (byte)xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_UICtrl.isLockChanKnob_KL;
+            xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_UICtrl.isLockChanKnob_KL;
             //Flash[0x1C5]锁音量
-            xmlMdWriteData.DalFlashOutBuff[i++] = (byte)xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_UICtrl.isLockVolumeKnob_KL;
+            xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_UICtrl.isLockVolumeKnob_KL;
             //Flash[0x1C6]自动锁定时间
             xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_UICtrl.KeyLockDelay;
             //Flash[0x1C7]背光灯工作方式
@@ -358,7 +358,7 @@ namespace MiteDor.Models.DP
             //Flash[0x1CB]昼夜背景切换
             xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_UICtrl.Disp_Day_Night;
             //Flash[0x1CC]震动
-            xmlMdWriteData.DalFlashOutBuff[i++] = (byte)xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_UICtrl.isVibration;
+            xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_UICtrl.isVibration;
             // The two skips come after the last UI byte at 0x1CC. Starting from i = 0x1CD they add
             // 98 and then 100 to reach 0x293, where the module settings begin. They are kept as
             // two separate jumps, and they must move together if the UI block grows.
@@ -368,16 +368,16 @@ namespace MiteDor.Models.DP
             xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_Options.CommBand;
             xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_Options.FirMode;
             xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_Options.FirCloseTime;
-            xmlMdWriteData.DalFlashOutBuff[i++] = (byte)xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_Options.SpeechPA;
+            xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_Options.SpeechPA;
             xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_Options.GroundAlarmAngle;
             xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_Options.GroundAlarmTriger;
-            xmlMdWriteData.DalFlashOutBuff[i++] = (byte)xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_Options.isBluetooth;
-            xmlMdWriteData.DalFlashOutBuff[i++] = (byte)xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_Options.isBluetoothOpenDetect;
+            xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_Options.isBluetooth;
+            xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_Options.isBluetoothOpenDetect;
             xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_Options.SoundLightAlarmType;
             xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_Options.SoundLightAlarmHoldTime;
             xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_Options.SoundLightAlarmDelay;
             xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_Options.GPSType;
-            xmlMdWriteData.DalFlashOutBuff[i++] = (byte)xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_Options.isDigVoiceOut;
+            xmlMdWriteData.DalFlashOutBuff[i++] = xmlMdWriteData.D_Dev_GroupBuf_Structs.D_Dev_Options.isDigVoiceOut;
             // The module block is 13 bytes, 0x293 to 0x29F. Adding 99 puts the lease settings at
             // 0x303.
             i += 99;
