@@ -652,7 +652,7 @@ namespace MiteDor.UserControls
                 {
                     if (xmlDMDBase_PD.D_Dev_GroupBuf_Structs.D_Dev_BasePara.DMDialRule == 0)
                     {                      
-                        DailingRule_PDT_Hex_Str_Dll((Int32)(xmlDMDBase_PD.D_DM_BaseGroupBuf_Structs.D_DM_SetUp.Local_ID), 2, pOutNume);
+                        DailingRule_PDT_Hex_Str_Dll(xmlDMDBase_PD.D_DM_BaseGroupBuf_Structs.D_DM_SetUp.Local_ID, 2, pOutNume);
                         this.tbx_LocalID.Text = System.Text.Encoding.Default.GetString(pOutNume);
                     }
                     else
@@ -694,7 +694,7 @@ namespace MiteDor.UserControls
                             byte[] ig = new byte[1];
                             // The current ID is converted back to string form first, so that a
                             // rejected entry can be replaced with the previous text.
-                            DailingRule_PDT_Hex_Str_Dll((Int32)(xmlDMDBase_PD.D_DM_BaseGroupBuf_Structs.D_DM_SetUp.Local_ID), 2, pOutNume);
+                            DailingRule_PDT_Hex_Str_Dll(xmlDMDBase_PD.D_DM_BaseGroupBuf_Structs.D_DM_SetUp.Local_ID, 2, pOutNume);
                             inChar = (tbx_LocalID.Text + "\0").ToCharArray();
                             int Introp_dial = DailingRule_PDT_Str_Hex_Dll(inChar, type, ig);
                             // The entry is accepted only if the DLL parses it to a non-zero value
