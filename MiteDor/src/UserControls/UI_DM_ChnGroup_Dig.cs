@@ -750,7 +750,7 @@ namespace MiteDor.UserControls
             }
             // Frequencies are stored in Hz as ints and shown in MHz to six decimals; 410012500 is
             // shown as "410.012500".
-            double freqtmp = Convert.ToDouble(xmlDMChnGroupDig.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs[m_ChnID - 1].RcvFreq) / (Double)1000000;//接收频率
+            double freqtmp = Convert.ToDouble(xmlDMChnGroupDig.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs[m_ChnID - 1].RcvFreq) / 1000000;//接收频率
             tbx_Rcv_Freq.Text = freqtmp.ToString("#0.000000");
 
             if (xmlDMChnGroupDig.e_LangType == XmlDal.DalLangType.english)
@@ -820,7 +820,7 @@ namespace MiteDor.UserControls
                     }
                 }
             }
-            double freqtmp_2 = Convert.ToDouble(xmlDMChnGroupDig.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs[m_ChnID - 1].SendFreq) / (Double)1000000;//发送频率
+            double freqtmp_2 = Convert.ToDouble(xmlDMChnGroupDig.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs[m_ChnID - 1].SendFreq) / 1000000;//发送频率
             tbx_Send_Freq.Text = freqtmp_2.ToString("#0.000000");
             tbx_Freq_Offset.Text = xmlDMChnGroupDig.Freq_Offset;        //收发频偏
 
@@ -1204,7 +1204,7 @@ namespace MiteDor.UserControls
                     xmlDMChnGroupDig.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs[m_ChnID - 1].RcvFreq = 370012500;
                 }
             }
-            double freqtmp = Convert.ToDouble(xmlDMChnGroupDig.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs[m_ChnID - 1].RcvFreq) / (Double)1000000;//接收频率
+            double freqtmp = Convert.ToDouble(xmlDMChnGroupDig.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs[m_ChnID - 1].RcvFreq) / 1000000;//接收频率
             tbx_Rcv_Freq.Text = freqtmp.ToString("#0.000000");
             if (cmn_DailingRule.isFreqValid(xmlDMChnGroupDig.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs[m_ChnID - 1].SendFreq,
                 xmlDMChnGroupDig.D_Dev_MEI_Structs.s_Freq_Range, xmlDMChnGroupDig.D_Dev_MEI_Structs.BaseType) != 0)
@@ -1255,7 +1255,7 @@ namespace MiteDor.UserControls
                     }
                 }
             }
-            double freqtmp_2 = Convert.ToDouble(xmlDMChnGroupDig.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs[m_ChnID - 1].SendFreq) / (Double)1000000;//发送频率
+            double freqtmp_2 = Convert.ToDouble(xmlDMChnGroupDig.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs[m_ChnID - 1].SendFreq) / 1000000;//发送频率
             tbx_Send_Freq.Text = freqtmp_2.ToString("#0.000000");
             tbx_Freq_Offset.Text = xmlDMChnGroupDig.Freq_Offset;        //收发频偏
                                                                         //发射功率
@@ -1365,7 +1365,7 @@ namespace MiteDor.UserControls
                     xmlDMChnGroupDig.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs[m_ChnID - 1].RcvFreq = 370012500;
                 }
             }
-            double freqtmp = Convert.ToDouble(xmlDMChnGroupDig.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs[m_ChnID - 1].RcvFreq) / (Double)1000000;//接收频率
+            double freqtmp = Convert.ToDouble(xmlDMChnGroupDig.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs[m_ChnID - 1].RcvFreq) / 1000000;//接收频率
             tbx_Rcv_Freq.Text = freqtmp.ToString("#0.000000");
             if (cmn_DailingRule.isFreqValid(xmlDMChnGroupDig.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs[m_ChnID - 1].SendFreq,
                 xmlDMChnGroupDig.D_Dev_MEI_Structs.s_Freq_Range, xmlDMChnGroupDig.D_Dev_MEI_Structs.BaseType) != 0)
@@ -1416,7 +1416,7 @@ namespace MiteDor.UserControls
                     }
                 }
             }
-            double freqtmp_2 = Convert.ToDouble(xmlDMChnGroupDig.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs[m_ChnID - 1].SendFreq) / (Double)1000000;//发送频率
+            double freqtmp_2 = Convert.ToDouble(xmlDMChnGroupDig.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs[m_ChnID - 1].SendFreq) / 1000000;//发送频率
             tbx_Send_Freq.Text = freqtmp_2.ToString("#0.000000");
             tbx_Freq_Offset.Text = xmlDMChnGroupDig.Freq_Offset;        //收发频偏
 
@@ -1585,7 +1585,7 @@ namespace MiteDor.UserControls
                     xmlDMChnGroupDig.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs[m_ChnID - 1].RcvFreq = 370012500;
                 }
             }
-            double freqtmp = Convert.ToDouble(xmlDMChnGroupDig.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs[m_ChnID - 1].RcvFreq) / (Double)1000000;//接收频率
+            double freqtmp = Convert.ToDouble(xmlDMChnGroupDig.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs[m_ChnID - 1].RcvFreq) / 1000000;//接收频率
             tbx_Rcv_Freq.Text = freqtmp.ToString("#0.000000");
             if (cmn_DailingRule.isFreqValid(xmlDMChnGroupDig.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs[m_ChnID - 1].SendFreq,
                 xmlDMChnGroupDig.D_Dev_MEI_Structs.s_Freq_Range, xmlDMChnGroupDig.D_Dev_MEI_Structs.BaseType) != 0)
@@ -1636,7 +1636,7 @@ namespace MiteDor.UserControls
                     }
                 }
             }
-            double freqtmp_2 = Convert.ToDouble(xmlDMChnGroupDig.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs[m_ChnID - 1].SendFreq) / (Double)1000000;//发送频率
+            double freqtmp_2 = Convert.ToDouble(xmlDMChnGroupDig.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs[m_ChnID - 1].SendFreq) / 1000000;//发送频率
             tbx_Send_Freq.Text = freqtmp_2.ToString("#0.000000");
             tbx_Freq_Offset.Text = xmlDMChnGroupDig.Freq_Offset;        //收发频偏
 
@@ -2108,7 +2108,7 @@ namespace MiteDor.UserControls
 
         private void tbx_Rcv_Freq_Leave(object sender, EventArgs e)
         {
-            double freqtmp = Convert.ToDouble(xmlDMChnGroupDig.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs[m_ChnID - 1].RcvFreq) / (Double)1000000;//意外输入处理
+            double freqtmp = Convert.ToDouble(xmlDMChnGroupDig.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs[m_ChnID - 1].RcvFreq) / 1000000;//意外输入处理
             double dinput;
             if (!double.TryParse(tbx_Rcv_Freq.Text, out dinput))
             {
@@ -2210,7 +2210,7 @@ namespace MiteDor.UserControls
 
         private void tbx_Send_Freq_Leave(object sender, EventArgs e)
         {
-            double freqtmp = Convert.ToDouble(xmlDMChnGroupDig.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs[m_ChnID - 1].SendFreq) / (Double)1000000;//意外输入处理
+            double freqtmp = Convert.ToDouble(xmlDMChnGroupDig.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs[m_ChnID - 1].SendFreq) / 1000000;//意外输入处理
             double dinput;
             if (!double.TryParse(tbx_Send_Freq.Text, out dinput))
             {
