@@ -160,8 +160,7 @@ namespace MiteDor.Models.DP
                             xmlMdDPProcess.isReadDataChkOK = true;
                             xmlMdDPProcess.RepeatCnt = 0;
 
-                            string s = "AT+AD_QNDP_D?";
-                            H_CommonSendData(s);
+                            H_CommonSendData("AT+AD_QNDP_D?");
                         }
                     }
                 }
