@@ -663,8 +663,7 @@ namespace MiteDor
                 // check, whenever the config enables it.
                 if (xmlDal.isChk)
                 {
-                    string stringinfo = "AT+SN_CHECKON";
-                    CommonSendData(stringinfo);
+                    CommonSendData("AT+SN_CHECKON");
                 }
 
 
@@ -781,8 +780,7 @@ namespace MiteDor
                 // the password, then the device-code check for a clone.
                 if (xmlDal.isChk)
                 {
-                    string stringinfo = "AT+SN_CHECKON";
-                    CommonSendData(stringinfo);
+                    CommonSendData("AT+SN_CHECKON");
                 }
 
                 XmlDal.DalPasswordEnType encryptionmode = RWParaCheckPasswordEn();

@@ -123,8 +123,7 @@ namespace MiteDor
                 // check runs.
                 if (xmlDal.isChk)//是否关闭写入二次确认.
                 {
-                    string commStr = "AT+SN_CHECKON";
-                    CommonSendData(commStr);
+                    CommonSendData("AT+SN_CHECKON");
                 }
 
                 // The enable type picks the verification path. Enable checks the password and
