@@ -680,23 +680,20 @@ namespace MiteDor
                         // The device code is sent before the device-code check for a write. Clone
                         // skips sending it.
                         cmn_Common.DebugOutput(string.Format("AT+SW_S_CODE={0}", xmlDal.DevMEI));
-                        string stringinfo = string.Format("AT+SW_S_CODE={0}", xmlDal.DevMEI);
-                        CommonSendData(stringinfo);
+                        CommonSendData(string.Format("AT+SW_S_CODE={0}", xmlDal.DevMEI));
                         RWParaCheckDevCode(XmlDal.DalRWParaType.WritePara);
                     }
                 }
                 else if (encryptionmode == XmlDal.DalPasswordEnType.Unable)
                 {
                     cmn_Common.DebugOutput(string.Format("AT+SW_S_CODE={0}", xmlDal.DevMEI));
-                    string stringinfo = string.Format("AT+SW_S_CODE={0}", xmlDal.DevMEI);
-                    CommonSendData(stringinfo);
+                    CommonSendData(string.Format("AT+SW_S_CODE={0}", xmlDal.DevMEI));
                     RWParaCheckDevCode(XmlDal.DalRWParaType.WritePara);
                 }
                 else if (encryptionmode == XmlDal.DalPasswordEnType.UnSupport)
                 {
                     cmn_Common.DebugOutput(string.Format("AT+SW_S_CODE={0}", xmlDal.DevMEI));
-                    string stringinfo = string.Format("AT+SW_S_CODE={0}", xmlDal.DevMEI);
-                    CommonSendData(stringinfo);
+                    CommonSendData(string.Format("AT+SW_S_CODE={0}", xmlDal.DevMEI));
                     RWParaCheckDevCode(XmlDal.DalRWParaType.WritePara);
                 }
                 else
