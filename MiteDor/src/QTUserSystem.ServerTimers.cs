@@ -308,8 +308,7 @@ namespace MiteDor
                     RWDevMEITO = 0;
                     RWDevMEITOCnt++;
 
-                    string strSendSer = "AT+SW_IPCM";
-                    CommonSendData(strSendSer);
+                    CommonSendData("AT+SW_IPCM");
                 }
             }
             else if (RWDevMEITOCnt >= 3)

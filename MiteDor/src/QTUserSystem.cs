@@ -309,8 +309,7 @@ namespace MiteDor
         //确认是否要写/读参数(Run this method to reconfirm Read/Write)
         MidaVel.XmlDal.DalSoftVersionType RWParaCheckSoftVersion()
         {
-            var str = "AT+QN_SVER?";
-            CommonSendData(str);
+            CommonSendData("AT+QN_SVER?");
             // Cleared before waiting so a reply left over from an earlier query cannot be mistaken
             // for the answer to this one.
             P_SoftVersionType = 0;
@@ -337,8 +336,7 @@ namespace MiteDor
         }
         MidaVel.XmlDal.DalPasswordEnType RWParaCheckPasswordEn()
         {
-            var str = "AT+QW_U_EN?";
-            CommonSendData(str);
+            CommonSendData("AT+QW_U_EN?");
             // Reset first so only a reply to this query can end the wait early.
             P_PasswordEnType = 0;
             // Same two-second wait as the version check, with the same minute-wrap arithmetic;
