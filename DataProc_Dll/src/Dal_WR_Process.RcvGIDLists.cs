@@ -274,7 +274,7 @@ namespace DataProc_Dll
                 }
                 // A page below 180 entries is still merged, but it ends the merge. For example,
                 // with 180, 50 and 180 entries, the full list gets 230 and page 3 is dropped.
-                if (xmlDalWRProcess.D_TM_DMR_RcvGIDGroup_Struct_1.GIDNum < 180) sucess = false;//收组数量不足180时，停止合并
+                if (xmlDalWRProcess.D_TM_DMR_RcvGIDGroup_Struct_1.GIDNum < XmlDal.TM_DMR_RCVGID_LEN) sucess = false;//收组数量不足180时，停止合并
             }
             else
             {
@@ -290,7 +290,7 @@ namespace DataProc_Dll
                 {
                     xmlDalWRProcess.D_TM_DMR_RcvGIDGroup_Struct_0.D_TM_DMR_RcvGID_Structs.Add(xmlDalWRProcess.D_TM_DMR_RcvGIDGroup_Struct_2.D_TM_DMR_RcvGID_Structs[i]);
                 }
-                if (xmlDalWRProcess.D_TM_DMR_RcvGIDGroup_Struct_2.GIDNum < 180) sucess = false;//收组数量不足180时，停止合并
+                if (xmlDalWRProcess.D_TM_DMR_RcvGIDGroup_Struct_2.GIDNum < XmlDal.TM_DMR_RCVGID_LEN) sucess = false;//收组数量不足180时，停止合并
             }
             else
             {
@@ -309,7 +309,7 @@ namespace DataProc_Dll
                 {
                     xmlDalWRProcess.D_TM_DMR_RcvGIDGroup_Struct_0.D_TM_DMR_RcvGID_Structs.Add(xmlDalWRProcess.D_TM_DMR_RcvGIDGroup_Struct_3.D_TM_DMR_RcvGID_Structs[i]);
                 }
-                if (xmlDalWRProcess.D_TM_DMR_RcvGIDGroup_Struct_3.GIDNum < 180) sucess = false;//收组数量不足180时，停止合并
+                if (xmlDalWRProcess.D_TM_DMR_RcvGIDGroup_Struct_3.GIDNum < XmlDal.TM_DMR_RCVGID_LEN) sucess = false;//收组数量不足180时，停止合并
 
             }
             else

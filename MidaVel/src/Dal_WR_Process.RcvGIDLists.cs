@@ -281,7 +281,7 @@ namespace MidaVel
                     xmlDalWRProcess.D_TM_DMR_RcvGIDGroup_Struct_0.D_TM_DMR_RcvGID_Structs.Add(xmlDalWRProcess.D_TM_DMR_RcvGIDGroup_Struct_1.D_TM_DMR_RcvGID_Structs[i]);
                 }
                 // 180 is treated as a full GID page. A smaller count means no later page is read.
-                if (xmlDalWRProcess.D_TM_DMR_RcvGIDGroup_Struct_1.GIDNum < 180)
+                if (xmlDalWRProcess.D_TM_DMR_RcvGIDGroup_Struct_1.GIDNum < XmlDal.TM_DMR_RCVGID_LEN)
                 {
                     rtn_bl = false;
                 }
@@ -301,7 +301,7 @@ namespace MidaVel
 
                     xmlDalWRProcess.D_TM_DMR_RcvGIDGroup_Struct_0.D_TM_DMR_RcvGID_Structs.Add(xmlDalWRProcess.D_TM_DMR_RcvGIDGroup_Struct_2.D_TM_DMR_RcvGID_Structs[i]);
                 }
-                if (xmlDalWRProcess.D_TM_DMR_RcvGIDGroup_Struct_2.GIDNum < 180)
+                if (xmlDalWRProcess.D_TM_DMR_RcvGIDGroup_Struct_2.GIDNum < XmlDal.TM_DMR_RCVGID_LEN)
                 {
                     rtn_bl = false;
                 }
@@ -321,7 +321,7 @@ namespace MidaVel
 
                     xmlDalWRProcess.D_TM_DMR_RcvGIDGroup_Struct_0.D_TM_DMR_RcvGID_Structs.Add(xmlDalWRProcess.D_TM_DMR_RcvGIDGroup_Struct_3.D_TM_DMR_RcvGID_Structs[i]);
                 }
-                if (xmlDalWRProcess.D_TM_DMR_RcvGIDGroup_Struct_3.GIDNum < 180)
+                if (xmlDalWRProcess.D_TM_DMR_RcvGIDGroup_Struct_3.GIDNum < XmlDal.TM_DMR_RCVGID_LEN)
                 {
                     rtn_bl = false;
                 }
