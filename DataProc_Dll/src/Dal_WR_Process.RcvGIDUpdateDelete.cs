@@ -25,7 +25,7 @@ namespace DataProc_Dll
                 }
                 // A page with fewer than 180 IDs is the last one. For example, 180 + 40 gives
                 // GIDNum 220, and page 3 is then ignored.
-                if(xmlDalWRProcess.D_TM_PDT_RcvGIDGroup_Struct_1.GIDNum < 180)
+                if(xmlDalWRProcess.D_TM_PDT_RcvGIDGroup_Struct_1.GIDNum < XmlDal.TM_PDT_RCVGID_LEN)
                     isGIDFull = false; 
             }
             else
@@ -38,7 +38,7 @@ namespace DataProc_Dll
                 {
                     xmlDalWRProcess.D_TM_PDT_RcvGIDGroup_Struct_0.D_TM_PDT_RcvGID_Structs.Add(xmlDalWRProcess.D_TM_PDT_RcvGIDGroup_Struct_2.D_TM_PDT_RcvGID_Structs[i]);
                 }
-                if(xmlDalWRProcess.D_TM_PDT_RcvGIDGroup_Struct_2.GIDNum < 180)
+                if(xmlDalWRProcess.D_TM_PDT_RcvGIDGroup_Struct_2.GIDNum < XmlDal.TM_PDT_RCVGID_LEN)
                     isGIDFull = false; 
             }
             else
@@ -55,7 +55,7 @@ namespace DataProc_Dll
                 {
                     xmlDalWRProcess.D_TM_PDT_RcvGIDGroup_Struct_0.D_TM_PDT_RcvGID_Structs.Add(xmlDalWRProcess.D_TM_PDT_RcvGIDGroup_Struct_3.D_TM_PDT_RcvGID_Structs[i]);
                 }
-                if(xmlDalWRProcess.D_TM_PDT_RcvGIDGroup_Struct_3.GIDNum < 180)
+                if(xmlDalWRProcess.D_TM_PDT_RcvGIDGroup_Struct_3.GIDNum < XmlDal.TM_PDT_RCVGID_LEN)
                 {
                     isGIDFull = false; 
                     return;

@@ -31,7 +31,7 @@ namespace MidaVel
                 // 180 marks a full group. Example: group 1 with 180 and group 2 with 40 gives
                 // group 0 a count of 220, and group 3 is cleared. Group 1 with 150 gives 150, and
                 // groups 2 and 3 are cleared.
-                if (xmlDalWRProcess.D_TM_PDT_RcvGIDGroup_Struct_1.GIDNum >= 180)
+                if (xmlDalWRProcess.D_TM_PDT_RcvGIDGroup_Struct_1.GIDNum >= XmlDal.TM_PDT_RCVGID_LEN)
                 {
                     //组1满了
                 }
@@ -67,7 +67,7 @@ namespace MidaVel
                     xmlDalWRProcess.D_TM_PDT_RcvGIDGroup_Struct_0.D_TM_PDT_RcvGID_Structs.Add(
                         xmlDalWRProcess.D_TM_PDT_RcvGIDGroup_Struct_2.D_TM_PDT_RcvGID_Structs[j]);
                 }
-                if (xmlDalWRProcess.D_TM_PDT_RcvGIDGroup_Struct_2.GIDNum >= 180)
+                if (xmlDalWRProcess.D_TM_PDT_RcvGIDGroup_Struct_2.GIDNum >= XmlDal.TM_PDT_RCVGID_LEN)
                 {
                     //组2满了
                 }
@@ -95,7 +95,7 @@ namespace MidaVel
                     xmlDalWRProcess.D_TM_PDT_RcvGIDGroup_Struct_0.D_TM_PDT_RcvGID_Structs.Add(
                         xmlDalWRProcess.D_TM_PDT_RcvGIDGroup_Struct_3.D_TM_PDT_RcvGID_Structs[j]);
                 }
-                if (xmlDalWRProcess.D_TM_PDT_RcvGIDGroup_Struct_3.GIDNum >= 180)
+                if (xmlDalWRProcess.D_TM_PDT_RcvGIDGroup_Struct_3.GIDNum >= XmlDal.TM_PDT_RCVGID_LEN)
                 {
                     //组3满了
                 }
