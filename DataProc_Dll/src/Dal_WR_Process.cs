@@ -512,7 +512,7 @@ namespace DataProc_Dll
                 }
                 // A short page is taken to be the last one. For example, pages of 50, 50 and 20
                 // merge to 120 channels, and page 4 is not read.
-                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_1.ChnNum < 50)
+                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_1.ChnNum < XmlDal.DM_SINGLE_CHN_LEN)
                 {
                     bIsStop = false;
                 }
@@ -528,7 +528,7 @@ namespace DataProc_Dll
                 {
                     xmlDalWRProcess.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs.Add(xmlDalWRProcess.D_DM_ChnGroup_Structs_2.D_DM_Chn_Structs[i]);
                 }
-                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_2.ChnNum < 50)
+                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_2.ChnNum < XmlDal.DM_SINGLE_CHN_LEN)
                 {
                     bIsStop = false;
                 }
@@ -547,7 +547,7 @@ namespace DataProc_Dll
                 {
                     xmlDalWRProcess.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs.Add(xmlDalWRProcess.D_DM_ChnGroup_Structs_3.D_DM_Chn_Structs[i]);
                 }
-                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_3.ChnNum < 50)
+                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_3.ChnNum < XmlDal.DM_SINGLE_CHN_LEN)
                 {
                     bIsStop = false;
                 }
@@ -564,7 +564,7 @@ namespace DataProc_Dll
                 {
                     xmlDalWRProcess.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs.Add(xmlDalWRProcess.D_DM_ChnGroup_Structs_4.D_DM_Chn_Structs[i]);
                 }
-                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_4.ChnNum < 50)
+                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_4.ChnNum < XmlDal.DM_SINGLE_CHN_LEN)
                 {
                     bIsStop = false;
                 }
@@ -581,7 +581,7 @@ namespace DataProc_Dll
                 {
                     xmlDalWRProcess.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs.Add(xmlDalWRProcess.D_DM_ChnGroup_Structs_5.D_DM_Chn_Structs[i]);
                 }
-                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_5.ChnNum < 50)
+                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_5.ChnNum < XmlDal.DM_SINGLE_CHN_LEN)
                 {
                     bIsStop = false;
                 }
@@ -598,7 +598,7 @@ namespace DataProc_Dll
                 {
                     xmlDalWRProcess.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs.Add(xmlDalWRProcess.D_DM_ChnGroup_Structs_6.D_DM_Chn_Structs[i]);
                 }
-                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_6.ChnNum < 50)
+                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_6.ChnNum < XmlDal.DM_SINGLE_CHN_LEN)
                 {
                     bIsStop = false;
                 }
@@ -615,7 +615,7 @@ namespace DataProc_Dll
                 {
                     xmlDalWRProcess.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs.Add(xmlDalWRProcess.D_DM_ChnGroup_Structs_7.D_DM_Chn_Structs[i]);
                 }
-                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_7.ChnNum < 50)
+                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_7.ChnNum < XmlDal.DM_SINGLE_CHN_LEN)
                 {
                     bIsStop = false;
                 }
@@ -632,7 +632,7 @@ namespace DataProc_Dll
                 {
                     xmlDalWRProcess.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs.Add(xmlDalWRProcess.D_DM_ChnGroup_Structs_8.D_DM_Chn_Structs[i]);
                 }
-                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_8.ChnNum < 50)
+                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_8.ChnNum < XmlDal.DM_SINGLE_CHN_LEN)
                 {
                     bIsStop = false;
                 }
@@ -649,7 +649,7 @@ namespace DataProc_Dll
                 {
                     xmlDalWRProcess.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs.Add(xmlDalWRProcess.D_DM_ChnGroup_Structs_9.D_DM_Chn_Structs[i]);
                 }
-                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_9.ChnNum < 50)
+                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_9.ChnNum < XmlDal.DM_SINGLE_CHN_LEN)
                 {
                     bIsStop = false;
                 }
@@ -666,7 +666,7 @@ namespace DataProc_Dll
                 {
                     xmlDalWRProcess.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs.Add(xmlDalWRProcess.D_DM_ChnGroup_Structs_10.D_DM_Chn_Structs[i]);
                 }
-                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_10.ChnNum < 50)
+                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_10.ChnNum < XmlDal.DM_SINGLE_CHN_LEN)
                 {
                     bIsStop = false;
                 }

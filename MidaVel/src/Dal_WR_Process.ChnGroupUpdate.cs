@@ -40,7 +40,7 @@ namespace MidaVel
 				// A group below 50 is appended but closes the chain. At 50 or more the next group
 				// is still considered. For example, 49 stops the chain and 50 does not. Counts
 				// above 50 are copied in full.
-				if (xmlDalWRProcess.D_DM_ChnGroup_Structs_1.ChnNum < 50)
+				if (xmlDalWRProcess.D_DM_ChnGroup_Structs_1.ChnNum < XmlDal.DM_SINGLE_CHN_LEN)
 				{
 					flag = false;
 				}
@@ -75,7 +75,7 @@ namespace MidaVel
                 }
                 // The same threshold of 50 as group 1. A short group here is still included, and
                 // it is the last one taken.
-                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_2.ChnNum < 50)
+                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_2.ChnNum < XmlDal.DM_SINGLE_CHN_LEN)
                 {
                     flag = false;
                 }
@@ -95,7 +95,7 @@ namespace MidaVel
                 {
                     xmlDalWRProcess.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs.Add(xmlDalWRProcess.D_DM_ChnGroup_Structs_3.D_DM_Chn_Structs[i]);
                 }
-                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_3.ChnNum < 50)
+                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_3.ChnNum < XmlDal.DM_SINGLE_CHN_LEN)
                 {
                     flag = false;
                 }
@@ -112,7 +112,7 @@ namespace MidaVel
                 {
                     xmlDalWRProcess.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs.Add(xmlDalWRProcess.D_DM_ChnGroup_Structs_4.D_DM_Chn_Structs[i]);
                 }
-                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_4.ChnNum < 50)
+                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_4.ChnNum < XmlDal.DM_SINGLE_CHN_LEN)
                 {
                     flag = false;
                 }
@@ -129,7 +129,7 @@ namespace MidaVel
                 {
                     xmlDalWRProcess.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs.Add(xmlDalWRProcess.D_DM_ChnGroup_Structs_5.D_DM_Chn_Structs[i]);
                 }
-                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_5.ChnNum < 50)
+                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_5.ChnNum < XmlDal.DM_SINGLE_CHN_LEN)
                 {
                     flag = false;
                 }
@@ -146,7 +146,7 @@ namespace MidaVel
                 {
                     xmlDalWRProcess.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs.Add(xmlDalWRProcess.D_DM_ChnGroup_Structs_6.D_DM_Chn_Structs[i]);
                 }
-                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_6.ChnNum < 50)
+                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_6.ChnNum < XmlDal.DM_SINGLE_CHN_LEN)
                 {
                     flag = false;
                 }
@@ -163,7 +163,7 @@ namespace MidaVel
                 {
                     xmlDalWRProcess.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs.Add(xmlDalWRProcess.D_DM_ChnGroup_Structs_7.D_DM_Chn_Structs[i]);
                 }
-                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_7.ChnNum < 50)
+                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_7.ChnNum < XmlDal.DM_SINGLE_CHN_LEN)
                 {
                     flag = false;
                 }
@@ -180,7 +180,7 @@ namespace MidaVel
                 {
                     xmlDalWRProcess.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs.Add(xmlDalWRProcess.D_DM_ChnGroup_Structs_8.D_DM_Chn_Structs[i]);
                 }
-                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_8.ChnNum < 50)
+                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_8.ChnNum < XmlDal.DM_SINGLE_CHN_LEN)
                 {
                     flag = false;
                 }
@@ -197,7 +197,7 @@ namespace MidaVel
                 {
                     xmlDalWRProcess.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs.Add(xmlDalWRProcess.D_DM_ChnGroup_Structs_9.D_DM_Chn_Structs[i]);
                 }
-                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_9.ChnNum < 50)
+                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_9.ChnNum < XmlDal.DM_SINGLE_CHN_LEN)
                 {
                     flag = false;
                 }
@@ -214,7 +214,7 @@ namespace MidaVel
                 {
                     xmlDalWRProcess.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs.Add(xmlDalWRProcess.D_DM_ChnGroup_Structs_10.D_DM_Chn_Structs[i]);
                 }
-                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_10.ChnNum < 50)
+                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_10.ChnNum < XmlDal.DM_SINGLE_CHN_LEN)
                 {
                     flag = false;
                 }
@@ -231,7 +231,7 @@ namespace MidaVel
                 {
                     xmlDalWRProcess.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs.Add(xmlDalWRProcess.D_DM_ChnGroup_Structs_11.D_DM_Chn_Structs[i]);
                 }
-                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_11.ChnNum < 50)
+                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_11.ChnNum < XmlDal.DM_SINGLE_CHN_LEN)
                 {
                     flag = false;
                 }
@@ -248,7 +248,7 @@ namespace MidaVel
                 {
                     xmlDalWRProcess.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs.Add(xmlDalWRProcess.D_DM_ChnGroup_Structs_12.D_DM_Chn_Structs[i]);
                 }
-                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_12.ChnNum < 50)
+                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_12.ChnNum < XmlDal.DM_SINGLE_CHN_LEN)
                 {
                     flag = false;
                 }
@@ -265,7 +265,7 @@ namespace MidaVel
                 {
                     xmlDalWRProcess.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs.Add(xmlDalWRProcess.D_DM_ChnGroup_Structs_13.D_DM_Chn_Structs[i]);
                 }
-                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_13.ChnNum < 50)
+                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_13.ChnNum < XmlDal.DM_SINGLE_CHN_LEN)
                 {
                     flag = false;
                 }
@@ -282,7 +282,7 @@ namespace MidaVel
                 {
                     xmlDalWRProcess.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs.Add(xmlDalWRProcess.D_DM_ChnGroup_Structs_14.D_DM_Chn_Structs[i]);
                 }
-                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_14.ChnNum < 50)
+                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_14.ChnNum < XmlDal.DM_SINGLE_CHN_LEN)
                 {
                     flag = false;
                 }
@@ -299,7 +299,7 @@ namespace MidaVel
                 {
                     xmlDalWRProcess.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs.Add(xmlDalWRProcess.D_DM_ChnGroup_Structs_15.D_DM_Chn_Structs[i]);
                 }
-                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_15.ChnNum < 50)
+                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_15.ChnNum < XmlDal.DM_SINGLE_CHN_LEN)
                 {
                     flag = false;
                 }
@@ -316,7 +316,7 @@ namespace MidaVel
                 {
                     xmlDalWRProcess.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs.Add(xmlDalWRProcess.D_DM_ChnGroup_Structs_16.D_DM_Chn_Structs[i]);
                 }
-                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_16.ChnNum < 50)
+                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_16.ChnNum < XmlDal.DM_SINGLE_CHN_LEN)
                 {
                     flag = false;
                 }
@@ -333,7 +333,7 @@ namespace MidaVel
                 {
                     xmlDalWRProcess.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs.Add(xmlDalWRProcess.D_DM_ChnGroup_Structs_17.D_DM_Chn_Structs[i]);
                 }
-                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_17.ChnNum < 50)
+                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_17.ChnNum < XmlDal.DM_SINGLE_CHN_LEN)
                 {
                     flag = false;
                 }
@@ -350,7 +350,7 @@ namespace MidaVel
                 {
                     xmlDalWRProcess.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs.Add(xmlDalWRProcess.D_DM_ChnGroup_Structs_18.D_DM_Chn_Structs[i]);
                 }
-                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_18.ChnNum < 50)
+                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_18.ChnNum < XmlDal.DM_SINGLE_CHN_LEN)
                 {
                     flag = false;
                 }
@@ -367,7 +367,7 @@ namespace MidaVel
                 {
                     xmlDalWRProcess.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs.Add(xmlDalWRProcess.D_DM_ChnGroup_Structs_19.D_DM_Chn_Structs[i]);
                 }
-                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_19.ChnNum < 50)
+                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_19.ChnNum < XmlDal.DM_SINGLE_CHN_LEN)
                 {
                     flag = false;
                 }
@@ -384,7 +384,7 @@ namespace MidaVel
                 {
                     xmlDalWRProcess.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs.Add(xmlDalWRProcess.D_DM_ChnGroup_Structs_20.D_DM_Chn_Structs[i]);
                 }
-                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_20.ChnNum < 50)
+                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_20.ChnNum < XmlDal.DM_SINGLE_CHN_LEN)
                 {
                     flag = false;
                 }
@@ -401,7 +401,7 @@ namespace MidaVel
                 {
                     xmlDalWRProcess.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs.Add(xmlDalWRProcess.D_DM_ChnGroup_Structs_21.D_DM_Chn_Structs[i]);
                 }
-                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_21.ChnNum < 50)
+                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_21.ChnNum < XmlDal.DM_SINGLE_CHN_LEN)
                 {
                     flag = false;
                 }
@@ -418,7 +418,7 @@ namespace MidaVel
                 {
                     xmlDalWRProcess.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs.Add(xmlDalWRProcess.D_DM_ChnGroup_Structs_22.D_DM_Chn_Structs[i]);
                 }
-                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_22.ChnNum < 50)
+                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_22.ChnNum < XmlDal.DM_SINGLE_CHN_LEN)
                 {
                     flag = false;
                 }
@@ -435,7 +435,7 @@ namespace MidaVel
                 {
                     xmlDalWRProcess.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs.Add(xmlDalWRProcess.D_DM_ChnGroup_Structs_23.D_DM_Chn_Structs[i]);
                 }
-                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_23.ChnNum < 50)
+                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_23.ChnNum < XmlDal.DM_SINGLE_CHN_LEN)
                 {
                     flag = false;
                 }
@@ -452,7 +452,7 @@ namespace MidaVel
                 {
                     xmlDalWRProcess.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs.Add(xmlDalWRProcess.D_DM_ChnGroup_Structs_24.D_DM_Chn_Structs[i]);
                 }
-                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_24.ChnNum < 50)
+                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_24.ChnNum < XmlDal.DM_SINGLE_CHN_LEN)
                 {
                     flag = false;
                 }
@@ -469,7 +469,7 @@ namespace MidaVel
                 {
                     xmlDalWRProcess.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs.Add(xmlDalWRProcess.D_DM_ChnGroup_Structs_25.D_DM_Chn_Structs[i]);
                 }
-                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_25.ChnNum < 50)
+                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_25.ChnNum < XmlDal.DM_SINGLE_CHN_LEN)
                 {
                     flag = false;
                 }
@@ -486,7 +486,7 @@ namespace MidaVel
                 {
                     xmlDalWRProcess.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs.Add(xmlDalWRProcess.D_DM_ChnGroup_Structs_26.D_DM_Chn_Structs[i]);
                 }
-                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_26.ChnNum < 50)
+                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_26.ChnNum < XmlDal.DM_SINGLE_CHN_LEN)
                 {
                     flag = false;
                 }
@@ -503,7 +503,7 @@ namespace MidaVel
                 {
                     xmlDalWRProcess.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs.Add(xmlDalWRProcess.D_DM_ChnGroup_Structs_27.D_DM_Chn_Structs[i]);
                 }
-                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_27.ChnNum < 50)
+                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_27.ChnNum < XmlDal.DM_SINGLE_CHN_LEN)
                 {
                     flag = false;
                 }
@@ -520,7 +520,7 @@ namespace MidaVel
                 {
                     xmlDalWRProcess.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs.Add(xmlDalWRProcess.D_DM_ChnGroup_Structs_28.D_DM_Chn_Structs[i]);
                 }
-                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_28.ChnNum < 50)
+                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_28.ChnNum < XmlDal.DM_SINGLE_CHN_LEN)
                 {
                     flag = false;
                 }
@@ -537,7 +537,7 @@ namespace MidaVel
                 {
                     xmlDalWRProcess.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs.Add(xmlDalWRProcess.D_DM_ChnGroup_Structs_29.D_DM_Chn_Structs[i]);
                 }
-                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_29.ChnNum < 50)
+                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_29.ChnNum < XmlDal.DM_SINGLE_CHN_LEN)
                 {
                     flag = false;
                 }
@@ -554,7 +554,7 @@ namespace MidaVel
                 {
                     xmlDalWRProcess.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs.Add(xmlDalWRProcess.D_DM_ChnGroup_Structs_30.D_DM_Chn_Structs[i]);
                 }
-                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_30.ChnNum < 50)
+                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_30.ChnNum < XmlDal.DM_SINGLE_CHN_LEN)
                 {
                     flag = false;
                 }
@@ -571,7 +571,7 @@ namespace MidaVel
                 {
                     xmlDalWRProcess.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs.Add(xmlDalWRProcess.D_DM_ChnGroup_Structs_31.D_DM_Chn_Structs[i]);
                 }
-                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_31.ChnNum < 50)
+                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_31.ChnNum < XmlDal.DM_SINGLE_CHN_LEN)
                 {
                     flag = false;
                 }
@@ -588,7 +588,7 @@ namespace MidaVel
                 {
                     xmlDalWRProcess.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs.Add(xmlDalWRProcess.D_DM_ChnGroup_Structs_32.D_DM_Chn_Structs[i]);
                 }
-                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_32.ChnNum < 50)
+                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_32.ChnNum < XmlDal.DM_SINGLE_CHN_LEN)
                 {
                     flag = false;
                 }
@@ -605,7 +605,7 @@ namespace MidaVel
                 {
                     xmlDalWRProcess.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs.Add(xmlDalWRProcess.D_DM_ChnGroup_Structs_33.D_DM_Chn_Structs[i]);
                 }
-                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_33.ChnNum < 50)
+                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_33.ChnNum < XmlDal.DM_SINGLE_CHN_LEN)
                 {
                     flag = false;
                 }
@@ -622,7 +622,7 @@ namespace MidaVel
                 {
                     xmlDalWRProcess.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs.Add(xmlDalWRProcess.D_DM_ChnGroup_Structs_34.D_DM_Chn_Structs[i]);
                 }
-                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_34.ChnNum < 50)
+                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_34.ChnNum < XmlDal.DM_SINGLE_CHN_LEN)
                 {
                     flag = false;
                 }
@@ -639,7 +639,7 @@ namespace MidaVel
                 {
                     xmlDalWRProcess.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs.Add(xmlDalWRProcess.D_DM_ChnGroup_Structs_35.D_DM_Chn_Structs[i]);
                 }
-                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_35.ChnNum < 50)
+                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_35.ChnNum < XmlDal.DM_SINGLE_CHN_LEN)
                 {
                     flag = false;
                 }
@@ -656,7 +656,7 @@ namespace MidaVel
                 {
                     xmlDalWRProcess.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs.Add(xmlDalWRProcess.D_DM_ChnGroup_Structs_36.D_DM_Chn_Structs[i]);
                 }
-                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_36.ChnNum < 50)
+                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_36.ChnNum < XmlDal.DM_SINGLE_CHN_LEN)
                 {
                     flag = false;
                 }
@@ -673,7 +673,7 @@ namespace MidaVel
                 {
                     xmlDalWRProcess.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs.Add(xmlDalWRProcess.D_DM_ChnGroup_Structs_37.D_DM_Chn_Structs[i]);
                 }
-                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_37.ChnNum < 50)
+                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_37.ChnNum < XmlDal.DM_SINGLE_CHN_LEN)
                 {
                     flag = false;
                 }
@@ -690,7 +690,7 @@ namespace MidaVel
                 {
                     xmlDalWRProcess.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs.Add(xmlDalWRProcess.D_DM_ChnGroup_Structs_38.D_DM_Chn_Structs[i]);
                 }
-                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_38.ChnNum < 50)
+                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_38.ChnNum < XmlDal.DM_SINGLE_CHN_LEN)
                 {
                     flag = false;
                 }
@@ -707,7 +707,7 @@ namespace MidaVel
                 {
                     xmlDalWRProcess.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs.Add(xmlDalWRProcess.D_DM_ChnGroup_Structs_39.D_DM_Chn_Structs[i]);
                 }
-                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_39.ChnNum < 50)
+                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_39.ChnNum < XmlDal.DM_SINGLE_CHN_LEN)
                 {
                     flag = false;
                 }
@@ -727,7 +727,7 @@ namespace MidaVel
                 {
                     xmlDalWRProcess.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs.Add(xmlDalWRProcess.D_DM_ChnGroup_Structs_40.D_DM_Chn_Structs[i]);
                 }
-                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_40.ChnNum < 50)
+                if (xmlDalWRProcess.D_DM_ChnGroup_Structs_40.ChnNum < XmlDal.DM_SINGLE_CHN_LEN)
                 {
                     flag = false;
                 }
