@@ -48,10 +48,10 @@ namespace MidaVel
                     {
                         // Zone names are capped at 16 characters. Remove(16) keeps the first 16
                         // and drops the rest, so a 20-character name loses its last 4.
-                        if (xmlDalWRProcess.D_DM_ZoneGroup_Structs_1.D_DM_Zone_Structs[i].ZoneName.Length > 16)
+                        if (xmlDalWRProcess.D_DM_ZoneGroup_Structs_1.D_DM_Zone_Structs[i].ZoneName.Length > XmlDal.DM_ZONENAME_LEN)
                         {
                             xmlDalWRProcess.D_DM_ZoneGroup_Structs_1.D_DM_Zone_Structs[i].ZoneName =
-                                xmlDalWRProcess.D_DM_ZoneGroup_Structs_1.D_DM_Zone_Structs[i].ZoneName.Remove(16);
+                                xmlDalWRProcess.D_DM_ZoneGroup_Structs_1.D_DM_Zone_Structs[i].ZoneName.Remove(XmlDal.DM_ZONENAME_LEN);
                         }
 
                         // The current channel within every checked zone is always reset to the
@@ -80,10 +80,10 @@ namespace MidaVel
                     /// Second Zone List
                     for (int i = 0; i < (xmlDalWRProcess.D_DM_ZoneGroup_Structs_1.ZoneNum - 32); i++)
                     {
-                        if (xmlDalWRProcess.D_DM_ZoneGroup_Structs_2.D_DM_Zone_Structs[i].ZoneName.Length > 16)
+                        if (xmlDalWRProcess.D_DM_ZoneGroup_Structs_2.D_DM_Zone_Structs[i].ZoneName.Length > XmlDal.DM_ZONENAME_LEN)
                         {
                              xmlDalWRProcess.D_DM_ZoneGroup_Structs_2.D_DM_Zone_Structs[i].ZoneName =
-                                 xmlDalWRProcess.D_DM_ZoneGroup_Structs_2.D_DM_Zone_Structs[i].ZoneName.Remove(16);
+                                 xmlDalWRProcess.D_DM_ZoneGroup_Structs_2.D_DM_Zone_Structs[i].ZoneName.Remove(XmlDal.DM_ZONENAME_LEN);
                         }
 
                         xmlDalWRProcess.D_DM_ZoneGroup_Structs_2.D_DM_Zone_Structs[i].ZoneCurChn = 0;
@@ -110,10 +110,10 @@ namespace MidaVel
 
                     for (int i = 0; i < xmlDalWRProcess.D_DM_ZoneGroup_Structs_1.ZoneNum; i++)
                     {
-                        if (xmlDalWRProcess.D_DM_ZoneGroup_Structs_1.D_DM_Zone_Structs[i].ZoneName.Length > 16)
+                        if (xmlDalWRProcess.D_DM_ZoneGroup_Structs_1.D_DM_Zone_Structs[i].ZoneName.Length > XmlDal.DM_ZONENAME_LEN)
                         {
                             xmlDalWRProcess.D_DM_ZoneGroup_Structs_1.D_DM_Zone_Structs[i].ZoneName =
-                                xmlDalWRProcess.D_DM_ZoneGroup_Structs_1.D_DM_Zone_Structs[i].ZoneName.Remove(16);
+                                xmlDalWRProcess.D_DM_ZoneGroup_Structs_1.D_DM_Zone_Structs[i].ZoneName.Remove(XmlDal.DM_ZONENAME_LEN);
                         }
 
                         xmlDalWRProcess.D_DM_ZoneGroup_Structs_1.D_DM_Zone_Structs[i].ZoneCurChn = 0;
