@@ -61,7 +61,7 @@ namespace MidaVel
                         // A zone may list 1 to 32 channels. A count outside that range resets the
                         // zone to a one-entry list containing channel 1, and ZoneChnNum is set to
                         // 1 to keep the count equal to the list length.
-                        if ((xmlDalWRProcess.D_DM_ZoneGroup_Structs_1.D_DM_Zone_Structs[i].ZoneChnNum > 32) || 
+                        if ((xmlDalWRProcess.D_DM_ZoneGroup_Structs_1.D_DM_Zone_Structs[i].ZoneChnNum > XmlDal.DM_ZONECHNLISTS_LEN) || 
                             (xmlDalWRProcess.D_DM_ZoneGroup_Structs_1.D_DM_Zone_Structs[i].ZoneChnNum < 1))
                         {
                             xmlDalWRProcess.D_DM_ZoneGroup_Structs_1.D_DM_Zone_Structs[i].ZoneChnNum = 1;
@@ -88,7 +88,7 @@ namespace MidaVel
 
                         xmlDalWRProcess.D_DM_ZoneGroup_Structs_2.D_DM_Zone_Structs[i].ZoneCurChn = 0;
 
-                        if ((xmlDalWRProcess.D_DM_ZoneGroup_Structs_2.D_DM_Zone_Structs[i].ZoneChnNum > 32) 
+                        if ((xmlDalWRProcess.D_DM_ZoneGroup_Structs_2.D_DM_Zone_Structs[i].ZoneChnNum > XmlDal.DM_ZONECHNLISTS_LEN) 
                             || (xmlDalWRProcess.D_DM_ZoneGroup_Structs_2.D_DM_Zone_Structs[i].ZoneChnNum < 1))
                         {
                             xmlDalWRProcess.D_DM_ZoneGroup_Structs_2.D_DM_Zone_Structs[i].ZoneChnNum = 1;
@@ -118,7 +118,7 @@ namespace MidaVel
 
                         xmlDalWRProcess.D_DM_ZoneGroup_Structs_1.D_DM_Zone_Structs[i].ZoneCurChn = 0;
 
-                        if ((xmlDalWRProcess.D_DM_ZoneGroup_Structs_1.D_DM_Zone_Structs[i].ZoneChnNum > 32) ||
+                        if ((xmlDalWRProcess.D_DM_ZoneGroup_Structs_1.D_DM_Zone_Structs[i].ZoneChnNum > XmlDal.DM_ZONECHNLISTS_LEN) ||
                             (xmlDalWRProcess.D_DM_ZoneGroup_Structs_1.D_DM_Zone_Structs[i].ZoneChnNum < 1))
                         {
                             xmlDalWRProcess.D_DM_ZoneGroup_Structs_1.D_DM_Zone_Structs[i].ZoneChnNum = 1;
