@@ -30,9 +30,9 @@ namespace MidaVel
                 for (int i = 0; i < this.xmlDalWRProcess.D_DM_ScanListGroup_Structs.ScanListNum; i++)
                 {
                     // Names are cut to 16 characters.
-                    if (this.xmlDalWRProcess.D_DM_ScanListGroup_Structs.D_DM_ScanList_Structs[i].Name.Length > 16)
+                    if (this.xmlDalWRProcess.D_DM_ScanListGroup_Structs.D_DM_ScanList_Structs[i].Name.Length > XmlDal.DM_SCANLISTNAME_LEN)
                     {
-                        this.xmlDalWRProcess.D_DM_ScanListGroup_Structs.D_DM_ScanList_Structs[i].Name = this.xmlDalWRProcess.D_DM_ScanListGroup_Structs.D_DM_ScanList_Structs[i].Name.Remove(16);
+                        this.xmlDalWRProcess.D_DM_ScanListGroup_Structs.D_DM_ScanList_Structs[i].Name = this.xmlDalWRProcess.D_DM_ScanListGroup_Structs.D_DM_ScanList_Structs[i].Name.Remove(XmlDal.DM_SCANLISTNAME_LEN);
                     }
                     // An invalid appointed channel sets bits 0x1C of the scan mode and points the
                     // list at channel 1.
@@ -79,7 +79,7 @@ namespace MidaVel
                     this.xmlDalWRProcess.D_DM_ScanListGroup_Structs.D_DM_ScanList_Structs[i].CurChn = 0;
                     // More than 32 channels, or more than the radio has, empties the list instead
                     // of trimming it.
-                    if (this.xmlDalWRProcess.D_DM_ScanListGroup_Structs.D_DM_ScanList_Structs[i].ChnNum > 32)
+                    if (this.xmlDalWRProcess.D_DM_ScanListGroup_Structs.D_DM_ScanList_Structs[i].ChnNum > XmlDal.DM_SCANLISTGROUP_LEN)
                     {
                         this.xmlDalWRProcess.D_DM_ScanListGroup_Structs.D_DM_ScanList_Structs[i].ChnNum = 0;
                         this.xmlDalWRProcess.D_DM_ScanListGroup_Structs.D_DM_ScanList_Structs[i].ChnLists.Clear();
