@@ -135,7 +135,7 @@ namespace Tests.GridEdits
             });
         }
 
-        // Issue 14: Enter ends the edit and stays on the cell; the edit reaches the list when the grid is left.
+        // Enter ends the edit and stays on the cell; the edit reaches the list when the grid is left.
         [Fact]
         public void DevEncrypt_NameTypedAndEnteredReachesTheListWhenTheGridIsLeft()
         {

@@ -305,7 +305,7 @@ namespace Tests.Radio
             }
         }
 
-        // Issue 10, slip 1: selecting COMM again attached one more DataReceived handler each time.
+        // Selecting COMM again attached one more DataReceived handler each time.
         [Fact]
         public void CommSelectedAgain_KeepsOneReceiveHandler()
         {
@@ -340,7 +340,7 @@ namespace Tests.Radio
             return Window.Ctl<TextBox>(m.W, "tbx_PhoneName");
         });
 
-        // Issue 14: the device name is edited and keeps the focus while the read clears the page.
+        // The device name is edited and keeps the focus while the read clears the page.
         [Fact]
         public void Read_TreeAndPagesShowTheRadiosValues_DefaultFileSaved()
         {
@@ -392,7 +392,7 @@ namespace Tests.Radio
                 m.WaitBox("New password set successfully！");
                 Assert.Contains("PasswordEnabled=1", r.Ini);
 
-                // Issue 14: the refusal is left open longer than the password form's time-out (3 s).
+                // The refusal is left open longer than the password form's time-out (3 s).
                 m.Dialog = f => f is FormPasswordRW && Window.Fill(f, "btn_OK", "tbx_Password", "zz9");
                 m.HoldBox("toolSpBtn_ReadPara_Click", "Password is invalid, prohibit reading and writing!", 60, 4000);
                 Assert.DoesNotContain("Password check time-out!", m.Boxes);

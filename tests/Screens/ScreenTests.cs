@@ -192,7 +192,7 @@ namespace Tests.Screens
             });
         }
 
-        // Issue 14: a refused contact ID restored the call type into the name column.
+        // A refused contact ID restored the call type into the name column.
         [Fact]
         public void DmNLinkMan_RefusedIdRestoresTheCallTypeAndKeepsTheName()
         {
