@@ -11,10 +11,10 @@ using MiteDor;
 using MiteDor.UserControls;
 using Xunit;
 
-namespace Tests.Slips
+namespace Tests.MainWindow
 {
-    /// <summary>Issue 10's slips 2, 3 and 7 in the main window.</summary>
-    public class SlipTests
+    /// <summary>The main window's tree menu, data-sync page and clone time-out.</summary>
+    public class MainWindowMenuTests
     {
         const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
 
