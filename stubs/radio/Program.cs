@@ -2,7 +2,7 @@
  * Stand-in radio (stubs/radio): plays one two-way radio on a serial pseudo-terminal for the
  * program's COMM port (MiteDor Md_Comm; USB and MotoDriver reach it through their stand-ins'
  * device-path setting). It is not the device and holds no data of its own: written from what the
- * program sends and expects (shared/gaps/protocol.md, Md_Comm.cs, Md_DataProcess.cs,
+ * program sends and expects (Md_Comm.cs, Md_DataProcess.cs,
  * Models/DP/Md_DP_Process*.cs, FormPasswordSet.cs) and the bootloader stand-in's framing
  * (stubs/native/BOOTLOADER.md).
  *
