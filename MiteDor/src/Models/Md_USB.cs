@@ -232,7 +232,7 @@ namespace MiteDor.Models
                         case Cmn_ReceiveState.RcvData:
                             // A data block is fixed length. Bytes fill indices up to 124, and the
                             // byte at index 125 completes the block, giving 126 bytes in total
-                            // with "++D" at the front.
+                            // with "+AD" at the front.
                             if (InBufferIndex < 125)
                             {
                                 CommInBuffer[InBufferIndex++] = bindata[i];
