@@ -1748,7 +1748,7 @@ namespace MiteDor.UserControls
             else
             {
                 // MHz text becomes whole Hz, rounded, e.g. "155.0125" becomes 155012500.
-                int rcvfreq = (int)Math.Round(Convert.ToDouble(tbx_Rcv_Freq.Text) * 1000000);
+                int rcvfreq = (int)Math.Round(dinput * 1000000);
                 if (cmn_DailingRule.isFreqValid(rcvfreq, xmlDMChnGroupAna.D_Dev_MEI_Structs.s_Freq_Range,
                     xmlDMChnGroupAna.D_Dev_MEI_Structs.BaseType) != 0)
                 {
@@ -1826,7 +1826,7 @@ namespace MiteDor.UserControls
             {
                 // Transmit entry follows the same rules and order as receive. The messages are the
                 // same ones used for the receive box.
-                int sendfreq = (int)Math.Round(Convert.ToDouble(tbx_Send_Freq.Text) * 1000000);
+                int sendfreq = (int)Math.Round(dinput * 1000000);
                 if (cmn_DailingRule.isFreqValid(sendfreq, xmlDMChnGroupAna.D_Dev_MEI_Structs.s_Freq_Range,
                     xmlDMChnGroupAna.D_Dev_MEI_Structs.BaseType) != 0)
                 {

@@ -2118,7 +2118,7 @@ namespace MiteDor.UserControls
             else
             {
                 //检查频率是否合法
-                int temp = (int)Math.Round(Convert.ToDouble(((TextBox)sender).Text) * 1000000);
+                int temp = (int)Math.Round(dinput * 1000000);
                 if (cmn_DailingRule.isFreqValid(temp, xmlDMChnGroupDig.D_Dev_MEI_Structs.s_Freq_Range,//判断接收发射频率是否合法
                     xmlDMChnGroupDig.D_Dev_MEI_Structs.BaseType) != 0)
                 {
@@ -2219,7 +2219,7 @@ namespace MiteDor.UserControls
             }
             else
             {
-                int temp = (int)Math.Round(Convert.ToDouble(((TextBox)sender).Text) * 1000000);
+                int temp = (int)Math.Round(dinput * 1000000);
                 //检查频率是否合法
                 if (cmn_DailingRule.isFreqValid(temp, xmlDMChnGroupDig.D_Dev_MEI_Structs.s_Freq_Range, xmlDMChnGroupDig.D_Dev_MEI_Structs.BaseType) != 0)
                 {

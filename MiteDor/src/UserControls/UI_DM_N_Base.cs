@@ -393,7 +393,7 @@ namespace MiteDor.UserControls
             }
             else
             {
-                int temp = (int)Math.Round(Convert.ToDouble(tbx_GpsReportFreq.Text) * 1000000);
+                int temp = (int)Math.Round(fInput * 1000000);
                 if (cmn_DailingRule.isFreqValid(temp, xmlDMNBase.D_Dev_MEI_Structs.s_Freq_Range, xmlDMNBase.D_Dev_MEI_Structs.BaseType) != 0)
                 {
                     if (xmlDMNBase.e_LangType == XmlDal.DalLangType.english)
