@@ -43,9 +43,8 @@ namespace Tests.GridEdits
             {
                 c.InitDMPreMessPara();
                 var dgv = h.Get<DataGridView>("dgv_DMPreMess");
-                var mouseDown = typeof(DataGridView).GetMethod("OnCellMouseDown", BindingFlags.NonPublic | BindingFlags.Instance);
-                mouseDown.Invoke(dgv, new object[] { new DataGridViewCellMouseEventArgs(0, 2, 1, 1, new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0)) });
-                mouseDown.Invoke(dgv, new object[] { new DataGridViewCellMouseEventArgs(0, 0, 1, 1, new MouseEventArgs(MouseButtons.Right, 1, 1, 1, 0)) });
+                Host.MouseDown(dgv, 2, MouseButtons.Left);
+                Host.MouseDown(dgv, 0, MouseButtons.Right);
                 h.Get<Button>("btn_DelAll").ContextMenuStrip.Items["删除快捷文本ToolStripMenuItem"].PerformClick();
                 h.Get<Button>("btn_Del").PerformClick();
                 Assert.Equal(new[] { "M1" }, g.D_DM_DMR_PreSm_Structs.Select(m => m.Data));
