@@ -361,6 +361,22 @@ namespace Tests.Screens
         }
 
         [Fact]
+        public void TmTScanFixChn_BaseFrequenciesOnTheRasterAreTaken()
+        {
+            var dal = new XmlDal();
+            dal.D_Dev_MEI_Structs.s_Freq_Range = "U2";
+            Host.Run(() => new UI_TM_T_ScanFixChn(dal), (c, h) =>
+            {
+                // 512.05 MHz times 10^6 is just below 512050000 as a double.
+                h.Type("tbx_Rx_RefFreq", "512.05");
+                h.Type("tbx_Tx_RefFreq", "512.05");
+                Assert.Equal(0, h.Boxes);
+                Assert.Equal(512050000, dal.D_TM_PDT_Base_Structs.D_TM_ScanSet.D_ScanFix_Struct.RxBaseFreq);
+                Assert.Equal(512050000, dal.D_TM_PDT_Base_Structs.D_TM_ScanSet.D_ScanFix_Struct.TxBaseFreq);
+            });
+        }
+
+        [Fact]
         public void ProgressStepsStopAtALoweredMaximum()
         {
             Host.Run(() => new MiteDor.FormProgress { TopLevel = false }, (f, h) =>

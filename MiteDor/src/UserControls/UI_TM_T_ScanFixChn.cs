@@ -815,10 +815,9 @@ namespace MiteDor.UserControls
             }
             else
             {
-                // MHz text is converted to whole Hz by truncation. For example, "410.0125" becomes
-                // 410012500.
+                // MHz text is rounded to whole Hz. For example, "410.0125" becomes 410012500.
                 double inFreq;
-                int Freq = double.TryParse(tbx_Rx_RefFreq.Text, out inFreq) ? (int)(inFreq * 1000000.00) : xmlTMTScanFixChn.D_TM_PDT_Base_Structs.D_TM_ScanSet.D_ScanFix_Struct.RxBaseFreq;
+                int Freq = double.TryParse(tbx_Rx_RefFreq.Text, out inFreq) ? (int)Math.Round(inFreq * 1000000.00) : xmlTMTScanFixChn.D_TM_PDT_Base_Structs.D_TM_ScanSet.D_ScanFix_Struct.RxBaseFreq;
 
                 if (cmn_DailingRule.isFreqValid(Freq, xmlTMTScanFixChn.D_Dev_MEI_Structs.s_Freq_Range, xmlTMTScanFixChn.D_Dev_MEI_Structs.BaseType) != 0)
                 {
@@ -894,9 +893,9 @@ namespace MiteDor.UserControls
             }
             else
             {
-                // Transmit uses the same MHz-to-Hz truncation and the same checks as receive.
+                // Transmit uses the same MHz-to-Hz rounding and the same checks as receive.
                 double inFreq;
-                int Freq = double.TryParse(tbx_Tx_RefFreq.Text, out inFreq) ? (int)(inFreq * 1000000.00) : xmlTMTScanFixChn.D_TM_PDT_Base_Structs.D_TM_ScanSet.D_ScanFix_Struct.TxBaseFreq;
+                int Freq = double.TryParse(tbx_Tx_RefFreq.Text, out inFreq) ? (int)Math.Round(inFreq * 1000000.00) : xmlTMTScanFixChn.D_TM_PDT_Base_Structs.D_TM_ScanSet.D_ScanFix_Struct.TxBaseFreq;
 
                 if (cmn_DailingRule.isFreqValid(Freq, xmlTMTScanFixChn.D_Dev_MEI_Structs.s_Freq_Range, xmlTMTScanFixChn.D_Dev_MEI_Structs.BaseType) != 0)
                 {
