@@ -659,10 +659,10 @@ namespace MiteDor
                 TemStruct.ChanID = (Byte)list[i].FreqIndex;
                 TemStruct.TxRan = 1;
                 TemStruct.RxRan = 1;
-                // Server frequencies are in MHz and are stored as whole Hz. For example, 409.5
-                // becomes 409500000; any fraction below 1 Hz is dropped by the int cast.
-                TemStruct.RcvFreq = (int)(list[i].FreqRx * 1000000);
-                TemStruct.SendFreq = (int)(list[i].FreqTx * 1000000);
+                // Server frequencies are in MHz and are stored rounded to whole Hz. For example,
+                // 409.5 becomes 409500000.
+                TemStruct.RcvFreq = (int)Math.Round(list[i].FreqRx * 1000000);
+                TemStruct.SendFreq = (int)Math.Round(list[i].FreqTx * 1000000);
                 xmlDal.D_TM_NXDN_ChnGroup_Structs.D_TM_NXDN_Chn_Structs.Add(TemStruct);
             }
             // Every server callback writes the workspace back to the current file and then bumps

@@ -1,5 +1,6 @@
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using System.Xml;
 using MiteDor.UserControls;
@@ -126,6 +127,21 @@ namespace Tests.MainWindow
 
                 MainWindowHost.Type(page, "tbx_LocalID", "16776415");
                 Assert.Equal(16776415, h.Dal.D_DM_ChnGroup_Structs_0.D_DM_Chn_Structs.Single(c => c.ChnMode == 1).Dig_Local_ID);
+            });
+        }
+
+        [Fact]
+        public void DataSyncStoresServerFrequenciesToTheHz()
+        {
+            MainWindowHost.Run("zh-CHS", h =>
+            {
+                h.Open(MainWindowHost.Sample);
+                h.SaveAs(Path.Combine(h.Dir, "sync.qtd"));
+                // 512.05 MHz times 10^6 is just below 512050000 as a double.
+                typeof(MiteDor.QTUserSystem).GetMethod("service_OnGetFrequencyList", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(h.Form, new object[] { new[] { new com.PelviLio.iDasDataType.iDasFreqInfo("F1", 512.05, 512.01875, 1) } });
+                var chn = h.Dal.D_TM_NXDN_ChnGroup_Structs.D_TM_NXDN_Chn_Structs.Single();
+                Assert.Equal(new[] { 512050000, 512018750 }, new[] { chn.RcvFreq, chn.SendFreq });
             });
         }
 
