@@ -202,8 +202,9 @@ namespace Tests.Screens
             g.D_DM_NXDN_ID_Structs.Add(new XmlDal.D_DM_NXDN_IDGroup_Struct.D_DM_NXDN_ID_Struct { IDNumber = 100, IDName = "Base", IDType = 2 });
             Host.Run(() => new UI_DM_N_LinkMan(dal), (c, h) =>
             {
-                c.InitDMLinkManPara();
                 var dgv = h.Get<DataGridView>("dgv_DMLinkMan");
+                // The constructor fills the English call type column it swapped in.
+                Assert.Equal("Private Call", dgv.Rows[0].Cells[3].Value);
                 dgv.Rows[0].Cells[3].Value = "Group Call";
                 Host.Edit(dgv, 0, 1, "99999999");
                 c.RefreshControl();
@@ -373,6 +374,26 @@ namespace Tests.Screens
                 Assert.Equal(0, h.Boxes);
                 Assert.Equal(512050000, dal.D_TM_PDT_Base_Structs.D_TM_ScanSet.D_ScanFix_Struct.RxBaseFreq);
                 Assert.Equal(512050000, dal.D_TM_PDT_Base_Structs.D_TM_ScanSet.D_ScanFix_Struct.TxBaseFreq);
+            });
+        }
+
+        [Fact]
+        public void TmDRcvGIDZone_ClickOnEmptySpaceAfterARebuild()
+        {
+            var dal = new XmlDal();
+            dal.D_TM_DMR_RcvGIDListGroup_Structs_0.GIDListNum = 2;
+            for (int k = 1; k <= 2; k++) dal.D_TM_DMR_RcvGIDListGroup_Structs_0.D_TM_DMR_RcvGIDList_Structs.Add(new XmlDal.D_TM_DMR_RcvGIDListGroup_Struct.D_TM_DMR_RcvGIDList_Struct { Name = "L" + k });
+            var zone = new XmlDal.D_TM_DMR_GIDZoneGroup_Struct.D_TM_DMR_GIDZone_Struct { Name = "Z1", ListNum = 2 };
+            zone.Lists.AddRange(new byte[] { 1, 2 });
+            dal.D_TM_DMR_GIDZoneGroup_Structs.GIDZoneNum = 1;
+            dal.D_TM_DMR_GIDZoneGroup_Structs.D_TM_DMR_GIDZone_Structs.Add(zone);
+            Host.Run(() => new UI_TM_D_RcvGIDZone(dal), (c, h) =>
+            {
+                c.InitTMDRcvGIDZonePara(0, 0, 0);
+                var list = h.Get<ListView>("lvw_CurrGIDZone");
+                list.SelectedItems.Clear();
+                typeof(Control).GetMethod("OnMouseUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 100, 100, 0) });
+                Assert.Empty(list.SelectedItems);
             });
         }
 
